@@ -1,0 +1,6 @@
+namespace PRIVILIX.Business.ClientSide
+{
+    public class CancelCodes
+    {
+    }
+}

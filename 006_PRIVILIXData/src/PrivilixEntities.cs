@@ -1,0 +1,104 @@
+using PRIVILIX.Models.AuditModels;
+using PRIVILIX.Models.DataModels;
+using PRIVILIX.Models.FlatFiles;
+using PRIVILIX.Models.InternalModels;
+using PRIVILIX.Models.MessagingModels;
+using PRIVILIX.Models.StoreModels;
+using Microsoft.AspNet.Identity.EntityFramework;
+using System;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Infrastructure;
+using System.Data.Entity.ModelConfiguration;
+using System.Linq;
+using System.Reflection;
+
+namespace PRIVILIX.Data
+{
+    /// <summary>
+    /// Identity-backed context holding the user tables plus every entity mapped by the
+    /// configuration classes in this assembly.
+    /// </summary>
+    public class PrivilixEntities : IdentityDbContext<ApplicationUser>
+    {
+        /// <summary>
+        /// Uses the connection string named PrivilixEntities from the application config.
+        /// </summary>
+        public PrivilixEntities()
+            : base("PrivilixEntities")
+        {
+            // Timeout is in seconds, so each command may run up to 6000 s (100 minutes) before
+            // failing.
+            Database.CommandTimeout = 6000;
+            // With proxies off, entities are plain objects with no lazy loading or proxy change
+            // tracking, so related data must be loaded explicitly, for example with Include.
+            Configuration.ProxyCreationEnabled = false;
+        }
+
+        /// <summary>
+        /// Exposes the underlying ObjectContext for APIs that DbContext does not surface.
+        /// </summary>
+        public ObjectContext ObjectContext
+        {
+            get { return ((IObjectContextAdapter)this).ObjectContext; }
+        }
+
+        /// <summary>
+        /// Re-exposes the base Database publicly; it is the same instance, not a copy.
+        /// </summary>
+        public new Database Database => base.Database;
+
+        /// <summary>
+        /// Saves all pending changes on this context in one call; failures surface as the
+        /// SaveChanges exceptions.
+        /// </summary>
+        public virtual void Commit()
+        {
+            SaveChanges();
+        }
+
+        /// <summary>
+        /// EF6 retrying execution strategies do not allow user-started transactions, so this call
+        /// can fail while the SQL Azure strategy is active.
+        /// </summary>
+        public System.Data.Entity.DbContextTransaction BeginTransaction()
+        {
+            return Database.BeginTransaction();
+        }
+
+        /// <summary>
+        /// Builds the model once per context type; EF caches the result, so later changes to the
+        /// scan only apply after a restart.
+        /// </summary>
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            //register the convention
+            modelBuilder.Conventions.Add(new IdConvention());
+
+            // Loop through all Types defined in this assembly.
+            var mappingTypes = Assembly.GetExecutingAssembly().GetTypes()
+                //Filter by types that have a namespace
+                .Where(type => !string.IsNullOrEmpty(type.Namespace))
+                //Filter by type that inherits EntityTypeConfiguration<T>
+                .Where(type => type.BaseType != null
+                        && type.BaseType.IsGenericType
+                        && type.BaseType.GetGenericTypeDefinition() == typeof(EntityTypeConfiguration<>));
+
+
+
+            // Create each configuration and add it to the model builder
+            foreach (var type in mappingTypes)
+            {
+                // Each configuration needs a public parameterless constructor. The instance is
+                // dynamic so the generic Add overload binds to its concrete entity type at
+                // runtime.
+                dynamic configurationInstance = Activator.CreateInstance(type);
+                modelBuilder.Configurations.Add(configurationInstance);
+            }
+
+            // Runs after the custom conventions and configurations so the Identity table mappings
+            // are still applied.
+            base.OnModelCreating(modelBuilder);
+        }
+    }
+}

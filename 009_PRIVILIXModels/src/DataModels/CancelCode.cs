@@ -1,0 +1,61 @@
+using PRIVILIX.Common.Extensions;
+using PRIVILIX.Models.InternalModels;
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace PRIVILIX.Models.DataModels
+{
+    [DataContract]
+    public class CancelCode: BaseEntity
+    {
+        [DataMember]
+        public int CancelCodeId { get; set; }
+        [DataMember]
+        public string Code { get; set; }
+        [DataMember]
+        public string Description { get; set; }
+        [DataMember]
+        public bool Active { get; set; }
+
+        /// <summary>
+        /// Single backing field shared by LastUpdate and LastUpdateString, so setting either
+        /// changes both.
+        /// </summary>
+        private DateTime _lastupdatetime { get; set; }
+        [DataMember]
+        public string LastUpdateString
+        {
+            get
+            {
+                return _lastupdatetime.GetFormattedValue();
+            }
+            set
+            {
+                // Null or empty input keeps the current value; any other text that does not parse
+                // throws FormatException.
+                _lastupdatetime = string.IsNullOrEmpty(value) ? _lastupdatetime : DateTime.Parse(value);
+            }
+        }
+        /// <summary>
+        /// Both this and LastUpdateString are DataMembers, so on deserialization whichever is set
+        /// last wins.
+        /// </summary>
+        [DataMember]
+        public DateTime LastUpdate
+        {
+            get
+            {
+                return _lastupdatetime;
+            }
+            set
+            {
+                _lastupdatetime = value;
+            }
+        }
+        [DataMember]
+        public Guid CompanyId { get; set; }
+        [ForeignKey("CompanyId")]
+        public Company Company { get; set; }
+    }
+}

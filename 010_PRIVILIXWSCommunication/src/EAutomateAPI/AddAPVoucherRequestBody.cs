@@ -1,0 +1,34 @@
+namespace PRIVILIX.WSCommunication.EAutomateAPI
+{
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    
+    /// <summary>
+    /// The request body.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://digitalgateway.com/WebServices/PublicAPIService")]
+    public class AddAPVoucherRequestBody
+    {
+        
+        [DataMember(EmitDefaultValue=false, Order=0)]
+        public AuthInfo Auth;
+        
+        [DataMember(EmitDefaultValue=false, Order=1)]
+        public VoucherData voucher;
+        
+        public AddAPVoucherRequestBody()
+        {
+        }
+        
+        public AddAPVoucherRequestBody(AuthInfo Auth, VoucherData voucher)
+        {
+            this.Auth = Auth;
+            this.voucher = voucher;
+        }
+    }
+}

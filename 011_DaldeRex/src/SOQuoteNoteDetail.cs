@@ -1,0 +1,22 @@
+namespace DaldeRex
+{
+    using System;
+    
+    public partial class SOQuoteNoteDetail
+    {
+        /// <summary>
+        /// Entity for one typed entry under a quote note header.
+        /// </summary>
+        public int NoteDetailID { get; set; }
+        public int NoteID { get; set; }
+        public string Note { get; set; }
+        public int TypeID { get; set; }
+        public string CreatorID { get; set; }
+        public System.DateTime CreateDate { get; set; }
+        public string UpdatorID { get; set; }
+        public System.DateTime LastUpdate { get; set; }
+    
+        public virtual SHNoteType SHNoteType { get; set; }
+        public virtual SOQuoteNote SOQuoteNote { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace DaldeRex
+{
+    using System;
+    
+    public partial class fn_SAManagerOf_Result
+    {
+        /// <summary>
+        /// The single result column may be null for some rows.
+        /// </summary>
+        public Nullable<int> n { get; set; }
+    }
+}
