@@ -1,0 +1,118 @@
+// Stand-in for the data protection part of Microsoft.Owin.Security (not served by any registry):
+// the members Microsoft.AspNet.SignalR.Core 2.4.1 calls. Protection is DPAPI through ProtectedData,
+// as the real DpapiDataProtectionProvider does (Mono keeps the user key under ~/.config/.mono).
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using Owin;
+
+[assembly: AssemblyVersion("2.1.0.0")]
+
+namespace Microsoft.Owin.Security.DataProtection
+{
+    public interface IDataProtector
+    {
+        byte[] Protect(byte[] userData);
+
+        byte[] Unprotect(byte[] protectedData);
+    }
+
+    public interface IDataProtectionProvider
+    {
+        IDataProtector Create(params string[] purposes);
+    }
+
+    public class DpapiDataProtectionProvider : IDataProtectionProvider
+    {
+        private readonly string _appName;
+
+        public DpapiDataProtectionProvider(string appName)
+        {
+            if (appName == null)
+            {
+                throw new ArgumentNullException("appName");
+            }
+            _appName = appName;
+        }
+
+        public IDataProtector Create(params string[] purposes)
+        {
+            if (purposes == null)
+            {
+                throw new ArgumentNullException("purposes");
+            }
+            var entropy = Encoding.UTF8.GetBytes(_appName + "\0Microsoft.Owin.Security.IDataProtector\0" + string.Join("\0", purposes));
+            return new DpapiDataProtector(entropy);
+        }
+
+        private class DpapiDataProtector : IDataProtector
+        {
+            private readonly byte[] _entropy;
+
+            public DpapiDataProtector(byte[] entropy)
+            {
+                _entropy = entropy;
+            }
+
+            public byte[] Protect(byte[] userData)
+            {
+                return ProtectedData.Protect(userData, _entropy, DataProtectionScope.CurrentUser);
+            }
+
+            public byte[] Unprotect(byte[] protectedData)
+            {
+                return ProtectedData.Unprotect(protectedData, _entropy, DataProtectionScope.CurrentUser);
+            }
+        }
+    }
+
+    public static class AppBuilderExtensions
+    {
+        // The host may offer a protector factory under "security.DataProtectionProvider"; null when it does not.
+        public static IDataProtectionProvider GetDataProtectionProvider(this IAppBuilder app)
+        {
+            if (app == null)
+            {
+                throw new ArgumentNullException("app");
+            }
+            object value;
+            if (app.Properties.TryGetValue("security.DataProtectionProvider", out value))
+            {
+                var create = value as Func<string[], Tuple<Func<byte[], byte[]>, Func<byte[], byte[]>>>;
+                if (create != null)
+                {
+                    return new CallDataProtectionProvider(create);
+                }
+            }
+            return null;
+        }
+
+        private class CallDataProtectionProvider : IDataProtectionProvider, IDataProtector
+        {
+            private readonly Func<string[], Tuple<Func<byte[], byte[]>, Func<byte[], byte[]>>> _create;
+            private Tuple<Func<byte[], byte[]>, Func<byte[], byte[]>> _calls;
+
+            public CallDataProtectionProvider(Func<string[], Tuple<Func<byte[], byte[]>, Func<byte[], byte[]>>> create)
+            {
+                _create = create;
+            }
+
+            public IDataProtector Create(params string[] purposes)
+            {
+                return new CallDataProtectionProvider(_create) { _calls = _create(purposes) };
+            }
+
+            public byte[] Protect(byte[] userData)
+            {
+                return _calls.Item1(userData);
+            }
+
+            public byte[] Unprotect(byte[] protectedData)
+            {
+                return _calls.Item2(protectedData);
+            }
+        }
+    }
+}
