@@ -1,11 +1,12 @@
 namespace PRIVILIX.Common.Mailer
 {
     /// <summary>
-    /// No member has the value 1.
+    /// Attachment (1) sends the mail with its file attached.
     /// </summary>
     public enum enmEmailerType
     {
         UNSPECIFIED = 0,
+        Attachment = 1,
         NET = 2
     }
 }

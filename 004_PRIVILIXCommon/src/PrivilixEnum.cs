@@ -1,0 +1,13 @@
+namespace PRIVILIX.Common
+{
+    public static class PrivilixEnum
+    {
+        /// <summary>
+        /// Status of a technician shift row.
+        /// </summary>
+        public enum ShiftStatus
+        {
+            Open = 1
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DaldeRex
+{
+    using System;
+    
+    public partial class MT_FormulaTemplateDetails_List_Result
+    {
+        // The columns of this procedure's result set are not known here, and no caller reads them.
+    }
+}

@@ -1,0 +1,9 @@
+namespace DaldeRex
+{
+    using System;
+    
+    public partial class v_SCContractMeterGroups
+    {
+        // Only the DbSet names this entity; its columns are not known here, and no caller reads them.
+    }
+}
