@@ -7,7 +7,8 @@ namespace PRIVILIX.Common
         /// </summary>
         public enum ShiftStatus
         {
-            Open = 1
+            Open = 1,
+            Completed = 2
         }
     }
 }

@@ -1,9 +1,6 @@
-using PRIVILIX.Models.AuditModels;
 using PRIVILIX.Models.DataModels;
-using PRIVILIX.Models.FlatFiles;
 using PRIVILIX.Models.InternalModels;
 using PRIVILIX.Models.MessagingModels;
-using PRIVILIX.Models.StoreModels;
 using Microsoft.AspNet.Identity.EntityFramework;
 using System;
 using System.Data.Entity;

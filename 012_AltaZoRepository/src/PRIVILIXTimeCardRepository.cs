@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using PRIVILIX.Common;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Common.Logger.Interface;
 using Newtonsoft.Json;
 using PRIVILIX.Common.Extensions;
 using System.Text;

@@ -101,6 +101,32 @@ namespace AltaZo.Repository
             return users;
         }
         /// <summary>
+        /// Fallback of GetUsers: every technician agent with a user and an email, read through
+        /// the entity sets, with the same columns and rights as GetUsers.
+        /// </summary>
+        private List<User> GetUsers_V1()
+        {
+            var users = (from u in _ent.CoUsers
+                         join sh in _ent.ShAgents on u.UserID equals sh.UserID
+                         join t in _ent.SCTechnicians on sh.AgentID equals t.TechnicianID
+                         where sh.Email != null && sh.Email != ""
+                         select new User
+                         {
+                             UserID = u.UserID,
+                             FirstName = sh.FirstName,
+                             LastName = sh.LastName,
+                             Email = sh.Email,
+                             EAutomateId = sh.AgentNumber,
+                             LastUpdate = sh.LastUpdate
+                         }).ToList();
+
+            foreach (var user in users)
+            {
+                user.Rights = GetRights(user.UserID);
+            }
+            return users;
+        }
+        /// <summary>
         /// A rights value of exactly 1 maps to Manager, a value above 1 maps to Supervisor, and 0
         /// or a negative value maps to Technician.
         /// </summary>

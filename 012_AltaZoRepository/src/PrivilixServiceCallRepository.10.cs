@@ -1,4 +1,3 @@
-using PRIVILIX.Model.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,21 +4,17 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
 using PRIVILIX.Models.DataModels;
-using PRIVILIX.Models.DataModels.Filters;
-using PRIVILIX.Common.Configuration;
 using PRIVILIX.Common;
+using PRIVILIX.Common.Extensions;
 
 using DaldeRex = DaldeRex;
 using DataModel = PRIVILIX.Models.DataModels;
 using EnumModel = PRIVILIX.Models.InternalModels;
 using ErrorModel = PRIVILIX.Models.InternalModels.ErrorCodes;
-using FilterModel = PRIVILIX.Models.DataModels.Filters;
-using ControlModel = PRIVILIX.Models.ControlModels;
 using System.Data.Entity.Core.EntityClient;
 using DaldeRex;
 using  PRIVILIX.Models.Extensions;
 using PRIVILIX.Common.Logger;
-using PRIVILIX.Models.ClientModels;
 
 namespace AltaZo.Repository
 {

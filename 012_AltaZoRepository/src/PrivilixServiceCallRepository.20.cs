@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using System.Linq;
-using PRIVILIX.Common.Enums;
 using System.Data.Common;
 using PRIVILIX.Common;
 using System.Data.Entity;

@@ -14,9 +14,7 @@ using System.Globalization;
 using System.Transactions;
 using System.Data;
 using System.Data.Entity.Infrastructure;
-using easycodes.encryption;
 using Elastic.Apm;
-using PRIVILIX.Models.PolicyIssuanceModels;
 
 namespace AltaZo.Repository
 {

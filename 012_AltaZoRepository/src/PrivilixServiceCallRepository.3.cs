@@ -17,10 +17,8 @@ namespace AltaZo.Repository
     /// types by column name, so every alias in the queries below must match a property name on the
     /// target type.
     /// </summary>
-    public class PrivilixServiceCallRepository : IPrivilixServiceCallRepository
+    public partial class PrivilixServiceCallRepository : IPrivilixServiceCallRepository
     {
-        private readonly ILogger logger;
-        private readonly DaldeRex.CoDradaTiaEntities _ent;
 
         public List<ScProblemCode> GetProblemCodes(Guid companyId)
         {
@@ -191,7 +189,7 @@ namespace AltaZo.Repository
             // An empty search text and an item id narrow the lookup to the one item in the given
             // warehouse.
             var availableParts = GetAvailablePartsByWarehouse(warehouseId, string.Empty, true, false,
-                                                                    false, false, techId, itemId: itemID).ToList();
+                                                                    false, false, techId, string.Empty, itemId: itemID).ToList();
             var availableItem = availableParts.FirstOrDefault();
             // Only the first row is checked. The requested amount is converted to decimal before
             // the comparison, so a request of 2.5 passes when 3 are available and fails when 2

@@ -4,27 +4,17 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.Linq;
-using PRIVILIX.Common.Configuration;
 using PRIVILIX.Common.Extensions;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Properties;
 using PRIVILIX.Models;
-using PRIVILIX.Models.CommonProfile;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.Extensions;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.ViewModels;
 using DaldeRex;
 using Microsoft.SqlServer.Server;
-using ActivityCode = AltaZo.Extensions.ActivityCode;
-using AdvancedAgreement = PRIVILIX.Models.DataModels.AdvancedAgreement;
-using Call = AltaZo.Extensions.Call;
-using PRIVILIX.Common.Exceptions;
-using Job = AltaZo.Extensions.Job;
 using ServiceCallPartItem = PRIVILIX.Models.DataModels.ServiceCallPartItem;
-using Lookup = PRIVILIX.Models.DataModels.Lookup;
 using ServiceCall = PRIVILIX.Models.DataModels.ServiceCall;
-using Product = AltaZo.Extensions.Product;
 
 namespace AltaZo.Repository
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Entity;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
-using AltaZo.Interface;
 using DaldeRex;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;

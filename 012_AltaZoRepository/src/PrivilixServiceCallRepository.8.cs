@@ -14,12 +14,8 @@ using PRIVILIX.Models.Extensions;
 
 namespace AltaZo.Repository
 {
-    public class PrivilixServiceCallRepository: IPrivilixServiceCallRepository
+    public partial class PrivilixServiceCallRepository: IPrivilixServiceCallRepository
     {
-        #region Declaration
-        private readonly ILogger logger;
-        private readonly CoDradaTiaEntities _ent;
-        #endregion
         /// <summary>
         /// To get customer data
         /// </summary>

@@ -67,7 +67,7 @@ namespace AltaZo.Repository
                                     (tech, call) => new { tech, call })
                                 .Where(h => h.call.CallID == callId && h.tech.TechnicianID == technicianId)
                                 .Select(h => h.tech).FirstOrDefault();
-                            binId = technician != null ? (technician.BinID ?? 0) : 0;
+                            binId = technician != null ? technician.BinID : 0;
                         }
 
                         if (binId == 0)
@@ -80,7 +80,7 @@ namespace AltaZo.Repository
                                     (tech, call) => new { tech, call })
                                 .Where(h => h.call.CallID == callId)
                                 .Select(h => h.tech).FirstOrDefault();
-                            binId = technician != null ? (technician.BinID ?? 0) : 0;
+                            binId = technician != null ? technician.BinID : 0;
                         }
                     }
 

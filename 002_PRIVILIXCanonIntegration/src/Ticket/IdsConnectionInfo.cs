@@ -1,4 +1,5 @@
 using System;
+using PRIVILIX.CareARIntegration;
 
 namespace PRIVILIX.CanonIntegration.Ticket
 {

@@ -140,9 +140,9 @@ namespace PRIVILIX.Data.Repository
         }
 
         /// <summary>
-        /// Singular, unlike the other member sets; it must match the mapped name exactly.
+        /// Must match the ChatGroupMember table name exactly.
         /// </summary>
-        protected override string EntitySetName => BaseEntitySetName ?? (BaseEntitySetName = "ChatGroupMember");
+        protected override string EntitySetName => BaseEntitySetName ?? (BaseEntitySetName = "ChatGroupMembers");
     }
 
     #endregion

@@ -22,13 +22,16 @@ namespace PRIVILIX.Models.DataModels
         public UnknownEquipment UnknownEquipment { get; set; }
 
         /// <summary>
-        /// Write-only projection: assigning a ServiceCall copies its fields into this object. It
-        /// reads value without a null check, so assigning null throws NullReferenceException.
+        /// Projection: assigning a ServiceCall copies its fields into this object and keeps the call,
+        /// which the getter returns. It reads value without a null check, so assigning null throws
+        /// NullReferenceException.
         /// </summary>
         public ServiceCall ServiceCall
         {
+            get { return _serviceCall; }
             set
             {
+                _serviceCall = value;
                 Id = value.Id;
                 // ServerTimeZone is an offset in minutes, so 300 gives +05:00; the stored
                 // DateReceived is stamped with that offset before formatting.
@@ -115,6 +118,8 @@ namespace PRIVILIX.Models.DataModels
                 SalesRep = value.SalesRep;
             }
         }
+
+        private ServiceCall _serviceCall;
 
         public ConsolidatedAmount ConsolidatedAmount { get; set; }
 

@@ -26,6 +26,11 @@ namespace PRIVILIX.Models.DataModels
         [DataMember]
         public bool Active { get; set; }
 
+        /// <summary>
+        /// Stored column that technician lists filter on (Deleted == false); it is not sent to devices.
+        /// </summary>
+        public bool Deleted { get; set; }
+
         [DataMember]
         public Guid CompanyId { get; set; }
 

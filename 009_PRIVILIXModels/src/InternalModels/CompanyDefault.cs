@@ -1,4 +1,3 @@
-using PRIVILIX.Model.TablesConfiguration;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.ModelConfiguration;
 using System.Runtime.Serialization;

@@ -26,6 +26,244 @@ namespace PRIVILIX.Models.InternalModels
         IncorrectPassword,
 
         /// <summary>
+        /// Named codes reported by the business and repository layers. They carry no explicit
+        /// values, so they go on from 4 in order and stay below StatusCode_400.
+        /// </summary>
+        [EnumMember]
+        AdvanceAgreementNotAvailable,
+
+        [EnumMember]
+        ApplicationException,
+
+        [EnumMember]
+        BadRequest,
+
+        [EnumMember]
+        CallInvoiced,
+
+        [EnumMember]
+        CannotDeletePrimaryTechnician,
+
+        [EnumMember]
+        CircuitBreakerOpen,
+
+        [EnumMember]
+        ClassRuleFetchFailure,
+
+        [EnumMember]
+        ConnectionFailure,
+
+        [EnumMember]
+        CouldNotFind,
+
+        [EnumMember]
+        DataInsertError,
+
+        [EnumMember]
+        DbQueryError,
+
+        [EnumMember]
+        Default,
+
+        [EnumMember]
+        DuplicateUnknown,
+
+        [EnumMember]
+        EquipmentIdOrLocationIdInvalid,
+
+        [EnumMember]
+        ErrorWhileUpdatingTechnicianShiftDetails,
+
+        [EnumMember]
+        ExceptionError,
+
+        [EnumMember]
+        GENERAL_ERROR,
+
+        [EnumMember]
+        GeneralError,
+
+        [EnumMember]
+        GenericError,
+
+        [EnumMember]
+        InstanceDoesNotExist,
+
+        [EnumMember]
+        Internal_Error,
+
+        [EnumMember]
+        InvalidActionType,
+
+        [EnumMember]
+        InvalidAllowReassignment,
+
+        [EnumMember]
+        InvalidCallId,
+
+        [EnumMember]
+        InvalidCallStatus,
+
+        [EnumMember]
+        InvalidCallTechID,
+
+        [EnumMember]
+        InvalidLunchTime,
+
+        [EnumMember]
+        InvalidPayload,
+
+        [EnumMember]
+        InvalidServiceCall,
+
+        [EnumMember]
+        InvalidShiftDetailId,
+
+        [EnumMember]
+        InvalidTechnician,
+
+        [EnumMember]
+        InvalidTimeCardEntry,
+
+        [EnumMember]
+        InvoiceStatusError,
+
+        [EnumMember]
+        MATERIAL_NEEDED_FOR,
+
+        [EnumMember]
+        MissingDeviceConfigData,
+
+        [EnumMember]
+        MissingParameter,
+
+        [EnumMember]
+        MOBILE_MATERIALS_USED_AND_NOT_USED_DEPART_CALL_ERROR,
+
+        [EnumMember]
+        MOBILE_SEND_WRONG_ACTION,
+
+        [EnumMember]
+        NA,
+
+        [EnumMember]
+        NoCode,
+
+        [EnumMember]
+        NoLinkedActivityFoundForActitivyOut,
+
+        [EnumMember]
+        None,
+
+        [EnumMember]
+        NoShiftFound,
+
+        [EnumMember]
+        NotFindShiftStatus,
+
+        [EnumMember]
+        NotFindTechnicianByTechID,
+
+        [EnumMember]
+        NullParameters,
+
+        [EnumMember]
+        NullReferenceException,
+
+        [EnumMember]
+        PART_INFORMATION_NOT_FOUND_IN_SERVICECALL,
+
+        [EnumMember]
+        PrivilixGenericException,
+
+        [EnumMember]
+        SameTechnicianAsCurrent,
+
+        [EnumMember]
+        SERVICE_CALL_PART_ITEM_SAVE_FAILED,
+
+        [EnumMember]
+        ServiceCallNoteIsLocked,
+
+        [EnumMember]
+        ShiftDetailNotFound,
+
+        [EnumMember]
+        ShiftNotStarted,
+
+        [EnumMember]
+        SomethingWentWrongAndWeDoNotKnowWhat,
+
+        [EnumMember]
+        startWith2Words,
+
+        [EnumMember]
+        SubmitTimeError,
+
+        [EnumMember]
+        Success,
+
+        [EnumMember]
+        SystemError,
+
+        [EnumMember]
+        SystemException,
+
+        [EnumMember]
+        TECHNICIAN_NOT_FOUND,
+
+        [EnumMember]
+        TechnicianIdInvalid,
+
+        [EnumMember]
+        TechnicianIsInValidStatusForThisOperation,
+
+        [EnumMember]
+        TimeCardActivityExistsInBetweenCurrentTime,
+
+        [EnumMember]
+        TimeCardstartOrEndNotFound,
+
+        [EnumMember]
+        TimeCardStatusUpdateFailure,
+
+        [EnumMember]
+        TimeEntryVaildationError,
+
+        [EnumMember]
+        TimeInAndTimeOutShiftDetailIdsExistAsSubmitted,
+
+        [EnumMember]
+        UnableToDeleteTimeEntrySplitIntoTwoForTravelAndLabor,
+
+        [EnumMember]
+        UnAuthorizedRequest,
+
+        [EnumMember]
+        UNAVAILABLE_MATERIAL_AND_UNITS_NEEDED_FOR,
+
+        [EnumMember]
+        UNAVAILABLE_PARTS_OR_UNITS,
+
+        [EnumMember]
+        Undefined,
+
+        [EnumMember]
+        UnknownError,
+
+        [EnumMember]
+        UnknownException,
+
+        [EnumMember]
+        UsedPartsIncluded,
+
+        [EnumMember]
+        Validation,
+
+        [EnumMember]
+        ValidationErrors,
+
+        /// <summary>
         /// The explicit values mirror the numeric code itself, so a received number can be cast
         /// straight to this enum, e.g. (ErrorCodes)401 gives StatusCode_401.
         /// </summary>
@@ -348,7 +586,92 @@ namespace PRIVILIX.Models.InternalModels
         /// the named members.
         /// </summary>
         [EnumMember]
-        StatusCode_5098 = 5098
+        StatusCode_5098 = 5098,
+
+        /// <summary>
+        /// Other names the callers use for the codes above; each takes the value of the code its
+        /// number names.
+        /// </summary>
+        [EnumMember]
+        _5033 = StatusCode_5033,
+
+        [EnumMember]
+        OK_5034 = StatusCode_5034,
+
+        [EnumMember]
+        _5035 = StatusCode_5035,
+
+        [EnumMember]
+        OK_5036 = StatusCode_5036,
+
+        [EnumMember]
+        OK_5037 = StatusCode_5037,
+
+        [EnumMember]
+        RT2ME_Exception_E5043 = StatusCode_5043,
+
+        [EnumMember]
+        RT2ME_Exception_E5044 = StatusCode_5044,
+
+        [EnumMember]
+        RT2ME_Exception_E5045 = StatusCode_5045,
+
+        [EnumMember]
+        RT2ME_Exception_E5046 = StatusCode_5046,
+
+        [EnumMember]
+        RT2ME_Exception_E5047 = StatusCode_5047,
+
+        [EnumMember]
+        RT2ME_Exception_E5048 = StatusCode_5048,
+
+        [EnumMember]
+        RT2ME_Exception_E5049 = StatusCode_5049,
+
+        [EnumMember]
+        RT2ME_Exception_E5050 = StatusCode_5050,
+
+        [EnumMember]
+        RT2ME_Exception_E5052 = StatusCode_5052,
+
+        [EnumMember]
+        RT2ME_Exception_E5053 = StatusCode_5053,
+
+        [EnumMember]
+        RT2ME_Exception_E5054 = StatusCode_5054,
+
+        [EnumMember]
+        OK_5056 = StatusCode_5056,
+
+        [EnumMember]
+        _5061 = StatusCode_5061,
+
+        [EnumMember]
+        _5065 = StatusCode_5065,
+
+        [EnumMember]
+        _5067 = StatusCode_5067,
+
+        [EnumMember]
+        _5074 = StatusCode_5074,
+
+        [EnumMember]
+        _5075 = StatusCode_5075,
+
+        [EnumMember]
+        _5081 = StatusCode_5081,
+
+        [EnumMember]
+        OK_5085 = StatusCode_5085,
+
+        [EnumMember]
+        OK_5086 = StatusCode_5086,
+
+        [EnumMember]
+        OK_5087 = StatusCode_5087,
+
+        [EnumMember]
+        OK_5088 = StatusCode_5088
         #endregion
     }
 }

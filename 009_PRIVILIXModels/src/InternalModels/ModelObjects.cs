@@ -1,4 +1,3 @@
-using PRIVILIX.Models.Shared;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;

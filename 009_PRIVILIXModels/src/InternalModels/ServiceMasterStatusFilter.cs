@@ -1,4 +1,3 @@
-using PRIVILIX.Model.TablesConfiguration;
 using System.Data.Entity.ModelConfiguration;
 
 namespace PRIVILIX.Models.InternalModels

@@ -39,6 +39,12 @@ namespace PRIVILIX.Models.InternalModels
 
         public Guid? ClockInShiftDetailId { get; set; }
 
+        /// <summary>
+        /// Shift detail the entry belongs to; the time card matches it against a clock's clock-in and
+        /// clock-out shift detail ids.
+        /// </summary>
+        public Guid? Shift_Detail_ID { get; set; }
+
 
 		public DateTime? TimeIn
 		{

@@ -11,8 +11,6 @@
 namespace PRIVILIX.WSCommunication.EAutomateAPI {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PublicAPIServiceSoapClient : System.ServiceModel.ClientBase<PRIVILIX.WSCommunication.EAutomateAPI.PublicAPIServiceSoap>, PRIVILIX.WSCommunication.EAutomateAPI.PublicAPIServiceSoap {
         
         public System.Threading.Tasks.Task<PRIVILIX.WSCommunication.EAutomateAPI.getProblemCodeListResponse> getProblemCodeListAsync(PRIVILIX.WSCommunication.EAutomateAPI.AuthInfo Auth, string TimeStamp) {

@@ -7,8 +7,6 @@ using System.CodeDom.Compiler;
 
 namespace PRIVILIX.WSCommunication.EAutomateAPI
 {
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class PublicAPIServiceSoapClient : ClientBase<PublicAPIServiceSoap>, PublicAPIServiceSoap
     {
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]

@@ -1,6 +1,4 @@
 namespace PRIVILIX.WSCommunication.EAutomateAPI {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PublicAPIServiceSoapClient : System.ServiceModel.ClientBase<PRIVILIX.WSCommunication.EAutomateAPI.PublicAPIServiceSoap>, PRIVILIX.WSCommunication.EAutomateAPI.PublicAPIServiceSoap {
         
         public System.Threading.Tasks.Task<PRIVILIX.WSCommunication.EAutomateAPI.addItemVendorResponse> addItemVendorAsync(PRIVILIX.WSCommunication.EAutomateAPI.AuthInfo Auth, PRIVILIX.WSCommunication.EAutomateAPI.ItemVendorData itemVendor) {
