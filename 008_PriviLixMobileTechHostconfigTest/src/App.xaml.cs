@@ -1,4 +1,3 @@
-using PriviLix.MobileTechHost.config_Test.ApplicationCode;
 using PriviLix.MobileTechHost.config_Test.TestUI;
 using System.Windows;
 

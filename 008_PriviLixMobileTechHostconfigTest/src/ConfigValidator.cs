@@ -640,10 +640,10 @@ namespace PriviLix.MobileTechHost.config_Test
                     {
                         // Item1 is the dealer ticket URL and Item2 the raw response. Both are kept
                         // in the details for diagnosis.
-                        var result = PRIVILIX.CanonIntegration.Ticket.Logic.GetDealerTicketUrlTest(ConfigSettings.LicenseAccount, default(PRIVILIX.CanonIntegration.EnviromentType)).ConfigureAwait(true).GetAwaiter().GetResult();
+                        var result = PRIVILIX.CanonIntegration.Ticket.Logic.GetDealerTicketUrlTest(ConfigSettings.LicenseAccount, default(PRIVILIX.CareARIntegration.EnviromentType)).ConfigureAwait(true).GetAwaiter().GetResult();
                         if (!string.IsNullOrEmpty(result.Item1))
                         {
-                            ticketUrl = PRIVILIX.CanonIntegration.Ticket.Logic.GetTicketUrl(result.Item1, companyNumber.Trim(), ConfigSettings.LicenseAccount, default(PRIVILIX.CanonIntegration.EnviromentType)).ConfigureAwait(true).GetAwaiter().GetResult();
+                            ticketUrl = PRIVILIX.CanonIntegration.Ticket.Logic.GetTicketUrl(result.Item1, companyNumber.Trim(), ConfigSettings.LicenseAccount, default(PRIVILIX.CareARIntegration.EnviromentType)).ConfigureAwait(true).GetAwaiter().GetResult();
                             model.TestErrorDescription = "\n Dealer URL : " + result.Item1 + ",\n Response:" + result.Item2;
                         }
                         else

@@ -23,9 +23,10 @@ namespace PriviLix.MobileTechHost.config_Test
         public static int Main(string[] args)
         {
             // Order matters: GetAppSettingXML reads ConfigSettings.configObj, which only
-            // GetConfiguration sets.
+            // GetConfiguration sets. ConfigSettings.Init then reads both into the settings.
             GetConfiguration();
             GetAppSettingXML();
+            ConfigSettings.Init();
 
             // The argument values are not read; only their presence selects console mode, and the
             // level comes from ConfigSettings.ConfigTestMode.

@@ -44,7 +44,13 @@ namespace PRIVILIX.Business.Auth
         {
             if (WebOperationContext.Current != null)
             {
-                var headers = WebOperationContext.Current.OutgoingResponse.Headers;
+                // Mono copies the web response settings into the reply when it builds it, before the
+                // inspectors run, so the reply's own HTTP property is set where the reply has one.
+                object property;
+                var httpResponse = reply.Properties.TryGetValue(HttpResponseMessageProperty.Name, out property)
+                    ? property as HttpResponseMessageProperty
+                    : null;
+                var headers = httpResponse?.Headers ?? WebOperationContext.Current.OutgoingResponse.Headers;
                 foreach (var pair in _requiredHeaders)
                     headers.Add(pair.Key, pair.Value);
 
@@ -53,7 +59,11 @@ namespace PRIVILIX.Business.Auth
                 // Preflight OPTIONS requests always get 200 so the configured headers reach the
                 // browser.
                 if (method == "OPTIONS")
+                {
                     WebOperationContext.Current.OutgoingResponse.StatusCode = HttpStatusCode.OK;
+                    if (httpResponse != null)
+                        httpResponse.StatusCode = HttpStatusCode.OK;
+                }
             }
         }
     }

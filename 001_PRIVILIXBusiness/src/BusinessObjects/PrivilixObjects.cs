@@ -89,6 +89,14 @@ namespace PRIVILIX.Business.BusinessObjects
                 new TechnicicansRepository(databaseFactory));
         }
 
+        /// <summary>
+        /// For callers outside a hub call (the server's start-up), which have no caller context.
+        /// </summary>
+        public static Messaging CreateMessagingObject()
+        {
+            return CreateMessagingObject(null);
+        }
+
         public static Channels CreateChannelsObject()
         {
             var databaseFactory = new DatabaseFactory();
@@ -102,6 +110,68 @@ namespace PRIVILIX.Business.BusinessObjects
                 new ChannelTagsRepository(databaseFactory),
                 new ConversationTagsRepository(databaseFactory)
             );
+        }
+
+        public static TimeCard CreateTimeCardObject()
+        {
+            // The UnitOfWork is built on the same factory, so its commits cover the repositories'
+            // changes.
+            var databaseFactory = new DatabaseFactory();
+
+            return new TimeCard(
+                new TechnicianShiftsRepository(databaseFactory),
+                new TechnicianShiftDetailsRepository(databaseFactory),
+                new TechnicicansRepository(databaseFactory),
+                new UnitOfWork(databaseFactory),
+                new TechnicianShiftLaborRepository(databaseFactory));
+        }
+
+        public static ClientSide.Common CreateCommonObject()
+        {
+            return new ClientSide.Common(new TechnicicansRepository(new DatabaseFactory()));
+        }
+
+        public static ShortMessages CreateShortMessagesObject()
+        {
+            return new ShortMessages(new ShortMessagesRepository(new DatabaseFactory()));
+        }
+
+        public static ChatGroups CreateChatGroupsObject()
+        {
+            var databaseFactory = new DatabaseFactory();
+
+            return new ChatGroups(
+                new ChatGroupRepository(databaseFactory),
+                new ChatGroupMemberRepository(databaseFactory),
+                new MessagingUsersRepository(databaseFactory),
+                new UsersRepository(databaseFactory));
+        }
+
+        public static Priorities CreatePrioritiesObject()
+        {
+            return new Priorities();
+        }
+
+        public static StatusCodes CreateStatusCodesObject()
+        {
+            return new StatusCodes();
+        }
+
+        public static CallTypes CreateCallTypesObject()
+        {
+            return new CallTypes();
+        }
+
+        public static Documents CreateDocumentsObject()
+        {
+            var databaseFactory = new DatabaseFactory();
+
+            return new Documents(
+                new DocumentsRepository(databaseFactory),
+                new SystemObjectsRepository(databaseFactory),
+                new ConversationMessagesRepository(databaseFactory),
+                new MessagingUsersRepository(databaseFactory),
+                new ConversationMembersRepository(databaseFactory));
         }
         #endregion Client Side
 

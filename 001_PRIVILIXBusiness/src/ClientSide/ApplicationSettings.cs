@@ -7,11 +7,8 @@ using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
-using PRIVILIX.Data.ModelAdapters;
-using PRIVILIX.Models.InternalModels.CommunicationWrappers;
 using PRIVILIX.WSCommunication;
 using Twilio.TwiML;
-using ServiceType = PRIVILIX.Models.DataModels.ServiceType;
 using PRIVILIX.Common;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
@@ -19,7 +16,6 @@ using PRIVILIX.Business.BusinessObjects;
 using PRIVILIX.Common.Extensions;
 using Elastic.Apm;
 using Twilio.Http;
-using PRIVILIX.Data.DataManager;
 
 namespace PRIVILIX.Business.ClientSide
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using PRIVILIX.Data.DataManager;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.WSCommunication;

@@ -259,7 +259,7 @@ namespace PRIVILIX.Business.ClientSide
                 {
                     var list = _iChannelMemberRepository.Table.Where(x => x.ChannelId == channelId)
                     .Join(_iMessagingUsersRepository.Table, members => members.MessagingUserId, mUsers => mUsers.Id, (members, mUsers) => new { members, mUsers })
-                    .Join(inner: _iUsersRepository.Table, keySelector: h => h.mUsers.UserName, innerKeySelector: appUsers => appUsers.Id, resultSelector: (h, appUsers) => new MessagingUserBig
+                    .Join(inner: _iUsersRepository.Table, outerKeySelector: h => h.mUsers.UserName, innerKeySelector: appUsers => appUsers.Id, resultSelector: (h, appUsers) => new MessagingUserBig
                     {
                         Id = h.mUsers.Id,
                         ChatGroupMemberId = h.members.Id,

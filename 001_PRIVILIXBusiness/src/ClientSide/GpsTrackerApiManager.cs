@@ -44,7 +44,7 @@ namespace PRIVILIX.Business.ClientSide
         public GpsTrackerApiManager()
         {
             // Each manager instance gets its own file logger.
-            this.logger = new Common.Logger.FileLogger();
+            this.logger = new PRIVILIX.Common.Logger.FileLogger();
         }
         /// <summary>
         /// This method is used to check port status

@@ -10,11 +10,8 @@ using System.IO;
 using System.Threading.Tasks;
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.BusinessObjects;
-using PRIVILIX.Business.ConfigHelper;
 using PRIVILIX.Business.SignalR.Hubs.Technician;
-using PRIVILIX.Business.ThirdPartyApi;
 using PRIVILIX.Common.Extensions;
-using PRIVILIX.Common.GlobalClasses;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Common.Properties;
@@ -22,8 +19,6 @@ using PRIVILIX.Models.Extensions;
 using PRIVILIX.Models.InternalModels;
 using Elastic.Apm;
 using Elastic.Apm.Api;
-using PRIVILIX.Models.InternalModels.ServiceCallSummary;
-using PRIVILIX.Models.XMLModels;
 using PRIVILIX.WSCommunication;
 using System.Web.Script.Serialization;
 using System.ServiceModel.Web;
@@ -36,8 +31,8 @@ using PRIVILIX.Models.Filters.TechnicianGroup;
 using System.Security.Principal;
 using System.ServiceModel;
 using System.Net;
-using PRIVILIX.Business.HttpClient;
 using Newtonsoft.Json;
+using PRIVILIX.Business.Utils;
 
 namespace PRIVILIX.Business.ClientSide
 {
@@ -571,12 +566,12 @@ namespace PRIVILIX.Business.ClientSide
 
                     switch (groupFilterType)
                     {
-                        case GroupFilterType.ClientAccount:
+                        case GroupFilterType.All:
 
                             ids = _iTechnicicansRepository.Table.Where(x => x.CompanyId == PrivilixAuth.CurrentUser.CompanyId).Select(x => x.Technician_ID).ToList();
                             break;
 
-                        case GroupFilterType.MyGroup:
+                        case GroupFilterType.RelatedGroup:
 
                             var groups = _iTechnicianGroupMembersRepository.Table
                                                     .Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id)
@@ -603,7 +598,7 @@ namespace PRIVILIX.Business.ClientSide
 
                             break;
 
-                        case GroupFilterType.OtherGroup:
+                        case GroupFilterType.Group:
 
                             groupName = string.IsNullOrWhiteSpace(groupName) ? null : groupName;
 
@@ -629,12 +624,12 @@ namespace PRIVILIX.Business.ClientSide
 
                             break;
 
-                        case GroupFilterType.Self:
+                        case GroupFilterType.My:
 
                             ids.Add(PrivilixAuth.CurrentTechnician.Technician_ID);
                             break;
 
-                        case GroupFilterType.SubordinateGroup:
+                        case GroupFilterType.OwnedGroup:
 
                             var groupsForHierarchy = _iTechnicianGroupsRepository.Table
                                                        .Where(x => x.ManagerId == PrivilixAuth.CurrentTechnician.Id)

@@ -8,38 +8,20 @@ using PRIVILIX.Models.InternalModels;
 using Newtonsoft.Json;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Common.Mailer;
-using PRIVILIX.Models.FormModels;
 using PRIVILIX.Common.Extensions;
-using PRIVILIX.Common.Data;
-using PRIVILIX.Common.Sort;
-using PRIVILIX.Common.Filter;
 using PRIVILIX.Business.Auth;
 using System.ServiceModel.Web;
 using System.ServiceModel;
 using System.Net.Http;
-using PRIVILIX.Common.Caching.ObjectCache;
 using PRIVILIX.Common;
 using PRIVILIX.Business.Cache;
-using PRIVILIX.Business.Caching;
-using PRIVILIX.Common.GPSLocationVendors;
-using PRIVILIX.Common.Application;
-using PRIVILIX.Common.GpsLocation;
 using PRIVILIX.Business.SignalR.Hubs.Dispatcher;
-using PRIVILIX.Common.Settings;
 using System.Net;
 using System.Web;
-using PRIVILIX.Models.WebServices;
-using PRIVILIX.Business.WSCommunication;
-using PRIVILIX.Business.Integration.Exade;
-using PRIVILIX.Common.Caching.ObjectCache.Keys;
 using Elastic.Apm;
 using Elastic.Apm.Api;
-using PRIVILIX.Common.Mailer.Caching.Keys;
-using PRIVILIX.Business.Job;
-using PRIVILIX.Business.NFCTag;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Properties;
-using PRIVILIX.Common.Enums;
 using Microsoft.AspNet.SignalR.Hubs;
 using PRIVILIX.Business.SignalR.Hubs.Technician;
 
@@ -248,7 +230,7 @@ namespace PRIVILIX.Business.ClientSide
                             obj.Result = null;
                             return obj;
                         }
-                        var duplicateFoundStatus = IsDuplidateFound(shiftObject, mailerSettings, shiftDetailsModel, (int)ShiftDetailState.BrakeOut, (int)ShiftState.SignedIn);
+                        var duplicateFoundStatus = IsDuplidateFound(shiftObject, mailerSettings, shiftDetailsModel, (int)ShiftState.BrakeOut, (int)ShiftState.SignedIn);
                         if (duplicateFoundStatus)
                         {
                             obj.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.OK_5085, ErrorText = string.Format(ResourceErrorCodes.StatusCode_5085) });
@@ -274,14 +256,14 @@ namespace PRIVILIX.Business.ClientSide
                         shiftObject.State = (int)ShiftState.SignedIn;
                         _iTechnicianShiftsRepository.Update(shiftObject);
 
-                        var isDeleted = CheckTimeDifferenceAndDeleteEntry(shiftObject.Id, (int)ShiftDetailState.BreakedIn, shiftDetailsModel.Timestamp, shiftDetailsModel.LinkId);
+                        var isDeleted = CheckTimeDifferenceAndDeleteEntry(shiftObject.Id, (int)ShiftState.BreakedIn, shiftDetailsModel.Timestamp, shiftDetailsModel.LinkId);
                         if (isDeleted)
                         {
                             obj.Result = null;
                             return obj;
                         }
                         TechnicianShiftDetail lastBreakInObject = _iTechnicianShiftDetailsRepository.Table
-                                    .Where(x => x.ShiftId == shiftObject.Id && x.State == (int)ShiftDetailState.BreakedIn)
+                                    .Where(x => x.ShiftId == shiftObject.Id && x.State == (int)ShiftState.BreakedIn)
                                     .OrderByDescending(x => x.Timestamp).FirstOrDefault();
 
                         _iTechnicianShiftDetailsRepository.Insert(new TechnicianShiftDetail
@@ -289,7 +271,7 @@ namespace PRIVILIX.Business.ClientSide
                             Action = "BrakeOut",
                             Reason = shiftDetailsModel?.Reason ?? "",
                             ShiftId = shiftObject.Id,
-                            State = (int)ShiftDetailState.BrakeOut,
+                            State = (int)ShiftState.BrakeOut,
                             Timestamp = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>()).AddSeconds(1),
                             Altitude = shiftDetailsModel?.Location?.Altitude,
                             Speed = shiftDetailsModel?.Location?.Speed,
@@ -315,7 +297,7 @@ namespace PRIVILIX.Business.ClientSide
                         try
                         {
                             SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("BrakeOut", PrivilixAuth.CurrentTechnician.UserId);
-                            SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id, Convert.ToInt32(ShiftDetailState.BrakeOut));
+                            SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id, Convert.ToInt32(ShiftState.BrakeOut));
                         }
                         catch (Exception)
                         {

@@ -8,7 +8,6 @@ using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Properties;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Common.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,7 +22,6 @@ using Elastic.Apm.Api;
 using Elastic.Apm;
 using Newtonsoft.Json;
 using System.Web;
-using static PRIVILIX.Business.SignalR.Connections.ConnectionsManager;
 
 namespace PRIVILIX.Business.ClientSide
 {
@@ -61,7 +59,7 @@ namespace PRIVILIX.Business.ClientSide
                     return result;
                 }
 
-                var shift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == technicianId && x.Status == (int) TechnicianShiftStatus.InShift);
+                var shift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == technicianId && x.Status == (int) PrivilixEnum.ShiftStatus.Open);
 
                 if (technician != null && shift != null)
                 {
@@ -199,22 +197,22 @@ namespace PRIVILIX.Business.ClientSide
                             result.HasError = false;
                             return;
                         }
-                        var m2 = new Exception(Common.Properties.ResourceErrorCodes.StatusCode_5010);
+                        var m2 = new Exception(PRIVILIX.Common.Properties.ResourceErrorCodes.StatusCode_5010);
                         result.HasError = true;
                         result.Errors.Add(new ErrorResult() { ErrorCode = ErrorCodes.InvalidAllowReassignment, ErrorText = m2.GetError() });
                         return;
                     }
-                    var m1 = new Exception(Common.Properties.ResourceErrorCodes.StatusCode_5011);
+                    var m1 = new Exception(PRIVILIX.Common.Properties.ResourceErrorCodes.StatusCode_5011);
                     result.HasError = true;
                     result.Errors.Add(new ErrorResult() { ErrorCode = ErrorCodes.InvalidCallStatus, ErrorText = m1.GetError() });
                     return;
                 }
-                var m = new Exception(Common.Properties.ResourceErrorCodes.StatusCode_5015);
+                var m = new Exception(PRIVILIX.Common.Properties.ResourceErrorCodes.StatusCode_5015);
                 result.HasError = true;
                 result.Errors.Add(new ErrorResult() { ErrorCode = ErrorCodes.SameTechnicianAsCurrent, ErrorText = m.GetError() });
                 return;
             }
-            var m3 = new Exception(Common.Properties.ResourceErrorCodes.StatusCode_400);
+            var m3 = new Exception(PRIVILIX.Common.Properties.ResourceErrorCodes.StatusCode_400);
             result.HasError = true;
             result.Errors.Add(new ErrorResult() { ErrorCode = ErrorCodes.BadRequest, ErrorText = m3.GetError() });
         }
@@ -244,7 +242,7 @@ namespace PRIVILIX.Business.ClientSide
 
                             cls.UpdateServiceCallSync(sync);
                             manager.SendNewServiceCallNotifications(serviceCall.TechnicianId, serviceCall.CallNumber, serviceCall.CallNotes);
-                            FullRefreshJob(serviceCall.CallId);
+                            cls.FullRefreshJob(serviceCall.CallId);
                             result.Result = "OK";
                         }
                     }
@@ -283,7 +281,7 @@ namespace PRIVILIX.Business.ClientSide
                                                 shifts => shifts.TechnicianId,
                                                 techs => techs.Id,
                                                 (shifts, techs) => new { shifts, techs })
-                                          .Where(h => h.techs.Id == technicianId && h.shifts.Status == (int)TechnicianShiftStatus.InShift)
+                                          .Where(h => h.techs.Id == technicianId && h.shifts.Status == (int)PrivilixEnum.ShiftStatus.Open)
                                           .Select(h => new
                                           {
                                               TechnicianCode = h.techs.Technician_Code,

@@ -9,19 +9,12 @@ using System.Security.Cryptography;
 using System.Web;
 using ClosedXML.Excel;
 using PRIVILIX.Business.Auth;
-using PRIVILIX.Business.Helpers;
 using PRIVILIX.Common;
 using PRIVILIX.Common.Extensions;
-using PRIVILIX.Common.Models;
-using PRIVILIX.Common.Models.Request;
-using PRIVILIX.Common.Models.Twilio;
 using PRIVILIX.Data;
-using PRIVILIX.Models.Data;
 using PRIVILIX.Models.Enums;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.ViewModels;
 using Elastic.Apm.Api;
-using PRIVILIX.Models.ResponseModels;
 
 namespace PRIVILIX.Business.ClientSide
 {

@@ -2,7 +2,6 @@ using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.ServerSide;
 using PRIVILIX.Common.Extensions;
 using PRIVILIX.Common.Logger;
-using PRIVILIX.Common.Security;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
@@ -236,7 +235,7 @@ namespace PRIVILIX.Business.ClientSide
             }
             catch (Exception ex)
             {
-                logger.WriteErrorLog(new Common.Logger.LogDataType.TextPublishData(ex.Message));
+                logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(ex.Message));
             }
             return getRequestsResult;
         }
@@ -284,7 +283,7 @@ namespace PRIVILIX.Business.ClientSide
             }
             catch (Exception ex)
             {
-                var errorCode = Common.Extensions.PrivilixExtensions.GetErrorCode(ex).ToEnum<Models.InternalModels.ErrorCodes>(true);
+                var errorCode = PRIVILIX.Common.Extensions.PrivilixExtensions.GetErrorCode(ex).ToEnum<Models.InternalModels.ErrorCodes>(true);
                 getSalesRepResult.Errors.Add(new ErrorResult { ErrorCode = errorCode, ErrorText = ex.GetError() });
             }
             return getSalesRepResult;
@@ -308,7 +307,7 @@ namespace PRIVILIX.Business.ClientSide
             TechnicianShiftDetail result = new TechnicianShiftDetail();
             result = (from a in this._iTechnicianShiftDetailsRepository.Table
                       join b in this._iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == techId) on a.ShiftId equals b.Id
-                      where a.Timestamp <= entryStartDateTimeGMT && a.State == (int)ConstantManager.TimeEntryStates.Clocked_in
+                      where a.Timestamp <= entryStartDateTimeGMT && a.State == (int)ShiftState.Clocked_in
                       select a).Distinct().AsQueryable().OrderByDescending(a => a.Timestamp).FirstOrDefault();
 
             return result;
@@ -383,7 +382,7 @@ namespace PRIVILIX.Business.ClientSide
             TechnicianShiftDetail result = new TechnicianShiftDetail();
             result = (from a in this._iTechnicianShiftDetailsRepository.Table
                       join b in this._iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == techId) on a.ShiftId equals b.Id
-                      where a.Timestamp >= entryEndDateTimeGMT && a.State == (int)ConstantManager.TimeEntryStates.Clocked_out
+                      where a.Timestamp >= entryEndDateTimeGMT && a.State == (int)ShiftState.Clocked_out
                       select a).Distinct().AsQueryable().OrderBy(a => a.Timestamp).FirstOrDefault();
 
             return result;
@@ -406,9 +405,9 @@ namespace PRIVILIX.Business.ClientSide
             TechnicianShiftDetail result = new TechnicianShiftDetail();
             result = (from a in this._iTechnicianShiftDetailsRepository.Table
                       join b in this._iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == techId) on a.ShiftId equals b.Id
-                      where a.Timestamp <= entryStartDateTimeGMT && (a.State == (int)ConstantManager.TimeEntryStates.Clocked_in || a.State == (int)ConstantManager.TimeEntryStates.Clocked_out)
+                      where a.Timestamp <= entryStartDateTimeGMT && (a.State == (int)ShiftState.Clocked_in || a.State == (int)ShiftState.Clocked_out)
                       select a).Distinct().AsQueryable().OrderByDescending(a => a.Timestamp).FirstOrDefault();
-            if (result != null && result.State == (int)ConstantManager.TimeEntryStates.Clocked_out) { return null; }
+            if (result != null && result.State == (int)ShiftState.Clocked_out) { return null; }
             return result;
         }
 

@@ -6,8 +6,6 @@ using PRIVILIX.Models.DataModels;
 using System.ServiceModel;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Data.Infrastructure;
-using PRIVILIX.Common.Functions;
-using PRIVILIX.Common.Helper;
 using System.Data.Entity;
 using PRIVILIX.Common.Extensions;
 using System.Data.Common;
@@ -42,16 +40,16 @@ namespace PRIVILIX.Business.ClientSide
                         var tsd = _iTechnicianShiftDetailsRepository.Table.Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technicians.Id), a => a.ShiftId, b => b.Id, (a, b) => a)
                                 .Where(a => a.Timestamp >= datefrom && a.Timestamp <= dateTo).Distinct().ToList().OrderBy(x => x.Timestamp).ToList();
 
-                        var tsdClocksIns = tsd.Where(x => x.State == (int)DataModels.TechnicianShifDetailStates.StartOfDay).OrderBy(x => x.Timestamp).ToList();
+                        var tsdClocksIns = tsd.Where(x => x.State == (int)ShiftState.StartOfDay).OrderBy(x => x.Timestamp).ToList();
 
-                        var tsdClocksOuts = tsd.Where(x => x.State == (int)DataModels.TechnicianShifDetailStates.EndOfDay).OrderBy(x => x.Timestamp).ToList();
+                        var tsdClocksOuts = tsd.Where(x => x.State == (int)ShiftState.EndOfDay).OrderBy(x => x.Timestamp).ToList();
 
                         var tint = technicians.Id;
-                        var tsdClok = tsd.Where(x => x.State == (int)DataModels.TechnicianShifDetailStates.StartOfDay || x.State == (int)DataModels.TechnicianShifDetailStates.EndOfDay).OrderBy(x => x.Timestamp).ToList();
+                        var tsdClok = tsd.Where(x => x.State == (int)ShiftState.StartOfDay || x.State == (int)ShiftState.EndOfDay).OrderBy(x => x.Timestamp).ToList();
 
                         if (tsdClok.Count > 0)
                         {
-                            if (tsdClok[0].State == (int)DataModels.TechnicianShifDetailStates.EndOfDay)
+                            if (tsdClok[0].State == (int)ShiftState.EndOfDay)
                             {
                                 var tsdBeforeClokIn = GetPreviouseClockedInDate(tint, datefrom);
                                 if (tsdBeforeClokIn != null)
@@ -59,7 +57,7 @@ namespace PRIVILIX.Business.ClientSide
                                     tsdClocksIns.Add(tsdBeforeClokIn);
                                 }
                             }
-                            if (tsdClok[tsdClok.Count - 1].State == (int)DataModels.TechnicianShifDetailStates.StartOfDay)
+                            if (tsdClok[tsdClok.Count - 1].State == (int)ShiftState.StartOfDay)
                             {
                                 var tsdBeforeClokOut = GetNextClockedOutDate(tint, dateTo);
                                 if (tsdBeforeClokOut != null)
@@ -84,7 +82,7 @@ namespace PRIVILIX.Business.ClientSide
                         {
                             if (latestClockInRecord != null)
                             {
-                                if (latestClockInRecord.Status == (int)DataModels.TechnicianShiftStates.StartOfDay)
+                                if (latestClockInRecord.Status == (int)ShiftState.StartOfDay)
                                 {
                                     var d2 = GetPreviouseClockedInDate(tint, datefrom);
                                     if (d2 != null)
@@ -96,9 +94,9 @@ namespace PRIVILIX.Business.ClientSide
                             }
                         }
 
-                        tsdClocksIns = tsdClocksIns.OrderBy(x => x.Timestamp).Where(x => x.State == (int)DataModels.TechnicianShifDetailStates.StartOfDay).ToList();
+                        tsdClocksIns = tsdClocksIns.OrderBy(x => x.Timestamp).Where(x => x.State == (int)ShiftState.StartOfDay).ToList();
 
-                        tsdClocksOuts = tsdClocksOuts.OrderBy(x => x.Timestamp).Where(x => x.State == (int)DataModels.TechnicianShifDetailStates.EndOfDay).ToList();
+                        tsdClocksOuts = tsdClocksOuts.OrderBy(x => x.Timestamp).Where(x => x.State == (int)ShiftState.EndOfDay).ToList();
 
                         List<TechnicianClockEntry> techClocks = new List<TechnicianClockEntry>();
 

@@ -11,7 +11,6 @@ using System.IO.Ports;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.Contracts;
 using static PRIVILIX.Common.Time;
 
 namespace PRIVILIX.Business.ClientSide

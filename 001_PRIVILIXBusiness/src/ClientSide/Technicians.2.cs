@@ -20,7 +20,6 @@ using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Common.Properties;
 using PRIVILIX.Data;
 using PRIVILIX.Data.Infrastructure;
-using PRIVILIX.Data.Utilities;
 using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
@@ -95,7 +94,7 @@ namespace PRIVILIX.Business.ClientSide
                             try
                             {
                                 if (serviceCallAction != ServiceCallAction.Schedule &&
-                                    serviceCallAction != ServiceCallAction.Hold)
+                                    serviceCallAction != ServiceCallAction.OnHold)
                                 {
                                     if (!statusChangeModel.TechnicianId.HasValue &&
                                         PrivilixAuth.CurrentTechnician == null)
@@ -118,7 +117,7 @@ namespace PRIVILIX.Business.ClientSide
                                 TechnicianShift curShift = null;
                                 if (serviceCallAction != ServiceCallAction.Arrive
                                     && serviceCallAction != ServiceCallAction.Schedule &&
-                                    serviceCallAction != ServiceCallAction.Release)
+                                    serviceCallAction != ServiceCallAction.HoldRelease)
                                 {
                                     if (serviceCallAction == ServiceCallAction.Dispatch &&
                                         statusChangeModel.TechnicianId != null)
@@ -221,7 +220,7 @@ namespace PRIVILIX.Business.ClientSide
                                         serviceCallObject = ApiClient.ScheduleCall(statusChangeModel);
                                         break;
 
-                                    case ServiceCallAction.Hold:
+                                    case ServiceCallAction.OnHold:
 
                                         if (curShift != null)
                                         {
@@ -418,7 +417,7 @@ namespace PRIVILIX.Business.ClientSide
 
                                         break;
 
-                                    case ServiceCallAction.Release:
+                                    case ServiceCallAction.HoldRelease:
 
                                         serviceCallObject = ApiClient.HoldRelease(statusChangeModel);
 
@@ -434,7 +433,7 @@ namespace PRIVILIX.Business.ClientSide
 
                                         break;
 
-                                    case ServiceCallAction.CompleteReschedule:
+                                    case ServiceCallAction.CompleteRs:
 
 
                                         if (curShift != null)
@@ -510,7 +509,7 @@ namespace PRIVILIX.Business.ClientSide
 
                                         break;
 
-                                    case ServiceCallAction.Incomplete:
+                                    case ServiceCallAction.IncompleteCall:
                                         if (curShift != null)
                                         {
                                             var arriveTime = statusChangeModel.Labor.ArriveTime;
@@ -649,7 +648,7 @@ namespace PRIVILIX.Business.ClientSide
 
                                         break;
 
-                                    case ServiceCallAction.UnSchedule:
+                                    case ServiceCallAction.UnScheduleCall:
                                         if (statusChangeModel.CallId > 0)
                                         {
                                             if (serviceCall.Trim() != "S")

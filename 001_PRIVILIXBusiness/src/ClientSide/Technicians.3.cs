@@ -1,13 +1,11 @@
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.BusinessObjects;
-using PRIVILIX.Business.ServiceCallMTC;
 using PRIVILIX.Business.SignalR;
 using PRIVILIX.Common;
 using PRIVILIX.Common.Extensions;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Common.Properties;
-using PRIVILIX.Common.Security;
 using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;

@@ -1,11 +1,8 @@
-using PRIVILIX.Business.InternalManagement;
-using PRIVILIX.Business.SubClasses;
 using PRIVILIX.Common;
 using PRIVILIX.Data;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
-using PRIVILIX.Models.DtoModels;
 using PRIVILIX.Models.InternalModels;
 using PRIVILIX.WSCommunication;
 using Elastic.Apm.Api;

@@ -39,7 +39,7 @@ namespace PRIVILIX.Business.ClientSide
                     // This lookup runs before the transaction starts. If the technician already
                     // has an in-progress shift, nothing is written and the result is still "OK",
                     // so repeated sign-ins are harmless.
-                    var technicianShift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == technician.Id && x.Status == (byte)StatusType.InProgress);
+                    var technicianShift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == technician.Id && x.Status == (byte)PrivilixEnum.ShiftStatus.Open);
                     
                     // The transaction needs the concrete UnitOfWork. With any other implementation
                     // nothing is written and the result has neither "OK" nor errors.
@@ -69,7 +69,7 @@ namespace PRIVILIX.Business.ClientSide
                                     // A completed shift on the same date is reopened instead of
                                     // creating a second row, so a technician keeps one shift row
                                     // per day for this path.
-                                    technicianShift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == technician.Id && x.Status == (byte)StatusType.Completed && x.Date == date);
+                                    technicianShift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == technician.Id && x.Status == (byte)PrivilixEnum.ShiftStatus.Completed && x.Date == date);
                                     if (technicianShift == null)
                                     {
                                         technicianShift = new TechnicianShift
@@ -77,14 +77,14 @@ namespace PRIVILIX.Business.ClientSide
                                             Id = Guid.NewGuid(),
                                             TechnicianId = technician.Id,
                                             Date = date,
-                                            Status = (byte)StatusType.InProgress,
+                                            Status = (byte)PrivilixEnum.ShiftStatus.Open,
                                             State = (byte)ShiftState.SignIn
                                         };
                                         _iTechnicianShiftsRepository.Insert(technicianShift);
                                     }
                                     else
                                     {
-                                        technicianShift.Status = (byte)StatusType.InProgress;
+                                        technicianShift.Status = (byte)PrivilixEnum.ShiftStatus.Open;
                                         technicianShift.State = (byte)ShiftState.SignIn;
                                         _iTechnicianShiftsRepository.Update(technicianShift);
                                     }
@@ -340,7 +340,7 @@ namespace PRIVILIX.Business.ClientSide
                                 Id = Guid.NewGuid(),
                                 TechnicianId = PrivilixAuth.CurrentTechnician.Id,
                                 Date = firstItem.TimestampOffset.ToLocalTime().Date,
-                                Status = (byte)StatusType.InProgress,
+                                Status = (byte)PrivilixEnum.ShiftStatus.Open,
                                 State = (byte)ShiftState.SignIn
                             };
 
@@ -388,7 +388,7 @@ namespace PRIVILIX.Business.ClientSide
                                         Id = Guid.NewGuid(),
                                         TechnicianId = PrivilixAuth.CurrentTechnician.Id,
                                         Date = shift.TimestampOffset.ToLocalTime().Date,
-                                        Status = (byte)StatusType.InProgress,
+                                        Status = (byte)PrivilixEnum.ShiftStatus.Open,
                                         State = (byte)ShiftState.SignIn
                                     };
 
@@ -417,12 +417,12 @@ namespace PRIVILIX.Business.ClientSide
                                     // A sign-in moves the shift's Date to the local date of the
                                     // event.
                                     technicianShift.Date = shift.TimestampOffset.ToLocalTime().Date;
-                                    technicianShift.Status = (byte)StatusType.InProgress;
+                                    technicianShift.Status = (byte)PrivilixEnum.ShiftStatus.Open;
                                     break;
 
                                 case (byte)ShiftState.SignOut:
                                     technicianShift.State = (byte)ShiftState.SignOut;
-                                    technicianShift.Status = (byte)StatusType.Completed;
+                                    technicianShift.Status = (byte)PrivilixEnum.ShiftStatus.Completed;
                                     break;
 
                                 case (byte)ShiftState.LunchIn:

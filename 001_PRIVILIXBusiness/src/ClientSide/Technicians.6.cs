@@ -12,16 +12,8 @@ using PRIVILIX.Common.Extensions;
 using System.ServiceModel;
 using System.Net;
 using PRIVILIX.Common.Properties;
-using PRIVILIX.Common.CommonViewModels;
-using PRIVILIX.Common.Enums;
-using PRIVILIX.Common.Models;
-using PRIVILIX.Models.ClientSide.Inputs;
-using PRIVILIX.Models.ClientSide.Outputs;
-using PRIVILIX.Business.DispatchBoardBO;
 using PRIVILIX.Business.SignalR.Hubs.Dispatcher;
 using PRIVILIX.WSCommunication;
-using PRIVILIX.Business.Orders;
-using PRIVILIX.Models.EmailModels;
 using System.ServiceModel.Web;
 using System.Threading.Tasks;
 
@@ -80,7 +72,7 @@ namespace PRIVILIX.Business.ClientSide
 
                         if (shift.State != shift.Status)
                         {
-                            if (shift.State == (int)TechnicianStates.FineFinishedJob || shift.State == (int)TechnicianStates.Lunch || shift.State == (int)TechnicianStates.Break) // when the tech clock in and right away press in lunch or tea this will remove the state of tea and allowed the technician status to sign out the shift.
+                            if (shift.State == (int)ShiftState.FineFinishedJob || shift.State == (int)ShiftState.Lunch || shift.State == (int)ShiftState.Break) // when the tech clock in and right away press in lunch or tea this will remove the state of tea and allowed the technician status to sign out the shift.
                             {
                                 var stateTech =
                                 _iTechnicianShiftDetailsRepository.Table.Where(
@@ -95,7 +87,7 @@ namespace PRIVILIX.Business.ClientSide
 
                     if (techShifts.Count > 0 && shift != null)
                     {
-                        var shiftState = _iTechnicianShiftDetailsRepository.Table.Where(c => c.State == (int)TechnicianStates.SignIn && c.ShiftId == shift.Id)
+                        var shiftState = _iTechnicianShiftDetailsRepository.Table.Where(c => c.State == (int)ShiftState.SignIn && c.ShiftId == shift.Id)
                            .OrderByDescending(a => a.Timestamp).FirstOrDefault();
 
                         if (shiftState != null)
@@ -109,8 +101,8 @@ namespace PRIVILIX.Business.ClientSide
                             retVal = DeleteOnGoingActivitiesBetweenTravelAndLabor(shift, shiftDetailsModel.TechnicianId.Value);
                         }
 
-                        shift.Status = (int)TechnicianStates.SignOut;
-                        shift.State = (int)TechnicianStates.SignOut;
+                        shift.Status = (int)ShiftState.SignOut;
+                        shift.State = (int)ShiftState.SignOut;
                         _iTechnicianShiftsRepository.Update(shift);
                         retVal.Result = "OK";
 
@@ -123,7 +115,7 @@ namespace PRIVILIX.Business.ClientSide
                                     SingletonClass<Business.SignalR.Hubs.Technician.TechnicianAppHelper>.Instance.StatusChanged(
                                         "SignOut", currentTechnician.UserId);
                                     SingletonClass<Business.SignalR.Hubs.Dispatcher.DispatcherAppHelper>.Instance.
-                                        TechnicianStateChanged(currentTechnician.Id, (int)TechnicianStates.SignOut);
+                                        TechnicianStateChanged(currentTechnician.Id, (int)ShiftState.SignOut);
                                 }
                             }
                             catch (Exception) { }
@@ -163,7 +155,7 @@ namespace PRIVILIX.Business.ClientSide
                 var technician_PrivilixID = _iTechnicicansRepository.Table.Where(x => x.Id == technician_ID).Select(x => x.Technician_ID).FirstOrDefault();
                 var techShiftDetailList = _iTechnicianShiftDetailsRepository.Table
      .Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technician_ID), a => a.ShiftId, b => b.Id, (a, b) => a)
-     .Where(c => c.State == (int)TechnicianStates.StartDrive && c.Timestamp <= DateTime.UtcNow).OrderByDescending(x => x.Timestamp).Distinct().ToList();
+     .Where(c => c.State == (int)ShiftState.StartDrive && c.Timestamp <= DateTime.UtcNow).OrderByDescending(x => x.Timestamp).Distinct().ToList();
                 if (techShiftDetailList != null && techShiftDetailList.Count > 0)
                 {
                     lastShiftStartTime = techShiftDetailList.Select(x => x.Timestamp).FirstOrDefault();
@@ -171,7 +163,7 @@ namespace PRIVILIX.Business.ClientSide
                 var DateEntered = new DateTimeOffset(year, month, day, 23, 59, 59, offset);
                 var convertedDateUTC = DateEntered.ToUniversalTime();
 
-                var timeEntryList = timeCardBO.GetTimeCardLaborEntries(technician_PrivilixID, lastShiftStartTime.DateTime, convertedDateUTC.DateTime); // to isolate labor
+                var timeEntryList = timeCardBO.GetTimeCardLaborEntries(technician_PrivilixID, lastShiftStartTime.DateTime, convertedDateUTC.DateTime, true, true); // to isolate labor
 
                 if (timeEntryList != null && timeEntryList.Count > 0)
                 {
@@ -182,7 +174,7 @@ namespace PRIVILIX.Business.ClientSide
                         foreach (var openEntry in openEntrylist)
                         {
                             DateTimeOffset datetimeIn = Time.ConvertToDateTimeOfffSet(openEntry.DateTimeInString).AddSeconds(1);
-                            var techShiftDetailsOpenList = _iTechnicianShiftDetailsRepository.Table.Where(c => c.Timestamp > datetimeIn && c.ShiftId == techShift.Id && (c.State == (int)TechnicianStates.FineFinishedJob || c.State == (int)TechnicianStates.Break || c.State == (int)TechnicianStates.Lunch || c.State == (int)TechnicianStates.Other || c.State == (int)TechnicianStates.StandBy || c.State == (int)TechnicianStates.StartDrive)).ToList();
+                            var techShiftDetailsOpenList = _iTechnicianShiftDetailsRepository.Table.Where(c => c.Timestamp > datetimeIn && c.ShiftId == techShift.Id && (c.State == (int)ShiftState.FineFinishedJob || c.State == (int)ShiftState.Break || c.State == (int)ShiftState.Lunch || c.State == (int)ShiftState.Other || c.State == (int)ShiftState.StandBy || c.State == (int)ShiftState.StartDrive)).ToList();
                             if (techShiftDetailsOpenList.Count > 0)
                             {
                                 foreach (var item in techShiftDetailsOpenList)
@@ -215,7 +207,7 @@ namespace PRIVILIX.Business.ClientSide
             bool flag = false;
             var currentDateTime = DateTime.UtcNow;
 
-            int[] SignOutInvalidTechnicianEndStates = { (int)TechnicianStates.SignIn, (int)TechnicianStates.StartDrive, (int)TechnicianStates.StandBy, (int)TechnicianStates.Break, (int)TechnicianStates.Lunch };
+            int[] SignOutInvalidTechnicianEndStates = { (int)ShiftState.SignIn, (int)ShiftState.StartDrive, (int)ShiftState.StandBy, (int)ShiftState.Break, (int)ShiftState.Lunch };
             var technicianSHiftDetailsTechFilter = _iTechnicianShiftDetailsRepository.Table
                                               .Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technician.Id), a => a.ShiftId, b => b.Id, (a, b) => a).Where(x => x.Timestamp >= currentDateTime && x.TimeCardStatus == TimeCardStatus.Open.Value).ToList().OrderBy(x => x.Timestamp).ToList();
 

@@ -11,11 +11,8 @@ using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.BusinessObjects;
 using PRIVILIX.Business.SignalR.Hubs.Dispatcher;
 using PRIVILIX.Business.SignalR.Hubs.Technician;
-using PRIVILIX.Business.TechnicianSide;
 using PRIVILIX.Common;
-using PRIVILIX.Common.Comparers;
 using PRIVILIX.Common.Extensions;
-using PRIVILIX.Common.Helpers;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Common.Properties;
@@ -23,7 +20,6 @@ using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.WSCommunication.Proxy;
 using Microsoft.AspNet.SignalR;
 using Microsoft.AspNet.SignalR.Hubs;
 using Newtonsoft.Json;
@@ -53,7 +49,7 @@ namespace PRIVILIX.Business.ClientSide
                 {
                     //Get open shift
                     var shiftObject = _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technician.Id
-                        && x.Status == (int)ShiftTechnicianState.Available).FirstOrDefault();
+                        && x.Status == (int)PrivilixEnum.ShiftStatus.Open).FirstOrDefault();
 
                     // This runs before the database transaction starts, so entries it reopens stay
                     // open even if the sign-out later rolls back.
@@ -152,15 +148,15 @@ namespace PRIVILIX.Business.ClientSide
                                     // sees the shift as it was still available.
                                     UpdateShift(shiftObject);
 
-                                    shiftObject.State = (int)ShiftTechnicianState.SignedOut;
-                                    shiftObject.Status = (byte)ShiftStatusEnum.OutOfService;
+                                    shiftObject.State = (int)ShiftState.SignedOut;
+                                    shiftObject.Status = (byte)PrivilixEnum.ShiftStatus.Completed;
 
                                     _iTechnicianShiftsRepository.Update(shiftObject);
 
                                     // This takes the latest signed-in detail of the shift. Its
                                     // odometer and UniqueId feed the sign-out record's mileage and
                                     // link.
-                                    var signInShiftDetail = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shiftObject.Id && x.State == (int)ShiftTechnicianState.SignedIn).OrderByDescending(x => x.Timestamp).FirstOrDefault();
+                                    var signInShiftDetail = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shiftObject.Id && x.State == (int)ShiftState.SignedIn).OrderByDescending(x => x.Timestamp).FirstOrDefault();
 
 
                                     // Mileage is the sign-out odometer minus the sign-in odometer.
@@ -176,7 +172,7 @@ namespace PRIVILIX.Business.ClientSide
                                         ,
                                         ShiftId = shiftObject.Id
                                         ,
-                                        State = (int)ShiftTechnicianState.SignedOut
+                                        State = (int)ShiftState.SignedOut
                                         ,
                                         Timestamp = shiftDetailsModel.Timestamp.ToGetDateTimeUTC()
                                         ,
@@ -291,7 +287,7 @@ namespace PRIVILIX.Business.ClientSide
                                     {
                                         // Only a sign-out record that was marked Submitted is
                                         // moved to InProgress.
-                                        if (signOutShiftDetails != null && signOutShiftDetails.State == (int)ShiftTechnicianState.SignedOut && signOutShiftDetails.TimeCardStatus == "Submitted")
+                                        if (signOutShiftDetails != null && signOutShiftDetails.State == (int)ShiftState.SignedOut && signOutShiftDetails.TimeCardStatus == "Submitted")
                                         {
                                             signOutShiftDetails.TimeCardStatus = "InProgress";
                                             _iTechnicianShiftDetailsRepository.Update(signOutShiftDetails);
@@ -420,7 +416,7 @@ namespace PRIVILIX.Business.ClientSide
                                 PrivilixAuth.CurrentTechnician.UserId);
 
                             SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id,
-                                    (int)DispatcherTechnician.TechnicianState.Unavailable);
+                                    (int)ShiftState.Unavailable);
                         }
                         catch (Exception)
                         {

@@ -1,53 +1,16 @@
-using PRIVILIX.Business.Actions.Dispatch;
-using PRIVILIX.Business.Actions.Technicians;
 using PRIVILIX.Business.Auth;
-using PRIVILIX.Business.BlobHandle;
-using PRIVILIX.Business.Breadcrumb;
-using PRIVILIX.Business.Common;
-using PRIVILIX.Business.CommonWS;
-using PRIVILIX.Business.Constants;
-using PRIVILIX.Business.Holds;
-using PRIVILIX.Business.Mobile.Technicians;
-using PRIVILIX.Business.MobileAPI.WorkOrderResponse;
-using PRIVILIX.Business.Repositories;
-using PRIVILIX.Business.Sites;
-using PRIVILIX.Business.SignalR.Helpers.AddApp;
-using PRIVILIX.Business.SignalR.Helpers.Dispatcher;
-using PRIVILIX.Business.SignalR.Helpers.Technician;
 using PRIVILIX.Business.SignalR.Hubs.Dispatcher;
-using PRIVILIX.Business.SignalR.Hubs.Inventory;
 using PRIVILIX.Business.SignalR.Hubs.Technician;
-using PRIVILIX.Business.Sprints;
-using PRIVILIX.Business.Store_and_Forward;
-using PRIVILIX.Business.TechnicianServices;
-using PRIVILIX.Business.Travel;
-using PRIVILIX.Business.UnitOfWorkEx;
-using PRIVILIX.Business.WorkOrders;
 using PRIVILIX.Common;
 using PRIVILIX.Common.Extensions;
-using PRIVILIX.Common.GenericExtensions;
 using PRIVILIX.Common.Mailer;
 using PRIVILIX.Common.Properties;
 using static PRIVILIX.Common.Time;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
-using PRIVILIX.Data.Repository.ClientSide;
 using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
-using PRIVILIX.Models.DataModels.CTEModels;
-using PRIVILIX.Models.DataModels.TechnicianApp;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.RequestModels;
-using PRIVILIX.Models.RequestModels.CustomizeTooltip;
-using PRIVILIX.Models.RequestModels.Inventory;
-using PRIVILIX.Models.RequestModels.Login;
-using PRIVILIX.Models.RequestModels.PushNotifications;
-using PRIVILIX.Models.RequestModels.Sprint;
-using PRIVILIX.Models.RequestModels.TechnicianSatisfactions;
-using PRIVILIX.Models.RequestModels.Travel;
-using PRIVILIX.Models.RequestModels.WorkOrderData;
-using PRIVILIX.Models.RequestModels.WorkOrders;
-using PRIVILIX.Models.Response;
 using PRIVILIX.WSCommunication;
 using Elastic.Apm;
 using Elastic.Apm.Api;
@@ -119,10 +82,10 @@ namespace PRIVILIX.Business.ClientSide
                 var timeEntry = new TimeEntry
                 {
                     DateTimeInString = shiftDetailsModel.Timestamp,
-                    TimeInState = (int)Convert.ToInt16(ShiftDetailState.BeginTravelReturnMileage),
+                    TimeInState = (int)Convert.ToInt16(ShiftState.BeginTravelReturnMileage),
                     BeginOdometer = Convert.ToDecimal(shiftDetailsModel.Odometer),
                     DateTimeOutString = shiftDetailsModel.Timestamp,
-                    TimeOutState = (int)Convert.ToInt16(ShiftDetailState.EndTravelReturnMileage),
+                    TimeOutState = (int)Convert.ToInt16(ShiftState.EndTravelReturnMileage),
                     EndOdometer = Convert.ToDecimal(shiftDetailsModel.Odometer + shiftDetailsModel.ReturnOdometer),
                     Offset = shiftDetailsModel.Offset,
                     ActivityCodeID = activityCodeId,
@@ -189,12 +152,13 @@ namespace PRIVILIX.Business.ClientSide
             return result;
         }
         /// <summary>
-        /// Returns the latest Submitted detail timestamp at or before dateTime for the current
-        /// technician, or null if there is none.
+        /// Returns the latest Submitted detail timestamp at or before dateTime for the technician
+        /// (the current one when none is given), or null if there is none.
         /// </summary>
-        private DateTimeOffset? GetLastSubmittedClockOutTime(DateTimeOffset dateTime)
+        private DateTimeOffset? GetLastSubmittedClockOutTime(DateTimeOffset dateTime, Guid? technicianId = null)
         {
-            var lisTechnicianShift = _iTechnicianShiftDetailsRepository.Table.Where(x => x.TimeCardStatus == "Submitted" && x.Timestamp <= dateTime).Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id), a => a.ShiftId, b => b.Id, (a, b) => a).Distinct().OrderByDescending(x => x.Timestamp).ToList();
+            var techId = technicianId ?? PrivilixAuth.CurrentTechnician.Id;
+            var lisTechnicianShift = _iTechnicianShiftDetailsRepository.Table.Where(x => x.TimeCardStatus == "Submitted" && x.Timestamp <= dateTime).Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == techId), a => a.ShiftId, b => b.Id, (a, b) => a).Distinct().OrderByDescending(x => x.Timestamp).ToList();
             if (lisTechnicianShift != null)
             {
                 if (lisTechnicianShift.FirstOrDefault() != null && lisTechnicianShift.Count() > 0)
@@ -359,7 +323,7 @@ namespace PRIVILIX.Business.ClientSide
                     // when that shift is in ActiveShift state; any other state throws the fault
                     // below.
                     TechnicianShift shiftObject = _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technician.Id && x.Status == 1).FirstOrDefault();
-                    if (shiftObject != null && shiftObject.State == (int)ShiftDetailState.ActiveShift)
+                    if (shiftObject != null && shiftObject.State == (int)ShiftState.ActiveShift)
                     {
                         try
                         {
@@ -376,7 +340,7 @@ namespace PRIVILIX.Business.ClientSide
 
                         // The 59 here must match the AddSeconds(59) on the inserted Timestamp
                         // below, otherwise a repeat lunch in the same minute is not found.
-                        if (IsDuplidateFound(shiftObject, timeCardSettings, shiftDetailsModel, (int)ShiftDetailState.Lunch, 59))
+                        if (IsDuplidateFound(shiftObject, timeCardSettings, shiftDetailsModel, (int)ShiftState.Lunch, 59))
                         {
                             processingResult.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.DuplicateUnknown, ErrorText = string.Format(ResourceErrorCodes.StatusCode_5085) });
                             processingResult.Result = null;
@@ -385,14 +349,14 @@ namespace PRIVILIX.Business.ClientSide
 
                         // The shift state is set to Lunch before the detail row is added, so both
                         // changes sit in the same repository context.
-                        shiftObject.State = (int)ShiftDetailState.Lunch;
+                        shiftObject.State = (int)ShiftState.Lunch;
                         _iTechnicianShiftsRepository.Update(shiftObject);
                         var shiftDetailObject = new TechnicianShiftDetail
                         {
                             Action = "LunchIn",
                             Reason = shiftDetailsModel?.Reason,
                             ShiftId = shiftObject.Id,
-                            State = (int)ShiftDetailState.Lunch,
+                            State = (int)ShiftState.Lunch,
                             Timestamp = shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>().ConvertToDateTimeWithZeroOfffSetTruncateSeconds().AddSeconds(59),
                             Altitude = shiftDetailsModel?.Location?.Altitude,
                             Speed = shiftDetailsModel?.Location?.Speed,

@@ -1,8 +1,6 @@
 using System;
 using PRIVILIX.Business.Auth;
-using PRIVILIX.Business.Repositories;
 using PRIVILIX.Common;
-using PRIVILIX.Common.Constants;
 using PRIVILIX.Common.Extensions;
 using PRIVILIX.Common.Mailer;
 using PRIVILIX.Common.Properties;
@@ -18,12 +16,6 @@ using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Threading.Tasks;
-using PRIVILIX.Business.ClientSide.Preventive.JobValidation;
-using PRIVILIX.Business.ClientSide.Preventive;
-using PRIVILIX.Data.Repositories;
-using static PRIVILIX.Data.Repositories.CompanySettingRepository;
-using PRIVILIX.Common.Services;
-using PRIVILIX.Models.Constants;
 
 namespace PRIVILIX.Business.ClientSide
 {

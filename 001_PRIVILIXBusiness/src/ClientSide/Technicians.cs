@@ -1,18 +1,14 @@
 using Elastic.Apm.Api;
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.BusinessObjects;
-using PRIVILIX.Business.DualReadModels;
 using PRIVILIX.Common;
 using PRIVILIX.Common.Extensions;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Properties;
-using PRIVILIX.Data.DbQueryJoins;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.ServiceSideModels;
-using PRIVILIX.Models.TransportModels;
 using PRIVILIX.WSCommunication;
 using Elastic.Apm;
 using Newtonsoft.Json;
@@ -474,7 +470,7 @@ namespace PRIVILIX.Business.ClientSide
                 {
                     if (!string.IsNullOrEmpty(callNumber))
                     {
-                        CompanyBo companyDao = PrivilixObjects.CreateCompaniesObject().FindCompanyById(PrivilixAuth.CurrentUser.CompanyId);
+                        Company companyDao = PrivilixObjects.CreateCompaniesObject().FindCompanyById(PrivilixAuth.CurrentUser.CompanyId);
                         // The company must have CareAR enabled before the remote call is
                         // attempted.
                         if (!companyDao.IsCareAREnabled)

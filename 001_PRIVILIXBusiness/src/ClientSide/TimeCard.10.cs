@@ -1,9 +1,5 @@
 using PRIVILIX.Business.Auth;
-using PRIVILIX.Business.ClientSide.Procedures;
-using PRIVILIX.Business.Notification;
-using PRIVILIX.Business.UtilitiesBusiness.Procedures;
 using PRIVILIX.Common;
-using PRIVILIX.Common.APM;
 using PRIVILIX.Common.Properties;
 using PRIVILIX.Data;
 using PRIVILIX.Data.Repository;

@@ -1,11 +1,9 @@
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Common;
 using PRIVILIX.Common.Extensions;
-using PRIVILIX.Common.IO;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Common.Mailer;
-using PRIVILIX.Common.Net;
 using PRIVILIX.Common.Properties;
 using PRIVILIX.Data;
 using PRIVILIX.Data.Infrastructure;
@@ -13,9 +11,7 @@ using PRIVILIX.Data.Repository;
 using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.Enums;
-using PRIVILIX.Models.ExtendedDataModels;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.ViewModels;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -61,13 +57,13 @@ namespace PRIVILIX.Business.ClientSide
                         // The string value wins over the TimeIn already on the entry. It is
                         // shifted by the negated dbOffSet, so with dbOffSet 5 a 10:00 input
                         // becomes AdjustDateTime(-5, 10:00).
-                        offsetTimeVariable = Common.Time.ConvertToDateTimeOfffSet(item.DateTimeInString);
+                        offsetTimeVariable = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(item.DateTimeInString);
                         item.TimeIn = AdjustDateTime(decimal.MinusOne * dbOffSet, offsetTimeVariable.DateTime);
                     }
 
                     if (!string.IsNullOrEmpty(item.DateTimeOutString))
                     {
-                        offsetTimeVariable = Common.Time.ConvertToDateTimeOfffSet(item.DateTimeOutString);
+                        offsetTimeVariable = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(item.DateTimeOutString);
                         item.TimeOut = AdjustDateTime(decimal.MinusOne * dbOffSet, offsetTimeVariable.DateTime);
                     }
 
@@ -80,8 +76,8 @@ namespace PRIVILIX.Business.ClientSide
                         ClockInShiftDetailId = item.ClockInShiftDetailId ?? item.ClockInShiftDetailId,
                         ClockOutShiftDetailId = item.ClockOutShiftDetailId ?? item.ClockOutShiftDetailId,
                         Source = item.Source,
-                        TimeIn = Common.Time.ConvertToDateTimeWithZeroOfffSet(item.TimeIn.Value),
-                        TimeOut = Common.Time.ConvertToDateTimeWithZeroOfffSet(item.TimeOut.Value),
+                        TimeIn = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOfffSet(item.TimeIn.Value),
+                        TimeOut = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOfffSet(item.TimeOut.Value),
                         ActivityCodeID = item.ActivityCodeID,
                         TimeCardId = pr_timeCardId,
                         ReportLaborID = item.ReportLaborID,
@@ -147,15 +143,15 @@ namespace PRIVILIX.Business.ClientSide
             // always overwritten by one of the two branches.
             if (timeEntryObj.Action == "end" || timeEntryObj.Action == "start")
             {
-                isInValidState = isAllowuser != (int)TimeInOutStates.Clocked_out_AllPunched && isAllowuser != (int)TimeInOutStates.SignedOfNotClockedOut && isAllowuser != (int)TimeInOutStates.ClockedInAndSignedOut;
+                isInValidState = isAllowuser != (int)ShiftState.Clocked_out_AllPunched && isAllowuser != (int)ShiftState.SignedOfNotClockedOut && isAllowuser != (int)ShiftState.ClockedInAndSignedOut;
 
                 if (timeEntryObj.Action == "end")
                 {
-                    isInValidState = isAllowuser != (int)TimeInOutStates.Clocked_out_AllPunched && isAllowuser != (int)TimeInOutStates.SignedOfNotClockedOut;
+                    isInValidState = isAllowuser != (int)ShiftState.Clocked_out_AllPunched && isAllowuser != (int)ShiftState.SignedOfNotClockedOut;
                 }
                 else
                 {
-                    isInValidState = isAllowuser != (int)TimeInOutStates.Clocked_out_AllPunched && isAllowuser != (int)TimeInOutStates.SignedOfNotClockedOut && isAllowuser != (int)TimeInOutStates.ClockedInAndSignedOut;
+                    isInValidState = isAllowuser != (int)ShiftState.Clocked_out_AllPunched && isAllowuser != (int)ShiftState.SignedOfNotClockedOut && isAllowuser != (int)ShiftState.ClockedInAndSignedOut;
                 }
 
                 if (!isInValidState)
@@ -165,7 +161,7 @@ namespace PRIVILIX.Business.ClientSide
                     {
                         TimeIn = formattedDate,
                         TimeOut = null,
-                        Description = string.Format(ResourceErrorCodes.StatusCode_5062, Common.Time.GetTimeInAndTimeOutAction(isAllowuser))
+                        Description = string.Format(ResourceErrorCodes.StatusCode_5062, PRIVILIX.Common.Time.GetTimeInAndTimeOutAction(isAllowuser))
                     });
                 }
             }
@@ -235,7 +231,7 @@ namespace PRIVILIX.Business.ClientSide
                             // Description and is skipped by the null check below.
                             if (item.IsSplitTheTravelLabor && timeEntryObj.Action.ToLower() == "update")
                             {
-                                var action = Common.Time.GetTimeInAndTimeOutAction(item.TimeInState);
+                                var action = PRIVILIX.Common.Time.GetTimeInAndTimeOutAction(item.TimeInState);
                                 errorMessage.Description = string.Format(ResourceErrorCodes.StatusCode_5064, action);
                             }
                             else if (!item.IsSplitTheTravelLabor)
@@ -322,12 +318,12 @@ namespace PRIVILIX.Business.ClientSide
                         DateTime? entryTimeOut = null;
                         if (!string.IsNullOrEmpty(entry.DateTimeInString))
                         {
-                            var timeVar = Common.Time.ConvertToDateTimeOfffSet(entry.DateTimeInString);
+                            var timeVar = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(entry.DateTimeInString);
                             entryTimeIn = timeVar.DateTime;
                         }
                         if (!string.IsNullOrEmpty(entry.DateTimeOutString))
                         {
-                            var timeVar = Common.Time.ConvertToDateTimeOfffSet(entry.DateTimeOutString);
+                            var timeVar = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(entry.DateTimeOutString);
                             entryTimeOut = timeVar.DateTime;
                         }
 
@@ -346,8 +342,8 @@ namespace PRIVILIX.Business.ClientSide
                             continue;
                         }
                         // Check whether new time in is inbetween any existing time in and time out.
-                        var currDateTime = entry.Source == "SERVICE_TRAVEL" || entry.Source == "SERVICE_LABOR" ? Common.Time.TruncateSeconds(DateTimeIn) : DateTimeIn;
-                        var currDateTimeOut = dateTimeout.HasValue && (entry.Source == "SERVICE_TRAVEL" || entry.Source == "SERVICE_LABOR") ? Common.Time.TruncateSeconds(dateTimeout.Value) : dateTimeout.Value;
+                        var currDateTime = entry.Source == "SERVICE_TRAVEL" || entry.Source == "SERVICE_LABOR" ? PRIVILIX.Common.Time.TruncateSeconds(DateTimeIn) : DateTimeIn;
+                        var currDateTimeOut = dateTimeout.HasValue && (entry.Source == "SERVICE_TRAVEL" || entry.Source == "SERVICE_LABOR") ? PRIVILIX.Common.Time.TruncateSeconds(dateTimeout.Value) : dateTimeout.Value;
                         // The comparisons are strict, so entries that only touch end to end (one
                         // ends at 10:00, the next starts at 10:00) are not overlaps. A nullable
                         // compare is false when either side is null. An entry that fully contains
@@ -400,7 +396,7 @@ namespace PRIVILIX.Business.ClientSide
 
                 try
                 {
-                    using (SqlConnection con = new SqlConnection(Common.Extensions.PrivilixExtensions.ToGetDBConnectionString("PrivilixEntities")))
+                    using (SqlConnection con = new SqlConnection(PRIVILIX.Common.Extensions.PrivilixExtensions.ToGetDBConnectionString("PrivilixEntities")))
                     {
                         con.Open();
                         // If the batch is empty the command text is empty. ExecuteNonQuery then

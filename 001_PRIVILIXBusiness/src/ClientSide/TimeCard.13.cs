@@ -239,7 +239,7 @@ namespace PRIVILIX.Business.ClientSide
                         // The logged text holds parameter names only, not the ids.
                         logger.Publish(new TextPublishData("MarkTechnicianShiftDetailsOpen Transaction Query : " + commandText.ToString()));
                         
-                        using (SqlConnection se = new SqlConnection(Common.Extensions.PrivilixExtensions.ToGetDBConnectionString("PrivilixEntities")))
+                        using (SqlConnection se = new SqlConnection(PRIVILIX.Common.Extensions.PrivilixExtensions.ToGetDBConnectionString("PrivilixEntities")))
                         {
                             if (se.State != System.Data.ConnectionState.Open)
                             {
@@ -311,7 +311,7 @@ namespace PRIVILIX.Business.ClientSide
         /// <summary>
         /// MarkTechnicianShiftInProgress
         /// </summary>
-        private ProcessingResult MarkTechnicianShiftInProgress(TimeCardClock timeCardClock)
+        internal ProcessingResult MarkTechnicianShiftInProgress(TimeCardClock timeCardClock)
         {
             ProcessingResult processingResult = new ProcessingResult();
             try
@@ -370,7 +370,7 @@ namespace PRIVILIX.Business.ClientSide
 
                 // The query is logged before it runs.
                 logger.Publish(new TextPublishData("MarkTechnicianShiftInProgress Transaction Query : " + commandText.ToString()));
-                using (SqlConnection se = new SqlConnection(Common.Extensions.PrivilixExtensions.ToGetDBConnectionString("PrivilixEntities")))
+                using (SqlConnection se = new SqlConnection(PRIVILIX.Common.Extensions.PrivilixExtensions.ToGetDBConnectionString("PrivilixEntities")))
                 {
                     se.Open();
                     SqlTransaction transaction = se.BeginTransaction();

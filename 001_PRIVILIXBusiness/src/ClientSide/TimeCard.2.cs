@@ -43,7 +43,7 @@ namespace PRIVILIX.Business.ClientSide
                 23, 59, 59, 1, new TimeSpan(0, 0, 0));
 
             var techShift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x =>
-                x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (int)ShiftStatusEnum.Open);
+                x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (int)PrivilixEnum.ShiftStatus.Open);
             DateTime techdate = techShift != null ? techShift.Date : DateTime.UtcNow;
             int dayOftechDt = techdate.Day;
             int monthOftechDt = techdate.Month;
@@ -80,8 +80,8 @@ namespace PRIVILIX.Business.ClientSide
                         Id = Guid.NewGuid(),
                         TechnicianId = PrivilixAuth.CurrentTechnician.Id,
                         Date = shiftDate,
-                        Status = (int)ShiftStatusEnum.Completed,
-                        State = (int)ShiftStateEnum.Completed
+                        Status = (int)PrivilixEnum.ShiftStatus.Completed,
+                        State = (int)ShiftState.Completed
                     };
                     _iTechnicianShiftsRepository.Insert(ts);
                     technicianShift = ts;
@@ -129,7 +129,7 @@ namespace PRIVILIX.Business.ClientSide
                                         int yearOfshiftStartDt = shiftsStartDateTime.Year;
 
                                         var openShift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x =>
-                                    x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (int)ShiftStatusEnum.Open);
+                                    x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (int)PrivilixEnum.ShiftStatus.Open);
                                         DateTime techdate = openShift != null ? openShift.Date : DateTime.UtcNow;
                                         int dayOftechDt = techdate.Day;
                                         int monthOftechDt = techdate.Month;

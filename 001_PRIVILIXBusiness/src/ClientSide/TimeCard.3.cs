@@ -1,8 +1,6 @@
 using PRIVILIX.Business.Auth;
-using PRIVILIX.Data.BaseItems;
 using PRIVILIX.Models;
 using PRIVILIX.Common;
-using PRIVILIX.Models.AppModels;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
 using System;
@@ -15,10 +13,7 @@ using System.Xml.Linq;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Common.Mailer;
-using static PRIVILIX.Common.Axapta.TechTimeCard;
-using PRIVILIX.Models.PhonixModel;
 using static PRIVILIX.Common.Time;
-using PRIVILIX.Business.Services;
 using Elastic.Apm.Api;
 using Elastic.Apm;
 
@@ -118,8 +113,8 @@ namespace PRIVILIX.Business.ClientSide
                 // This keeps the original fetch. initialShiftDetails may be requeried per shift
                 // later, but outside-shift collection must work from the full day's set.
                 technicianShiftDetailsSource = initialShiftDetails;
-                List<TechnicianShiftDetail> clockInActivities = initialShiftDetails.Where(x => x.State == (int)TechnicianShiftDetailState.ClockIn).OrderBy(x => x.Timestamp).ToList();
-                List<TechnicianShiftDetail> clockOutActivities = initialShiftDetails.Where(x => x.State == (int)TechnicianShiftDetailState.ClockOut).OrderBy(x => x.Timestamp).ToList();
+                List<TechnicianShiftDetail> clockInActivities = initialShiftDetails.Where(x => x.State == (int)ShiftState.ClockIn).OrderBy(x => x.Timestamp).ToList();
+                List<TechnicianShiftDetail> clockOutActivities = initialShiftDetails.Where(x => x.State == (int)ShiftState.ClockOut).OrderBy(x => x.Timestamp).ToList();
                 List<Guid> includeInTimeCardTravelLabor = new List<Guid>();
                 bool isHavePreviousShiftDetail = false;
 
@@ -127,13 +122,13 @@ namespace PRIVILIX.Business.ClientSide
 
                 // Only clock-in and clock-out rows decide whether the day opens mid-shift or
                 // closes mid-shift.
-                List<TechnicianShiftDetail> initialShiftDetailsSettingState = initialShiftDetails.Where(x => x.State == (int)TechnicianShiftDetailState.ClockIn || x.State == (int)TechnicianShiftDetailState.ClockOut).OrderBy(x => x.Timestamp).ToList();
+                List<TechnicianShiftDetail> initialShiftDetailsSettingState = initialShiftDetails.Where(x => x.State == (int)ShiftState.ClockIn || x.State == (int)ShiftState.ClockOut).OrderBy(x => x.Timestamp).ToList();
                 logger.Publish(new TextPublishData($"initialShiftDetails {technicianShiftDetailsSource.Count}"));
                 if (initialShiftDetailsSettingState.Count > 0)
                 {
                     // If the day's first clock event is a clock-out, the shift began on an earlier
                     // day, so its clock-in is looked up before the day start.
-                    if ((initialShiftDetailsSettingState[0].State == (int)TechnicianShiftDetailState.ClockOut))
+                    if ((initialShiftDetailsSettingState[0].State == (int)ShiftState.ClockOut))
                     {
                         var clockInDates = GetPreviouseClockedInDate(techId, entryStartDateTimeGMT);
                         if (clockInDates != null)
@@ -145,7 +140,7 @@ namespace PRIVILIX.Business.ClientSide
                     // If the last event is a clock-in, the shift runs past the day. The next real
                     // clock-out is used, or else a synthetic clock-out at the day end. The
                     // synthetic one has no Id and is later shown as an open ClockOut.
-                    if ((initialShiftDetailsSettingState[initialShiftDetailsSettingState.Count - 1].State == (int)TechnicianShiftDetailState.ClockIn))
+                    if ((initialShiftDetailsSettingState[initialShiftDetailsSettingState.Count - 1].State == (int)ShiftState.ClockIn))
                     {
                         var clockOutDates = GetNextClockedOutDate(techId, entryEndDateTimeGMT);
                         if (clockOutDates != null)
@@ -155,7 +150,7 @@ namespace PRIVILIX.Business.ClientSide
                         }
                         else
                         {
-                            clockOutActivities.Add(new TechnicianShiftDetail() { Timestamp = entryEndDateTimeGMT, State = (int)TechnicianShiftDetailState.ClockOut });
+                            clockOutActivities.Add(new TechnicianShiftDetail() { Timestamp = entryEndDateTimeGMT, State = (int)ShiftState.ClockOut });
                             isClockOutFound = false;
                         }
                     }
@@ -176,12 +171,12 @@ namespace PRIVILIX.Business.ClientSide
                     {
                         if (clockOutActivities.Count > 0)
                         {
-                            clockInActivities.Add(new TechnicianShiftDetail() { Timestamp = entryStartDateTimeGMT, State = (int)TechnicianShiftDetailState.ClockIn });
+                            clockInActivities.Add(new TechnicianShiftDetail() { Timestamp = entryStartDateTimeGMT, State = (int)ShiftState.ClockIn });
                             isClockInFound = false;
                         }
                         else
                         {
-                            clockInActivities.Add(new TechnicianShiftDetail() { Timestamp = entryStartDateTimeGMT, State = (int)TechnicianShiftDetailState.ClockIn });
+                            clockInActivities.Add(new TechnicianShiftDetail() { Timestamp = entryStartDateTimeGMT, State = (int)ShiftState.ClockIn });
                             isClockInFound = false;
                         }
                     }
@@ -197,7 +192,7 @@ namespace PRIVILIX.Business.ClientSide
                     }
                     else
                     {
-                        clockInActivities.Add(new TechnicianShiftDetail() { Timestamp = entryStartDateTimeGMT, State = (int)TechnicianShiftDetailState.ClockIn });
+                        clockInActivities.Add(new TechnicianShiftDetail() { Timestamp = entryStartDateTimeGMT, State = (int)ShiftState.ClockIn });
                         isClockInFound = false;
                     }
                     var clockOutDates = GetNextClockedOutDate(techId, entryEndDateTimeGMT);
@@ -208,7 +203,7 @@ namespace PRIVILIX.Business.ClientSide
                     }
                     else
                     {
-                        clockOutActivities.Add(new TechnicianShiftDetail() { Timestamp = entryEndDateTimeGMT, State = (int)TechnicianShiftDetailState.ClockOut });
+                        clockOutActivities.Add(new TechnicianShiftDetail() { Timestamp = entryEndDateTimeGMT, State = (int)ShiftState.ClockOut });
                         isClockOutFound = false;
                     }
                 }
@@ -303,7 +298,7 @@ namespace PRIVILIX.Business.ClientSide
                     {
                         // Seconds are dropped so the start lines up with minute-precision labour
                         // times.
-                        lastClockOutTime = TruncateSeconds(lastClockOutTime.Value);
+                        lastClockOutTime = new DateTimeOffset(PRIVILIX.Common.Time.TruncateSeconds(lastClockOutTime.Value), lastClockOutTime.Value.Offset);
                         DateTimeOffset currentDate = lastClockOutTime.Value;
 
 
@@ -354,8 +349,8 @@ namespace PRIVILIX.Business.ClientSide
                     // The condition tests the same thing twice.
                     if (tempClockOutDate != null && tempClockOutDate != null)
                     {
-                        DateTimeOffset tempClockOutDateTruncate = TruncateSeconds(((DateTimeOffset)tempClockOutDate).DateTime);
-                        DateTimeOffset tempItCITruncate = TruncateSeconds(((DateTimeOffset)itemClockIn.Timestamp).DateTime);
+                        DateTimeOffset tempClockOutDateTruncate = PRIVILIX.Common.Time.TruncateSeconds(((DateTimeOffset)tempClockOutDate).DateTime);
+                        DateTimeOffset tempItCITruncate = PRIVILIX.Common.Time.TruncateSeconds(((DateTimeOffset)itemClockIn.Timestamp).DateTime);
                         isClockInDateRepeat = (tempClockOutDateTruncate == tempItCITruncate);
                     }
                     // entryCount is 1-based and matches fullShiftDetailsCount on the last pairing.
@@ -402,17 +397,17 @@ namespace PRIVILIX.Business.ClientSide
 
                     // The timestamp range is inclusive at both ends, so a break event at the exact
                     // clock-out instant still belongs to this shift.
-                    List<TechnicianShiftDetail> breakClockInOutActivities = initialShiftDetails.Where(x => (x.State == (int)TechnicianShiftDetailState.ActualBreakClockIn
-                                                                   || x.State == (int)TechnicianShiftDetailState.ActualBreakClockOut)
+                    List<TechnicianShiftDetail> breakClockInOutActivities = initialShiftDetails.Where(x => (x.State == (int)ShiftState.ActualBreakClockIn
+                                                                   || x.State == (int)ShiftState.ActualBreakClockOut)
                                                                    && (x.Timestamp >= itemClockIn.Timestamp && x.Timestamp <= checkOutTimeStamp))
                                                                    .OrderBy(x => x.Timestamp).ToList();
 
                     // Unpaired break events are completed against the shift bounds before entries
                     // are calculated.
-                    List<TimeTechnicianShiftDetail> breakInOutActs = FillUpMissingShiftDetails(techId, timeCardClock, checkOutTimeStamp, breakClockInOutActivities, Common.Time.ActivityType.Break, timeCardSettings);
+                    List<TimeTechnicianShiftDetail> breakInOutActs = FillUpMissingShiftDetails(techId, timeCardClock, checkOutTimeStamp, breakClockInOutActivities, PRIVILIX.Common.Time.ActivityType.Break, timeCardSettings);
 
                     TimeEntry timeEntry = new TimeEntry() { TimeEntryType = TimeEntryType.B.ToString(), Description = "MobileTech-" + ActivityType.Break.ToString() };
-                    List<TimeEntry> breakEntries = CalculateTimeCardEntry(timeEntry, breakInOutActs, timeCardSettings, activityCodes, Common.Time.ActivityType.Break);
+                    List<TimeEntry> breakEntries = CalculateTimeCardEntry(timeEntry, breakInOutActs, timeCardSettings, activityCodes, PRIVILIX.Common.Time.ActivityType.Break);
                     lunchEntries.AddRange(breakEntries);
                     logger.Publish(new TextPublishData($"Break Founds {breakEntries.Count}\n"));
                     // Each detail used here is recorded so the outside-shift pass does not report
@@ -426,15 +421,15 @@ namespace PRIVILIX.Business.ClientSide
                     }
                     //lunch
 
-                    List<TechnicianShiftDetail> lunchClockInOutActivities = initialShiftDetails.Where(x => (x.State == (int)TechnicianShiftDetailState.LunchClockIn
-                                                                             || x.State == (int)TechnicianShiftDetailState.LunchClockOut)
+                    List<TechnicianShiftDetail> lunchClockInOutActivities = initialShiftDetails.Where(x => (x.State == (int)ShiftState.LunchClockIn
+                                                                             || x.State == (int)ShiftState.LunchClockOut)
                                                                              && (x.Timestamp >= itemClockIn.Timestamp && x.Timestamp <= checkOutTimeStamp))
                                                                              .OrderBy(x => x.Timestamp).ToList();
 
-                    List<TimeTechnicianShiftDetail> lunchInOutActs = FillUpMissingShiftDetails(techId, timeCardClock, checkOutTimeStamp, lunchClockInOutActivities, Common.Time.ActivityType.Lunch, timeCardSettings);
+                    List<TimeTechnicianShiftDetail> lunchInOutActs = FillUpMissingShiftDetails(techId, timeCardClock, checkOutTimeStamp, lunchClockInOutActivities, PRIVILIX.Common.Time.ActivityType.Lunch, timeCardSettings);
 
                     TimeEntry timeEntryLunch = new TimeEntry() { TimeEntryType = TimeEntryType.L.ToString(), Description = "MobileTech-" + ActivityType.Lunch.ToString() };
-                    List<TimeEntry> lunchTimeEntries = CalculateTimeCardEntry(timeEntryLunch, lunchInOutActs, timeCardSettings, activityCodes, Common.Time.ActivityType.Lunch);
+                    List<TimeEntry> lunchTimeEntries = CalculateTimeCardEntry(timeEntryLunch, lunchInOutActs, timeCardSettings, activityCodes, PRIVILIX.Common.Time.ActivityType.Lunch);
                     lunchEntries.AddRange(lunchTimeEntries);
                     logger.Publish(new TextPublishData($"Lunch Founds {lunchTimeEntries.Count}\n"));
                     foreach (TimeTechnicianShiftDetail ttsd in lunchInOutActs)
@@ -548,15 +543,15 @@ namespace PRIVILIX.Business.ClientSide
                             }
                         }
                     }
-                    List<TechnicianShiftDetail> activityStartEndActivities = initialShiftDetails.Where(x => (x.State == (int)TechnicianShiftDetailState.StartOutofShift
-                                                   || x.State == (int)TechnicianShiftDetailState.EndOutofShift)
+                    List<TechnicianShiftDetail> activityStartEndActivities = initialShiftDetails.Where(x => (x.State == (int)ShiftState.StartOutofShift
+                                                   || x.State == (int)ShiftState.EndOutofShift)
                                                    && (x.Timestamp >= itemClockIn.Timestamp && x.Timestamp <= checkOutTimeStamp))
                                                    .OrderBy(x => x.Timestamp).ToList();
 
-                    List<TimeTechnicianShiftDetail> activityStartEndActs = FillUpMissingShiftDetails(techId, timeCardClock, checkOutTimeStamp, activityStartEndActivities, Common.Time.ActivityType.OutsideShift, timeCardSettings);
+                    List<TimeTechnicianShiftDetail> activityStartEndActs = FillUpMissingShiftDetails(techId, timeCardClock, checkOutTimeStamp, activityStartEndActivities, PRIVILIX.Common.Time.ActivityType.OutsideShift, timeCardSettings);
 
                     TimeEntry timeEntryStar = new TimeEntry() { TimeEntryType = TimeEntryType.S.ToString(), Description = "MobileTech-" + ActivityType.Activity.ToString() };
-                    List<TimeEntry> lunchTimeEntryStar = CalculateTimeCardEntry(timeEntryStar, activityStartEndActs, timeCardSettings, activityCodes, Common.Time.ActivityType.OutsideShift);
+                    List<TimeEntry> lunchTimeEntryStar = CalculateTimeCardEntry(timeEntryStar, activityStartEndActs, timeCardSettings, activityCodes, PRIVILIX.Common.Time.ActivityType.OutsideShift);
                     lunchEntries.AddRange(lunchTimeEntryStar);
 
                     logger.Publish(new TextPublishData($"Start/End Activity Founds {lunchTimeEntryStar.Count}\n"));
@@ -568,15 +563,15 @@ namespace PRIVILIX.Business.ClientSide
                             includeInTimeCard.Add((Guid)ttsd.ShiftDetailId);
                         }
                     }
-                    List<TechnicianShiftDetail> activityClockInOutActivities = initialShiftDetails.Where(x => (x.State == (int)TechnicianShiftDetailState.StartActivity
-                                                                               || x.State == (int)TechnicianShiftDetailState.EndActivity)
+                    List<TechnicianShiftDetail> activityClockInOutActivities = initialShiftDetails.Where(x => (x.State == (int)ShiftState.StartActivity
+                                                                               || x.State == (int)ShiftState.EndActivity)
                                                                                && (x.Timestamp >= itemClockIn.Timestamp && x.Timestamp <= checkOutTimeStamp))
                                                                                .OrderBy(x => x.Timestamp).ToList();
 
-                    List<TimeTechnicianShiftDetail> activityInOutActs = FillUpMissingShiftDetails(techId, timeCardClock, checkOutTimeStamp, activityClockInOutActivities, Common.Time.ActivityType.Activity, timeCardSettings);
+                    List<TimeTechnicianShiftDetail> activityInOutActs = FillUpMissingShiftDetails(techId, timeCardClock, checkOutTimeStamp, activityClockInOutActivities, PRIVILIX.Common.Time.ActivityType.Activity, timeCardSettings);
 
                     TimeEntry timeEntryActivity = new TimeEntry() { TimeEntryType = TimeEntryType.A.ToString(), Description = "MobileTech-" + ActivityType.Activity.ToString() };
-                    List<TimeEntry> lunchTimeEntryActivity = CalculateTimeCardEntry(timeEntryActivity, activityInOutActs, timeCardSettings, activityCodes, Common.Time.ActivityType.Activity);
+                    List<TimeEntry> lunchTimeEntryActivity = CalculateTimeCardEntry(timeEntryActivity, activityInOutActs, timeCardSettings, activityCodes, PRIVILIX.Common.Time.ActivityType.Activity);
                     lunchEntries.AddRange(lunchTimeEntryActivity);
                     logger.Publish(new TextPublishData($"Activity Founds {lunchTimeEntryActivity.Count}\n"));
                     foreach (TimeTechnicianShiftDetail ttsd in activityInOutActs)
@@ -636,10 +631,10 @@ namespace PRIVILIX.Business.ClientSide
                 List<Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>> shiftStates = new List<Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>>();
                 // Each tuple holds the start state, the end state, the activity type and the entry
                 // type letter. Lunch, break, activity and outside-shift are handled the same way.
-                shiftStates.Add(new Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>((int)TechnicianShiftDetailState.LunchClockIn, (int)TechnicianShiftDetailState.LunchClockOut, Common.Time.ActivityType.Lunch, TimeEntryType.L.ToString()));
-                shiftStates.Add(new Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>((int)TechnicianShiftDetailState.ActualBreakClockIn, (int)TechnicianShiftDetailState.ActualBreakClockOut, Common.Time.ActivityType.Break, TimeEntryType.B.ToString()));
-                shiftStates.Add(new Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>((int)TechnicianShiftDetailState.StartActivity, (int)TechnicianShiftDetailState.EndActivity, Common.Time.ActivityType.Activity, TimeEntryType.A.ToString()));
-                shiftStates.Add(new Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>((int)TechnicianShiftDetailState.StartOutofShift, (int)TechnicianShiftDetailState.EndOutofShift, Common.Time.ActivityType.OutsideShift, TimeEntryType.S.ToString()));
+                shiftStates.Add(new Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>((int)ShiftState.LunchClockIn, (int)ShiftState.LunchClockOut, PRIVILIX.Common.Time.ActivityType.Lunch, TimeEntryType.L.ToString()));
+                shiftStates.Add(new Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>((int)ShiftState.ActualBreakClockIn, (int)ShiftState.ActualBreakClockOut, PRIVILIX.Common.Time.ActivityType.Break, TimeEntryType.B.ToString()));
+                shiftStates.Add(new Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>((int)ShiftState.StartActivity, (int)ShiftState.EndActivity, PRIVILIX.Common.Time.ActivityType.Activity, TimeEntryType.A.ToString()));
+                shiftStates.Add(new Tuple<int, int, PRIVILIX.Common.Time.ActivityType, string>((int)ShiftState.StartOutofShift, (int)ShiftState.EndOutofShift, PRIVILIX.Common.Time.ActivityType.OutsideShift, TimeEntryType.S.ToString()));
 
                 if (!isForSubmit)
                 {
@@ -673,7 +668,7 @@ namespace PRIVILIX.Business.ClientSide
                     if (clockInOutActivities.Count > 0)
                     {
                         List<TimeTechnicianShiftDetail> inOutActs = FillUpMissingShiftDetails(techId, timeCardClockOutsideShift, checkOutDateTime, clockInOutActivities, item.Item3, timeCardSettings);
-                        TimeEntry timeEntry = new TimeEntry() { TimeEntryType = item.Item4, Description = "MobileTech-" + Common.Time.GetTimeInAndTimeOutAction(item.Item1) };
+                        TimeEntry timeEntry = new TimeEntry() { TimeEntryType = item.Item4, Description = "MobileTech-" + PRIVILIX.Common.Time.GetTimeInAndTimeOutAction(item.Item1) };
                         List<TimeEntry> timeEntries = CalculateTimeCardEntry(timeEntry, inOutActs, timeCardSettings, activityCodes, item.Item3);
                         if (timeEntries.Count > 0)
                         {

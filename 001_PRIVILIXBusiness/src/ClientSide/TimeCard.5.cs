@@ -18,45 +18,45 @@ namespace PRIVILIX.Business.ClientSide
         /// <summary>
         /// For Getting Empty Card
         /// </summary>
-        private static void GetEmptyCard(TechnicianShiftDetail shiftDetailAfterEndDate, out TimeEntry emptyTimeCard, out Common.Time.ActivityType activityType)
+        private static void GetEmptyCard(TechnicianShiftDetail shiftDetailAfterEndDate, out TimeEntry emptyTimeCard, out PRIVILIX.Common.Time.ActivityType activityType)
 
         {
             // The outputs default to Break with no type or description set; a state matching none
             // of the branches below returns that default.
             emptyTimeCard = new TimeEntry();
-            activityType = Common.Time.ActivityType.Break;
-            if (shiftDetailAfterEndDate.State == (int)ClockStatus.BreakIn || shiftDetailAfterEndDate.State == (int)ClockStatus.BreakOut)
+            activityType = PRIVILIX.Common.Time.ActivityType.Break;
+            if (shiftDetailAfterEndDate.State == (int)ShiftState.BreakIn || shiftDetailAfterEndDate.State == (int)ShiftState.BreakOut)
             {
                 emptyTimeCard.TimeEntryType = "B";
                 emptyTimeCard.Description = "MobileTech -Break";
-                activityType = Common.Time.ActivityType.Break;
+                activityType = PRIVILIX.Common.Time.ActivityType.Break;
 
             }
-            else if (shiftDetailAfterEndDate.State == (int)ClockStatus.LunchIn || shiftDetailAfterEndDate.State == (int)ClockStatus.LunchOut)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.LunchIn || shiftDetailAfterEndDate.State == (int)ShiftState.LunchOut)
             {
                 emptyTimeCard.TimeEntryType = "L";
                 emptyTimeCard.Description = "MobileTech -Lunch";
-                activityType = Common.Time.ActivityType.Lunch;
+                activityType = PRIVILIX.Common.Time.ActivityType.Lunch;
             }
-            else if (shiftDetailAfterEndDate.State == (int)ClockStatus.ActivityIn || shiftDetailAfterEndDate.State == (int)ClockStatus.ActivityOut)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.ActivityIn || shiftDetailAfterEndDate.State == (int)ShiftState.ActivityOut)
             {
                 emptyTimeCard.TimeEntryType = "A";
                 emptyTimeCard.Description = "MobileTech -Activity";
-                activityType = Common.Time.ActivityType.Activity;
+                activityType = PRIVILIX.Common.Time.ActivityType.Activity;
             }
-            else if (shiftDetailAfterEndDate.State == (int)ClockStatus.InService || shiftDetailAfterEndDate.State == (int)ClockStatus.OutOfService)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.InService || shiftDetailAfterEndDate.State == (int)ShiftState.OutOfService)
             {
                 // Service states use "S" and OOS but share the Activity description text.
                 emptyTimeCard.TimeEntryType = "S";
                 emptyTimeCard.Description = "MobileTech -Activity";
-                activityType = Common.Time.ActivityType.OOS;
+                activityType = PRIVILIX.Common.Time.ActivityType.OOS;
             }
         }
 
         /// <summary>
         /// For FillUp Missing TechnicianShiftDetails
         /// </summary>
-        private List<TimeTechnicianShiftDetail> FillUpMissingShiftDetails(Guid techId, TimeCardClock timeCardClock, DateTimeOffset checkOutTimeStamp, List<TechnicianShiftDetail> shiftDetailList, Common.Time.ActivityType activityType, TimeCardSettings timeCardSettings)
+        private List<TimeTechnicianShiftDetail> FillUpMissingShiftDetails(Guid techId, TimeCardClock timeCardClock, DateTimeOffset checkOutTimeStamp, List<TechnicianShiftDetail> shiftDetailList, PRIVILIX.Common.Time.ActivityType activityType, TimeCardSettings timeCardSettings)
         {
             // The result is a copy; the input records are never modified.
             var totalShiftDetailList = new List<TimeTechnicianShiftDetail>();
@@ -68,7 +68,7 @@ namespace PRIVILIX.Business.ClientSide
                     {
                         State = a.State,
                         Timestamp = a.Timestamp,
-                        TimestampForShort = Common.Time.TruncateSeconds(a.Timestamp),
+                        TimestampForShort = PRIVILIX.Common.Time.TruncateSeconds(a.Timestamp),
                         ShiftDetailId = a.Id,
                         ShiftId = a.ShiftId,
                         Status = a.TimeCardStatus,
@@ -81,30 +81,30 @@ namespace PRIVILIX.Business.ClientSide
                 int activityCodeId = 0;
                 int activityStartId = 0;
                 int activityEndId = 0;
-                if (activityType == Common.Time.ActivityType.Break)
+                if (activityType == PRIVILIX.Common.Time.ActivityType.Break)
                 {
-                    activityStartId = (int)ClockStatus.BreakIn;
-                    activityEndId = (int)ClockStatus.BreakOut;
+                    activityStartId = (int)ShiftState.BreakIn;
+                    activityEndId = (int)ShiftState.BreakOut;
                     // Break and Lunch fall back to a configured activity code; Activity and OOS
                     // leave it 0 when the found record has none.
                     activityCodeId = timeCardSettings.BreaksActivityCodeID;
                 }
-                else if (activityType == Common.Time.ActivityType.Lunch)
+                else if (activityType == PRIVILIX.Common.Time.ActivityType.Lunch)
                 {
-                    activityStartId = (int)ClockStatus.LunchIn;
-                    activityEndId = (int)ClockStatus.LunchOut;
+                    activityStartId = (int)ShiftState.LunchIn;
+                    activityEndId = (int)ShiftState.LunchOut;
                     activityCodeId = timeCardSettings.LunchActivityCodeID;
                 }
-                else if (activityType == Common.Time.ActivityType.Activity)
+                else if (activityType == PRIVILIX.Common.Time.ActivityType.Activity)
                 {
-                    activityStartId = (int)ClockStatus.ActivityIn;
-                    activityEndId = (int)ClockStatus.ActivityOut;
+                    activityStartId = (int)ShiftState.ActivityIn;
+                    activityEndId = (int)ShiftState.ActivityOut;
 
                 }
-                else if (activityType == Common.Time.ActivityType.OOS)
+                else if (activityType == PRIVILIX.Common.Time.ActivityType.OOS)
                 {
-                    activityStartId = (int)ClockStatus.InService;
-                    activityEndId = (int)ClockStatus.OutOfService;
+                    activityStartId = (int)ShiftState.InService;
+                    activityEndId = (int)ShiftState.OutOfService;
 
                 }
                 // An empty input list skips both fill-ups and returns an empty list.
@@ -154,7 +154,7 @@ namespace PRIVILIX.Business.ClientSide
                         {
                             State = activityEndId,
                             Timestamp = objOut?.Timestamp,
-                            TimestampForShort = Common.Time.TruncateSeconds(checkOutTimeStamp),
+                            TimestampForShort = PRIVILIX.Common.Time.TruncateSeconds(checkOutTimeStamp),
                             ShiftId = totalShiftDetailList.ElementAt(totalShiftDetailList.Count() - 1).ShiftId,
                             ShiftDetailId = objOut?.Id,
                             ActivityCodeID = objOut != null && objOut.ActivityCodeId != 0 ? objOut.ActivityCodeId : activityCodeId,
@@ -170,7 +170,7 @@ namespace PRIVILIX.Business.ClientSide
             {
                 // Failures are only logged; the caller gets whatever list was built up to that
                 // point, possibly empty.
-                logger.Publish(new LogDataType.TextPublishData(ex.Message));
+                logger.Publish(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(ex.Message));
             }
 
             return totalShiftDetailList;
@@ -182,7 +182,7 @@ namespace PRIVILIX.Business.ClientSide
             // Earliest clock-out at or after the given instant across all of the technician's
             // shifts, or null when none exists. The local initialized before the assignment is
             // always replaced.
-            return shiftDatail = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp >= entryEndDateTimeGMT && x.State == (int)ClockStatus.ClockOut)
+            return shiftDatail = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp >= entryEndDateTimeGMT && x.State == (int)ShiftState.ClockOut)
                                   join b in _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == techId) on a.ShiftId equals b.Id
                                   select a).Distinct().OrderBy(a => a.Timestamp).FirstOrDefault();
         }
@@ -206,7 +206,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             TechnicianShiftDetail shiftDatail = new TechnicianShiftDetail();
             // Latest clock-in at or before the given instant for this technician, or null.
-            return shiftDatail = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp <= entryStartDateTimeGMT && x.State == (int)ClockStatus.ClockIn)
+            return shiftDatail = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp <= entryStartDateTimeGMT && x.State == (int)ShiftState.ClockIn)
                                   join b in _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == techId) on a.ShiftId equals b.Id
                                   select a).Distinct().OrderByDescending(a => a.Timestamp).FirstOrDefault();
         }

@@ -101,7 +101,7 @@ namespace PRIVILIX.Business.ClientSide
             return totalBrakeList;
         }
 
-        private List<TimeEntry> CalculateTimeCardEntry(TimeEntry timeCard, List<TimeTechnicianShiftDetail> totalList, TimeCardSettings timeCardSettings, List<ActivityCode> activityCodes, Common.Time.ActivityType activityType)
+        private List<TimeEntry> CalculateTimeCardEntry(TimeEntry timeCard, List<TimeTechnicianShiftDetail> totalList, TimeCardSettings timeCardSettings, List<ActivityCode> activityCodes, PRIVILIX.Common.Time.ActivityType activityType)
         {
             List<TimeEntry> timeCardList = new List<TimeEntry>();
             try
@@ -113,22 +113,22 @@ namespace PRIVILIX.Business.ClientSide
 
                 // Each activity type maps to a start/end state pair: break 5/6, lunch 3/4, and the
                 // two travel types 7/8 and 9/10.
-                if (activityType == Common.Time.ActivityType.Break)
+                if (activityType == PRIVILIX.Common.Time.ActivityType.Break)
                 {
                     inType = 5;
                     outType = 6;
                 }
-                else if (activityType == Common.Time.ActivityType.Lunch)
+                else if (activityType == PRIVILIX.Common.Time.ActivityType.Lunch)
                 {
                     inType = 3;
                     outType = 4;
                 }
-                else if (activityType == Common.Time.ActivityType.Travel)
+                else if (activityType == PRIVILIX.Common.Time.ActivityType.Travel)
                 {
                     inType = 7;
                     outType = 8;
                 }
-                else if (activityType == Common.Time.ActivityType.Trave)
+                else if (activityType == PRIVILIX.Common.Time.ActivityType.Trave)
                 {
                     inType = 9;
                     outType = 10;

@@ -5,20 +5,12 @@ using PRIVILIX.Models;
 using RestSharp;
 using RestSharp.Authenticators;
 using Newtonsoft.Json;
-using CommonWebServiceConsumer;
-using PRIVILIX.Data.IService;
-using PRIVILIX.Business.IService;
-using PRIVILIX.Data.Models;
-using PRIVILIX.Utilities.Logger;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity;
 using System.Data.SqlClient;
-using PRIVILIX.Models.Common;
-using PRIVILIX.Models.DBModels;
 using ClosedXML.Excel;
 using Microsoft.AspNet.SignalR;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Business.ClientSideBusiness;
 
 namespace PRIVILIX.Business.ClientSide
 {

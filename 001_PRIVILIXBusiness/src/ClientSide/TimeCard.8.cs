@@ -1,20 +1,12 @@
 using PRIVILIX.Common;
-using PRIVILIX.Common.Configuration;
-using PRIVILIX.Common.Cryptography;
 using PRIVILIX.Common.Extensions;
-using PRIVILIX.Common.Hubs;
-using PRIVILIX.Common.IdentityConfig;
-using PRIVILIX.Common.Implementation;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Common.Mailer;
-using PRIVILIX.Common.WebApiHelper;
 using PRIVILIX.Data;
 using PRIVILIX.Models;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.ModalBinding;
 using PRIVILIX.WSCommunication;
-using PRIVILIX.WSCommunication.ResponseModel;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
@@ -23,8 +15,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Web;
 using System.Web.Script.Serialization;
-using static PRIVILIX.Models.GlobalConst;
-using static PRIVILIX.Models.InternalModels.ServiceTicketsConst;
 
 namespace PRIVILIX.Business.ClientSide
 {

@@ -1,18 +1,10 @@
 using PRIVILIX.Business.Auth;
-using PRIVILIX.Business.Common;
-using PRIVILIX.Business.HubConfig;
-using PRIVILIX.Business.HubConfig.ApplicationHub;
 using PRIVILIX.Common;
-using PRIVILIX.Common.Enums;
 using PRIVILIX.Common.Extensions;
 using PRIVILIX.Common.Properties;
-using PRIVILIX.Common.Validation;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
-using PRIVILIX.Models.DataModels.Interface;
-using PRIVILIX.Models.DTO;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.ViewModels;
 using Microsoft.AspNet.SignalR;
 using Newtonsoft.Json;
 using System;
@@ -75,8 +67,8 @@ namespace PRIVILIX.Business.ClientSide
                         // Paid and unpaid break entries are exempt from needing an activity code.
                         // A break state on either the in side or the out side is enough. "end"
                         // actions never require a code.
-                        if (timeEntry.TimeInState != (int)TimeStateEnum.UnPaidBreakIn && timeEntry.TimeOutState != (int)TimeStateEnum.UnPaidBreakOut
-                            && timeEntry.TimeInState != (int)TimeStateEnum.PaidBreakIn && timeEntry.TimeOutState != (int)TimeStateEnum.PaidBreakOut
+                        if (timeEntry.TimeInState != (int)ShiftState.UnPaidBreakIn && timeEntry.TimeOutState != (int)ShiftState.UnPaidBreakOut
+                            && timeEntry.TimeInState != (int)ShiftState.PaidBreakIn && timeEntry.TimeOutState != (int)ShiftState.PaidBreakOut
                             && timeEntry.ActivityCodeID == 0) 
                         {
                             ReturnErrorMessage = ReturnErrorMessage.Append(string.Format(ResourceErrorCodes.StatusCode_5061 + " ", "Activity Code "));
@@ -192,7 +184,7 @@ namespace PRIVILIX.Business.ClientSide
                         // The end-time check uses the technician's shift with Available status. It
                         // compares only against the latest detail row for this LinkId in that
                         // shift, and an end earlier than that row's timestamp is rejected.
-                        var shiftObject = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (byte)TechnicianStatusEnum.Available);
+                        var shiftObject = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (byte)PrivilixEnum.ShiftStatus.Open);
                         // The comparison against the recent record runs only when the shift's
                         // State differs from its Status.
                         if (shiftObject.State != shiftObject.Status)
@@ -359,8 +351,8 @@ namespace PRIVILIX.Business.ClientSide
         private bool ValidateTimeInStateEdit(int timeState, out string msg)
         {
             msg = string.Empty;
-            if (timeState != (int)TimeStateEnum.ClockIN && timeState != (int)TimeStateEnum.UnPaidBreakIn &&
-                timeState != (int)TimeStateEnum.PaidBreakIn && timeState != (int)TimeStateEnum.StartIn)
+            if (timeState != (int)ShiftState.ClockIN && timeState != (int)ShiftState.UnPaidBreakIn &&
+                timeState != (int)ShiftState.PaidBreakIn && timeState != (int)ShiftState.StartIn)
             {
 
                 msg = string.Format(ResourceErrorCodes.StatusCode_5061 + " ", "Activity State");
@@ -374,8 +366,8 @@ namespace PRIVILIX.Business.ClientSide
         private bool ValidateTimeOutStateEdit(int timeState, out string msg)
         {
             msg = string.Empty;
-            if (timeState != (int)TimeStateEnum.ClockOut && timeState != (int)TimeStateEnum.UnPaidBreakOut &&
-                timeState != (int)TimeStateEnum.PaidBreakOut && timeState != (int)TimeStateEnum.StartOut)
+            if (timeState != (int)ShiftState.ClockOut && timeState != (int)ShiftState.UnPaidBreakOut &&
+                timeState != (int)ShiftState.PaidBreakOut && timeState != (int)ShiftState.StartOut)
             {
                 msg = string.Format(ResourceErrorCodes.StatusCode_5061 + " ", "Activity State");
                 return true;
@@ -389,7 +381,7 @@ namespace PRIVILIX.Business.ClientSide
         private bool ValidateTimeInStateStart(int timeState, out string msg)
         {
             msg = string.Empty;
-            if (timeState != (int)TimeStateEnum.StartIn)
+            if (timeState != (int)ShiftState.StartIn)
             {
                 msg = string.Format(ResourceErrorCodes.StatusCode_5061 + " ", "Activity State");
                 return true;
@@ -403,7 +395,7 @@ namespace PRIVILIX.Business.ClientSide
         private bool ValidateTimeOutStateEnd(int timeState, out string msg)
         {
             msg = string.Empty;
-            if (timeState != (int)TimeStateEnum.StartOut)
+            if (timeState != (int)ShiftState.StartOut)
             {
                 msg = string.Format(ResourceErrorCodes.StatusCode_5061 + " ", "Activity State");
                 return true;
@@ -417,7 +409,7 @@ namespace PRIVILIX.Business.ClientSide
         private bool ValidateTimeInState(int timeState, out string msg)
         {
             msg = string.Empty;
-            if (timeState != (int)TimeStateEnum.ClockIN)
+            if (timeState != (int)ShiftState.ClockIN)
             {
                 msg = string.Format(ResourceErrorCodes.StatusCode_5061 + " ", "Activity State");
                 return true;
@@ -431,7 +423,7 @@ namespace PRIVILIX.Business.ClientSide
         private bool ValidateTimeOutState(int timeState, out string msg)
         {
             msg = string.Empty;
-            if (timeState != (int)TimeStateEnum.ClockOut)
+            if (timeState != (int)ShiftState.ClockOut)
             {
                 msg = string.Format(ResourceErrorCodes.StatusCode_5061 + " ", "Activity State");
                 return true;
@@ -507,7 +499,7 @@ namespace PRIVILIX.Business.ClientSide
             if (ShiftId != null)
             {
                 DateTimeOffset? getCurrentClockIn = null;
-                var getRecentRecord = _iTechnicianShiftDetailsRepository.Table.Where(a => a.ShiftId == ShiftId && a.State == (int)TimeStateEnum.WDIn).FirstOrDefault();
+                var getRecentRecord = _iTechnicianShiftDetailsRepository.Table.Where(a => a.ShiftId == ShiftId && a.State == (int)ShiftState.WDIn).FirstOrDefault();
                 if (getRecentRecord != null)
                 {
                     getCurrentClockIn = getRecentRecord.Timestamp;

@@ -12,11 +12,8 @@ using PRIVILIX.Common.Properties;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models;
-using PRIVILIX.Models.CoreModels;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
-using PRIVILIX.Models.ResultModels;
-using PRIVILIX.Models.ViewModels.ResponseModels;
 using Elastic.Apm;
 using Newtonsoft.Json;
 using System;
@@ -185,7 +182,7 @@ namespace PRIVILIX.Business.ClientSide
 										shift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Id == timeEntry.ShiftId.Value);
 										// Start and end are refused when the shift is missing or
 										// already completed.
-										if (shift == null || shift.Status == (int)TechnicianShiftStatus.Completed)
+										if (shift == null || shift.Status == (int)PrivilixEnum.ShiftStatus.Completed)
 										{
 											string msg = new Exception(string.Format(ResourceErrorCodes.StatusCode_5037)).GetError();
 											string errormessage = ActivityOutErrorMessage(timeEntry, msg);
@@ -208,7 +205,7 @@ namespace PRIVILIX.Business.ClientSide
 										// completed-shift check. The result goes into a separate
 										// local, so the outer shift object is not replaced.
 										var shiftObj = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Id == timeEntry.ShiftId.Value);
-										if (shiftObj == null || shiftObj.Status == (int)TechnicianShiftStatus.Completed)
+										if (shiftObj == null || shiftObj.Status == (int)PrivilixEnum.ShiftStatus.Completed)
 										{
 											string msg = new Exception(string.Format(ResourceErrorCodes.StatusCode_5037)).GetError();
 											string errormessage = ActivityOutErrorMessage(timeEntry, msg);
@@ -321,11 +318,11 @@ namespace PRIVILIX.Business.ClientSide
 													// code sent by the client. The settings object here
 													// is new, so the code keeps its default value unless
 													// the constructor sets it.
-													if (timeEntry.TimeInState == (int)TechnicianShiftState.Lunch)
+													if (timeEntry.TimeInState == (int)ShiftState.Lunch)
 													{
 														activityCodeId = timeCardSettings.LunchActivityCodeID;
 													}
-													if (timeEntry.TimeInState == (int)TechnicianShiftState.Break)
+													if (timeEntry.TimeInState == (int)ShiftState.Break)
 													{
 														activityCodeId = timeCardSettings.BreaksActivityCodeID;
 													}
@@ -378,11 +375,11 @@ namespace PRIVILIX.Business.ClientSide
 														shifDetailOut = null;
 													}
 													int activityCodeId = 0;
-													if (timeEntry.TimeOutState == (int)TechnicianShiftState.BackFromLunch)
+													if (timeEntry.TimeOutState == (int)ShiftState.BackFromLunch)
 													{
 														activityCodeId = timeCardSettings.LunchActivityCodeID;
 													}
-													if (timeEntry.TimeOutState == (int)TechnicianShiftState.BackFromBreak)
+													if (timeEntry.TimeOutState == (int)ShiftState.BackFromBreak)
 													{
 														activityCodeId = timeCardSettings.BreaksActivityCodeID;
 													}
@@ -420,7 +417,7 @@ namespace PRIVILIX.Business.ClientSide
 													if (timeEntry.Action.ToLower() == "end")
 													{
 														//Check if any other shift linked with the any shiftdetail's unique id and check for timing
-														var checkLinkedShiftDetail = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (int)TechnicianShiftStatus.Active);
+														var checkLinkedShiftDetail = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (int)PrivilixEnum.ShiftStatus.Open);
 														if (checkLinkedShiftDetail != null)
 														{
 															var shiftDetails = _iTechnicianShiftDetailsRepository.Table.Where(x => x.UniqueId == timeEntry.LinkId).OrderBy(x => x.Timestamp).ToList();
@@ -535,14 +532,14 @@ namespace PRIVILIX.Business.ClientSide
 											SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("ActivityIn",
 												PrivilixAuth.CurrentTechnician.UserId);
 											SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(
-												PrivilixAuth.CurrentTechnician.Id, (int)TechnicianShiftState.ActivityIn);
+												PrivilixAuth.CurrentTechnician.Id, (int)ShiftState.ActivityIn);
 										}
 										else if (timeEntry.Action.ToLower() == "end")
 										{
 											SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("ActivityOut",
 												PrivilixAuth.CurrentTechnician.UserId);
 											SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(
-												PrivilixAuth.CurrentTechnician.Id, (int)TechnicianShiftState.ActivityOut);
+												PrivilixAuth.CurrentTechnician.Id, (int)ShiftState.ActivityOut);
 										}
 									}
 									catch (Exception)

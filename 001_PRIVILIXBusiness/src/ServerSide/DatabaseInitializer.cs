@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using PRIVILIX.Business.BusinessObjects;
-using PRIVILIX.Business.Common;
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.ClientSide;
 using PRIVILIX.Business.TaskProviders;

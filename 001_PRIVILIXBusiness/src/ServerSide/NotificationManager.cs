@@ -77,25 +77,25 @@ namespace PRIVILIX.Business.ServerSide
                         // transfer.
                         if (actionType.ToLower() == "delete")
                         {
-                            notificationType = Common.enumNotificationType.transfer_delete.ToString();
+                            notificationType = Common.enumNotificationType.delete_transfer.ToString();
                             title = ResourceNotification.DeleteTransferOrder_Title;
                             message = String.Format(ResourceNotification.DeleteTransferOrder_Message, destinationTechnicianName, itemName);
                         }
                         else if (actionType.ToLower() == "reject")
                         {
-                            notificationType = Common.enumNotificationType.transfer_reject.ToString();
+                            notificationType = Common.enumNotificationType.reject_transfer.ToString();
                             title = ResourceNotification.CancelTransferOrder_Title;
                             message = String.Format(ResourceNotification.CancelTransferOrder_Message, sourceTechnicianName, itemName);
                         }
                         else if (actionType.ToLower() == "accept")
                         {
-                            notificationType = Common.enumNotificationType.transfer_accept.ToString();
+                            notificationType = Common.enumNotificationType.accept_transfer.ToString();
                             title = ResourceNotification.PostTransferOrder_Title;
                             message = String.Format(ResourceNotification.PostTransferOrder_Message, sourceTechnicianName, itemName);
                         }
                         else
                         {
-                            notificationType = Common.enumNotificationType.transfer_new.ToString();
+                            notificationType = Common.enumNotificationType.request_transfer.ToString();
                             title = ResourceNotification.PutTransferOrder_Title;
                             // A new transfer message formats only the destination name. The item
                             // name is not included.
@@ -164,7 +164,7 @@ namespace PRIVILIX.Business.ServerSide
                 string message = "You have been assigned to Service Call " + callNumber + ".";
                 string title = "New Service Call";
                 PushNotification pushNotification = new PushNotification(comp);
-                string notificationType = Common.enumNotificationType.service_new.ToString();
+                string notificationType = Common.enumNotificationType.new_service.ToString();
                 pushNotification.SendNotification(dm.DeviceType, dm.DeviceToken, message, title, notificationType);
             }
         }

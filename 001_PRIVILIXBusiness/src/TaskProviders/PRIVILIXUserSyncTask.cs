@@ -1,5 +1,6 @@
 using Elastic.Apm;
 using Elastic.Apm.Api;
+using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.BusinessObjects;
 using PRIVILIX.Business.ClientSide;
 using PRIVILIX.Business.ServerSide;
@@ -18,6 +19,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using User = PRIVILIX.Models.InternalModels.User;
 
 namespace PRIVILIX.Business.TaskProviders
 {

@@ -143,10 +143,6 @@ namespace PRIVILIX.Business.SignalR.Hubs.Messaging
             var conversationId = conversation.Conversation.Id;
             var conversationUsers = conversation.Members;
 
-            var msg = GetMessage(messaging.NewConversationMessage(message, conversationId, sender),
-                sender.UserName,
-                conversationUsers.Where(x => x.UserName != sender.UserName).Select(x => x.UserName).ToList(), sender);
-
             SendMessageToConversation(message, conversation, null, type);
 
             return conversationId;
@@ -206,25 +202,25 @@ namespace PRIVILIX.Business.SignalR.Hubs.Messaging
         public List<ConversationSlim> GetChannelConversations(Guid channelId)
         {
             var messaging = PrivilixObjects.CreateMessagingObject(Context);
-            return messaging.GetChannelConversations(ConversationVisibility.Visible, channelId);
+            return messaging.GetChannelConversations(ConversationVisibility.NotArchived, channelId);
         }
 
         public List<ConversationSlim> GetChannelHiddenConversations(Guid channelId)
         {
             var messaging = PrivilixObjects.CreateMessagingObject(Context);
-            return messaging.GetChannelConversations(ConversationVisibility.Hidden, channelId);
+            return messaging.GetChannelConversations(ConversationVisibility.Archived, channelId);
         }
 
         public List<ConversationSlim> GetConversations()
         {
             var messaging = PrivilixObjects.CreateMessagingObject(Context);
-            return messaging.GetConversations(ConversationVisibility.Visible, true);
+            return messaging.GetConversations(ConversationVisibility.NotArchived, true);
         }
 
         public List<ConversationSlim> GetHiddenConversations()
         {
             var messaging = PrivilixObjects.CreateMessagingObject(Context);
-            return messaging.GetConversations(ConversationVisibility.Hidden, true);
+            return messaging.GetConversations(ConversationVisibility.Archived, true);
         }
 
         public ConversationSlim GetConversationInfo(Guid conversationId)

@@ -1,0 +1,293 @@
+using PRIVILIX.Business.Auth;
+using PRIVILIX.Common;
+using PRIVILIX.Common.Extensions;
+using PRIVILIX.Common.Properties;
+using PRIVILIX.Models.DataModels;
+using PRIVILIX.Models.InternalModels;
+using PRIVILIX.WSCommunication;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+
+namespace PRIVILIX.Business.ClientSide
+{
+    public partial class Technicians
+    {
+        /// <summary>
+        /// The tracker's add-car call also updates a car that has the same ident.
+        /// </summary>
+        private const string gpsAddCar = "/Car/AddCar";
+
+        /// <summary>
+        /// Boolean permission columns of the Technicians table that the dispatch portal may set
+        /// for one or all technicians (PermissionType names the column).
+        /// </summary>
+        private static readonly string[] technicianPermissionColumns =
+        {
+            "AllowUndispatchCallAfterArrive", "AllowScheduleCall", "AllowCancelCall", "AllowOnHold", "AllowAddMaterial",
+            "AllowLaborRecordEdits", "AllowMeterForce", "AllowUnknownItems", "AllowCreateCall", "AllowServiceCallNotes",
+            "RestrictCallOrder", "AllowWarehouseTransfers", "AllowReassignment", "AllowTimeCard", "AllowCallTypeEdit",
+            "AllowBarcodeScanningToArriveOrDepart", "CanUseAppWithoutGps"
+        };
+
+        /// <summary>
+        /// Sets the call the technician's shift is on (0 and no dispatch time: none).
+        /// </summary>
+        public void UpdateShift(TechnicianShift shift, int callId = 0, DateTimeOffset? dispatchTime = null)
+        {
+            shift.CallId = callId;
+            shift.DispatchTime = dispatchTime;
+            _iTechnicianShiftsRepository.Update(shift);
+        }
+
+        /// <summary>
+        /// The dispatcher dashboard row of a technician; the call counts are left to the caller.
+        /// </summary>
+        public TechnicianDashboardItem GetTechnicianDashboardItem(Technician technician, int callId)
+        {
+            var shift = GetCurrentShift(technician.Id);
+            return new TechnicianDashboardItem
+            {
+                Id = technician.Id,
+                TechnicianNumber = technician.Technician_ID,
+                TechnicianCode = technician.Technician_Code,
+                TechnicianName = technician.FirstName + " " + technician.LastName,
+                TechnicianFirstName = technician.FirstName,
+                TechnicianLastName = technician.LastName,
+                PrefTechnicianFullName = technician.PrefFullName,
+                CurrentCall = callId > 0 ? callId : (int?)null,
+                Territory = technician.Territory_Code,
+                GpsIsActive = technician.GpsIsActive,
+                ClockedStatus = shift?.State ?? 0,
+                GpsLocation = new GpsLocation
+                {
+                    Identifier = technician.Id,
+                    TechnicianId = technician.Technician_ID,
+                    Latitude = technician.GPSLatitude,
+                    Longitude = technician.GPSLongitude,
+                    Speed = technician.GPSSpeed,
+                    Altitude = technician.GPSAltitude,
+                    UpdateOffset = technician.GPSUpdateTime
+                }
+            };
+        }
+
+        /// <summary>
+        /// An "out" stamped in the same minute as its "in" (the row whose UniqueId is linkId) would
+        /// make an empty activity: the "in" row is deleted instead and true is returned.
+        /// </summary>
+        private bool CheckTimeDifferenceAndDeleteEntry(Guid shiftId, int state, string timestamp, int linkId)
+        {
+            var inDetail = _iTechnicianShiftDetailsRepository.Table
+                .Where(x => x.ShiftId == shiftId && x.State == state && x.UniqueId == linkId)
+                .OrderByDescending(x => x.Timestamp)
+                .FirstOrDefault();
+            if (inDetail == null || !IsSameMinute(inDetail.Timestamp, timestamp.ToGetDateTimeUTC<DateTimeOffset>()))
+            {
+                return false;
+            }
+
+            _iTechnicianShiftDetailsRepository.Delete(inDetail);
+            return true;
+        }
+
+        /// <summary>
+        /// True when both times fall in the same UTC minute.
+        /// </summary>
+        internal static bool IsSameMinute(DateTimeOffset first, DateTimeOffset second)
+        {
+            return Time.TruncateSeconds(first.UtcDateTime) == Time.TruncateSeconds(second.UtcDateTime);
+        }
+
+        /// <summary>
+        /// Marks every clock of the day in progress before the day is sent to the back office.
+        /// </summary>
+        private ProcessingResult MarkTechnicianShiftInProgress(TimeCardDay timeCardDay)
+        {
+            var result = new ProcessingResult();
+            var timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechnicicansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
+            foreach (var clock in timeCardDay.TimeCardClocks ?? new List<TimeCardClock>())
+            {
+                var clockResult = timeCard.MarkTechnicianShiftInProgress(clock);
+                if (clockResult.HasError)
+                {
+                    result.HasError = true;
+                    result.Errors.AddRange(clockResult.Errors);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Sends the technician's position to the GPS tracker; Result is "OK" when it was taken.
+        /// </summary>
+        private ProcessingResult SetTechnicianLongLatInGpsTracker(GpsLocation gpsLocation, string gpsLink, ProcessingResult processingResult, Guid gpsCompanyId, string techCode)
+        {
+            return SetTechnicianLongLatInGpsTracker(new List<GpsLocation> { gpsLocation }, gpsLink, processingResult, gpsCompanyId, techCode);
+        }
+
+        /// <summary>
+        /// Sends the positions to the GPS tracker oldest first, stopping at the first failure.
+        /// </summary>
+        private ProcessingResult SetTechnicianLongLatInGpsTracker(List<GpsLocation> gpsLocations, string gpsLink, ProcessingResult processingResult, Guid gpsCompanyId, string techCode)
+        {
+            var gpsTracker = new GpsTrackerApiManager();
+            var identPrefix = _iCompanyRepository.Table.FirstOrDefault()?.IdentPrefix;
+            var updateInterval = Convert.ToInt32(AppSettings.GetAppSettingFromDB("GpsUpdateInterval", "50"));
+            foreach (var gpsLocation in gpsLocations.OrderBy(x => x.UpdateTime))
+            {
+                var car = new
+                {
+                    CompanyId = gpsCompanyId,
+                    CarNumber = techCode,
+                    Ident = identPrefix + techCode,
+                    ExternalIdent = "",
+                    Imei = "",
+                    UpdateInterval = updateInterval,
+                    CurrentSpeed = gpsLocation.Speed ?? 0,
+                    UpdateTime = gpsLocation.UpdateTime,
+                    CurrentPosition = gpsLocation.Latitude.HasValue && gpsLocation.Longitude.HasValue
+                        ? new
+                        {
+                            Geography = new
+                            {
+                                CoordinateSystemId = 4326,
+                                WellKnownText = string.Format(CultureInfo.InvariantCulture, "POINT ({0} {1})", gpsLocation.Longitude.Value, gpsLocation.Latitude.Value)
+                            }
+                        }
+                        : null
+                };
+                processingResult = gpsTracker.PostRequestToGpsTrackerApi(processingResult, gpsAddCar, JsonConvert.SerializeObject(car), gpsLink);
+                if (processingResult.HasError || processingResult.Errors.Count > 0)
+                {
+                    processingResult.HasError = true;
+                    return processingResult;
+                }
+            }
+
+            processingResult.Result = "OK";
+            return processingResult;
+        }
+
+        /// <summary>
+        /// Every shift event of the periods (one technician, or all for null), oldest first within
+        /// a shift, with its action as the state.
+        /// </summary>
+        List<PayPeriodShiftItemDetailed> GetItemsDetailed(List<PayPeriod> periods, Guid? technicianId)
+        {
+            var ans = new List<PayPeriodShiftItemDetailed>();
+            foreach (var period in periods)
+            {
+                var from = Convert.ToDateTime(period.DateFrom);
+                var to = Convert.ToDateTime(period.DateTo);
+                var fromDate = new DateTimeOffset(from.Date, TimeSpan.Zero);
+                var toDate = new DateTimeOffset(to.Date.AddDays(1), TimeSpan.Zero);
+                var shifts = from shift in _iTechnicianShiftsRepository.Table
+                             join tech in _iTechnicicansRepository.Table
+                                 on shift.TechnicianId equals tech.Id
+                             where shift.Date >= fromDate &&
+                                shift.Date < toDate && (!technicianId.HasValue || shift.TechnicianId == technicianId.Value)
+                             select new ShiftTechnician
+                             {
+                                 Shift = shift,
+                                 Technician = tech
+                             };
+                foreach (var shTech in shifts.ToList())
+                {
+                    var technicianName = shTech.Technician?.PhoneNumber?.Replace("-", "").Replace("(", "").Replace(")", "").Replace("_", "") + "-" + shTech.Technician.FirstName + " " + shTech.Technician.LastName;
+                    var details = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shTech.Shift.Id)
+                        .OrderBy(x => x.Timestamp).ToList();
+                    ans.AddRange(details.Select(detail => new PayPeriodShiftItemDetailed
+                    {
+                        TechnicianId = shTech.Technician.Id,
+                        TechnicianName = technicianName,
+                        Timestamp = detail.Timestamp.LocalDateTime,
+                        State = detail.Action,
+                        Mileage = detail.Mileage ?? 0
+                    }));
+                }
+            }
+            return ans;
+        }
+
+        /// <summary>
+        /// "Update Technicians Set [column] = 0|1" for the permission named by PermissionType (the
+        /// caller appends the where clause). RestrictCallOrder also sets RestrictCallOrderValue.
+        /// An unknown permission throws, so no text from the request reaches the SQL.
+        /// </summary>
+        private static string GetTechnicianPermissionUpdateQuery(TechnicianPermissionModel model)
+        {
+            var column = technicianPermissionColumns.FirstOrDefault(x => string.Equals(x, model.PermissionType.Trim(), StringComparison.OrdinalIgnoreCase));
+            if (column == null)
+            {
+                throw new ArgumentException(string.Format(ResourceErrorCodes.StatusCode_5061, "PermissionType"));
+            }
+
+            var query = "Update Technicians Set [" + column + "] = " + (model.PermissionValue ? "1" : "0");
+            if (column == "RestrictCallOrder" && model.RestrictCallOrderValue.HasValue)
+            {
+                query += ", [RestrictCallOrderValue] = " + model.RestrictCallOrderValue.Value.ToString(CultureInfo.InvariantCulture);
+            }
+            return query;
+        }
+
+        /// <summary>
+        /// Changes the usage status of parts already on the call in e-Automate.
+        /// </summary>
+        private ProcessingResult ChangeMaterialStatus(List<ServiceCallPartItem> usedParts)
+        {
+            var result = new ProcessingResult();
+            var userCode = PrivilixAuth.CurrentUser?.EautomateLoginUserID ?? "tech2me";
+            if (!ApiClient.ChangeMaterialStatus(usedParts, userCode, PrivilixAuth.CurrentTechnician?.Technician_Code))
+            {
+                result.HasError = true;
+                result.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.UnknownError, ErrorText = "ChangeMaterialStatus failed" });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Removes the parts from the call in e-Automate.
+        /// </summary>
+        private ProcessingResult DeleteMaterialFromCall(List<ServiceCallPartItem> usedParts)
+        {
+            var result = new ProcessingResult();
+            var userCode = PrivilixAuth.CurrentUser?.EautomateLoginUserID ?? "tech2me";
+            if (!ApiClient.DeleteMaterialFromCall(usedParts, userCode, PrivilixAuth.CurrentTechnician?.Technician_Code))
+            {
+                result.HasError = true;
+                result.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.UnknownError, ErrorText = "DeleteMaterialFromCall failed" });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// A status change by the call's technician needs a call that e-Automate knows.
+        /// </summary>
+        private ProcessingResult ValidateServiceCall_Primary(string statusCode, int callId, ServiceCallAction serviceCallAction)
+        {
+            return ValidateServiceCallExists(callId);
+        }
+
+        /// <summary>
+        /// An assistant's labor change needs a call that e-Automate knows.
+        /// </summary>
+        private ProcessingResult ValidateServiceCall_Assist(string statusCode, int callId, int actionType)
+        {
+            return ValidateServiceCallExists(callId);
+        }
+
+        private ProcessingResult ValidateServiceCallExists(int callId)
+        {
+            var result = new ProcessingResult();
+            if (callId <= 0 || ApiClient.GetServiceCallsSummary(serviceCallId: callId).FirstOrDefault() == null)
+            {
+                result.HasError = true;
+                result.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.InvalidServiceCall, ErrorText = ResourceErrorCodes.StatusCode_5028 });
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using PRIVILIX.Business.ClientSide;
+using PRIVILIX.Common;
+using PRIVILIX.Data.Infrastructure;
+using PRIVILIX.Data.Repository;
+using PRIVILIX.Models.DataModels;
+using PRIVILIX.Models.InternalModels;
+using Xunit;
+
+namespace PRIVILIX.Tests.Business.Technicians
+{
+    public class ShiftStateRulesTests
+    {
+        [Fact]
+        public void States_are_the_stored_numbers_with_their_action_texts()
+        {
+            // In/out pairs as the odometer report and the time card pair them.
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, -1, -2 }, new[]
+            {
+                ShiftState.ClockIn, ShiftState.ClockOut, ShiftState.Lunch, ShiftState.BackFromLunch,
+                ShiftState.Break, ShiftState.BrakeOut, ShiftState.StartActivity, ShiftState.EndActivity,
+                ShiftState.StartIn, ShiftState.StartOut, ShiftState.BeginTravelReturnMileage, ShiftState.EndTravelReturnMileage
+            }.Select(x => (int)x));
+            Assert.Equal(new[] { "SignIn", "SignOut", "LunchIn", "LunchOut", "BreakIn", "BreakOut", "ActivityIn", "ActivityOut", "Activity" },
+                Enumerable.Range(1, 9).Select(x => x.GetTimeInAndTimeOutAction()));
+            Assert.Equal((int)enumTimeCardState.break_out, (int)ShiftState.BackFromBreak);
+            Assert.Equal(2, (int)PrivilixEnum.ShiftStatus.Completed);
+        }
+
+        [Fact]
+        public void An_out_in_the_same_minute_as_its_in_removes_the_in_row()
+        {
+            var shiftId = Guid.NewGuid();
+            var details = new DetailsRepository();
+            // Break-in rows are stamped at second 59 of their minute.
+            details.Rows.Add(new TechnicianShiftDetail { ShiftId = shiftId, UniqueId = 7, State = (int)ShiftState.BreakIn, Timestamp = new DateTimeOffset(2024, 3, 1, 10, 15, 59, TimeSpan.Zero) });
+            var technicians = new PRIVILIX.Business.ClientSide.Technicians(null, null, null, null, details, null, null, null, null, null, null, null);
+            var check = typeof(PRIVILIX.Business.ClientSide.Technicians).GetMethod("CheckTimeDifferenceAndDeleteEntry", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            Assert.False((bool)check.Invoke(technicians, new object[] { shiftId, (int)ShiftState.BreakIn, "2024-03-01T10:16:05Z", 7 }));
+            Assert.False((bool)check.Invoke(technicians, new object[] { shiftId, (int)ShiftState.LunchIn, "2024-03-01T10:15:20Z", 7 }));
+            Assert.Single(details.Rows);
+
+            // 11:15:20 at +01:00 is 10:15:20 UTC, the minute of the break-in.
+            Assert.True((bool)check.Invoke(technicians, new object[] { shiftId, (int)ShiftState.BreakIn, "2024-03-01T11:15:20+01:00", 7 }));
+            Assert.Empty(details.Rows);
+        }
+
+        [Fact]
+        public void Permission_update_sets_only_known_technician_columns()
+        {
+            var query = typeof(PRIVILIX.Business.ClientSide.Technicians).GetMethod("GetTechnicianPermissionUpdateQuery", BindingFlags.Static | BindingFlags.NonPublic);
+            Func<TechnicianPermissionModel, string> build = m => (string)query.Invoke(null, new object[] { m });
+
+            Assert.Equal("Update Technicians Set [AllowOnHold] = 1", build(new TechnicianPermissionModel { PermissionType = "allowonhold", PermissionValue = true }));
+            Assert.Equal("Update Technicians Set [RestrictCallOrder] = 0, [RestrictCallOrderValue] = 3",
+                build(new TechnicianPermissionModel { PermissionType = "RestrictCallOrder", RestrictCallOrderValue = 3 }));
+            var error = Assert.Throws<TargetInvocationException>(() => build(new TechnicianPermissionModel { PermissionType = "Active] = 1; DROP TABLE Technicians; --" }));
+            Assert.IsType<ArgumentException>(error.InnerException);
+        }
+
+        private class DetailsRepository : ITechnicianShiftDetailsRepository
+        {
+            public readonly List<TechnicianShiftDetail> Rows = new List<TechnicianShiftDetail>();
+            public IQueryable<TechnicianShiftDetail> Table => Rows.ToList().AsQueryable();
+            public TechnicianShiftDetail GetById(object id) => Rows.FirstOrDefault(x => x.Id.Equals(id));
+            public void Insert(TechnicianShiftDetail entity) => Rows.Add(entity);
+            public void Update(TechnicianShiftDetail entity) { }
+            public void Delete(TechnicianShiftDetail entity) => Rows.Remove(entity);
+            public void InsertBatch(List<TechnicianShiftDetail> entities) => Rows.AddRange(entities);
+            public void DeleteAll() => Rows.Clear();
+        }
+    }
+}
