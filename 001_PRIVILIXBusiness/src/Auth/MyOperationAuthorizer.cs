@@ -50,48 +50,6 @@ namespace PRIVILIX.Business.Auth
 
             // The same instance runs on every call, so _allowed must not change after setup.
             dispatchOperation.ParameterInspectors.Add(this); // bind to this instance
-
-            // Mono's dispatcher never calls parameter inspectors, so there the check runs from the
-            // operation's invoker.
-            if (System.Type.GetType("Mono.Runtime") != null)
-            {
-                dispatchOperation.Invoker = new CheckingInvoker(dispatchOperation.Invoker, this, dispatchOperation.Name);
-            }
-        }
-
-        private class CheckingInvoker : IOperationInvoker
-        {
-            private readonly IOperationInvoker _inner;
-            private readonly MyOperationAuthorizer _authorizer;
-            private readonly string _operationName;
-
-            public CheckingInvoker(IOperationInvoker inner, MyOperationAuthorizer authorizer, string operationName)
-            {
-                _inner = inner;
-                _authorizer = authorizer;
-                _operationName = operationName;
-            }
-
-            public bool IsSynchronous => _inner.IsSynchronous;
-
-            public object[] AllocateInputs() => _inner.AllocateInputs();
-
-            public object Invoke(object instance, object[] inputs, out object[] outputs)
-            {
-                _authorizer.BeforeCall(_operationName, inputs);
-                return _inner.Invoke(instance, inputs, out outputs);
-            }
-
-            public System.IAsyncResult InvokeBegin(object instance, object[] inputs, System.AsyncCallback callback, object state)
-            {
-                _authorizer.BeforeCall(_operationName, inputs);
-                return _inner.InvokeBegin(instance, inputs, callback, state);
-            }
-
-            public object InvokeEnd(object instance, out object[] outputs, System.IAsyncResult result)
-            {
-                return _inner.InvokeEnd(instance, out outputs, result);
-            }
         }
 
         // IParameterInspector

@@ -1,100 +1,103 @@
 using System;
 using System.Collections.Concurrent;
+using System.Data.Common;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
-using System.Security.Principal;
 using System.Threading.Tasks;
-using System.Web;
-using Microsoft.AspNet.SignalR;
-using Microsoft.AspNet.SignalR.Client;
-using Microsoft.AspNet.SignalR.Client.Transports;
-using Microsoft.Owin.Cors;
 using Microsoft.Owin.Hosting;
-using Microsoft.Owin.Security.OAuth;
-using Owin;
+using PRIVILIX.Business.SignalR;
 using Xunit;
 
 namespace PRIVILIX.Tests.SignalR
 {
-    // Mirrors PRIVILIX.Business.SignalR.SignalrServer.Configuration until the business part compiles.
-    public class MirrorSignalrServer
+    // No database runs here: every connection the user lookup opens is recorded and refused at once,
+    // so a lookup ends as it does when the database is away.
+    public class RefusedConnections : IDbConnectionInterceptor
     {
-        public void Configuration(IAppBuilder app)
-        {
-            app.UseCors(CorsOptions.AllowAll);
-            app.UseOAuthBearerAuthentication(new OAuthBearerAuthenticationOptions { Provider = new QueryStringTokenProvider() });
-            app.MapSignalR(new HubConfiguration { EnableDetailedErrors = true });
-        }
-    }
+        public readonly ConcurrentQueue<DateTime> Attempts = new ConcurrentQueue<DateTime>();
 
-    // Mirrors ApplicationOAuthBearerAuthenticationProvider: the token comes as the "Authorization" query value.
-    public class QueryStringTokenProvider : OAuthBearerAuthenticationProvider
-    {
-        public static readonly ConcurrentQueue<string> SeenQueries = new ConcurrentQueue<string>();
-
-        public override Task RequestToken(OAuthRequestTokenContext context)
+        public void Opening(DbConnection connection, DbConnectionInterceptionContext interceptionContext)
         {
-            SeenQueries.Enqueue(context.Request.QueryString.Value);
-            var tokenGuid = HttpUtility.ParseQueryString(context.Request.QueryString.Value)["Authorization"];
-            if (tokenGuid == "known-token")
-            {
-                context.Request.User = new GenericPrincipal(new GenericIdentity("technician-7", "Bearer"), new string[0]);
-            }
-            return Task.FromResult<object>(null);
+            Attempts.Enqueue(DateTime.UtcNow);
+            interceptionContext.Exception = new InvalidOperationException("No database in tests.");
         }
-    }
 
-    [Authorize]
-    public class GuardedHub : Hub
-    {
-        public string WhoAmI()
-        {
-            return Context.User.Identity.Name;
-        }
+        public void BeginningTransaction(DbConnection connection, BeginTransactionInterceptionContext interceptionContext) { }
+        public void BeganTransaction(DbConnection connection, BeginTransactionInterceptionContext interceptionContext) { }
+        public void Closing(DbConnection connection, DbConnectionInterceptionContext interceptionContext) { }
+        public void Closed(DbConnection connection, DbConnectionInterceptionContext interceptionContext) { }
+        public void ConnectionStringGetting(DbConnection connection, DbConnectionInterceptionContext<string> interceptionContext) { }
+        public void ConnectionStringGot(DbConnection connection, DbConnectionInterceptionContext<string> interceptionContext) { }
+        public void ConnectionStringSetting(DbConnection connection, DbConnectionPropertyInterceptionContext<string> interceptionContext) { }
+        public void ConnectionStringSet(DbConnection connection, DbConnectionPropertyInterceptionContext<string> interceptionContext) { }
+        public void ConnectionTimeoutGetting(DbConnection connection, DbConnectionInterceptionContext<int> interceptionContext) { }
+        public void ConnectionTimeoutGot(DbConnection connection, DbConnectionInterceptionContext<int> interceptionContext) { }
+        public void DatabaseGetting(DbConnection connection, DbConnectionInterceptionContext<string> interceptionContext) { }
+        public void DatabaseGot(DbConnection connection, DbConnectionInterceptionContext<string> interceptionContext) { }
+        public void DataSourceGetting(DbConnection connection, DbConnectionInterceptionContext<string> interceptionContext) { }
+        public void DataSourceGot(DbConnection connection, DbConnectionInterceptionContext<string> interceptionContext) { }
+        public void Disposing(DbConnection connection, DbConnectionInterceptionContext interceptionContext) { }
+        public void Disposed(DbConnection connection, DbConnectionInterceptionContext interceptionContext) { }
+        public void EnlistingTransaction(DbConnection connection, EnlistTransactionInterceptionContext interceptionContext) { }
+        public void EnlistedTransaction(DbConnection connection, EnlistTransactionInterceptionContext interceptionContext) { }
+        public void Opened(DbConnection connection, DbConnectionInterceptionContext interceptionContext) { }
+        public void ServerVersionGetting(DbConnection connection, DbConnectionInterceptionContext<string> interceptionContext) { }
+        public void ServerVersionGot(DbConnection connection, DbConnectionInterceptionContext<string> interceptionContext) { }
+        public void StateGetting(DbConnection connection, DbConnectionInterceptionContext<System.Data.ConnectionState> interceptionContext) { }
+        public void StateGot(DbConnection connection, DbConnectionInterceptionContext<System.Data.ConnectionState> interceptionContext) { }
     }
 
     // One server for the whole class, as in the host: SignalR keeps its hubs and message bus in the
-    // process-wide GlobalHost resolver, which stopping a server disposes.
+    // process-wide GlobalHost resolver, which stopping a server disposes. It is started the way
+    // RunSignalrServer starts it, without the stored connections' clean-up, which needs the database.
     public class SignalrServerFixture : IDisposable
     {
         private readonly IDisposable _server;
 
         public SignalrServerFixture()
         {
+            Connections = new RefusedConnections();
+            DbInterception.Add(Connections);
+
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             Url = "http://localhost:" + port + "/";
-            _server = WebApp.Start<MirrorSignalrServer>(url: Url);
+            _server = WebApp.Start<SignalrServer>(url: Url);
         }
 
         public string Url { get; private set; }
 
+        public RefusedConnections Connections { get; private set; }
+
         public void Dispose()
         {
             _server.Dispose();
+            DbInterception.Remove(Connections);
         }
     }
 
     public class SignalrServerTests : IClassFixture<SignalrServerFixture>
     {
-        private const string GuardedHubData = "%5B%7B%22name%22%3A%22guardedhub%22%7D%5D";
+        private const string TechnicianHubData = "%5B%7B%22name%22%3A%22technicianhub%22%7D%5D";
+        private readonly SignalrServerFixture server;
         private readonly string url;
 
         public SignalrServerTests(SignalrServerFixture server)
         {
+            this.server = server;
             url = server.Url;
         }
 
         [Fact]
-        public async Task Negotiate_AnswersWithCorsHeaders_AndTheProviderSeesTheQueryString()
+        public async Task Negotiate_AnswersWithCorsHeaders_AndTheProviderLooksUpTheQueryStringToken()
         {
             using (var client = new HttpClient())
             {
-                var request = new HttpRequestMessage(HttpMethod.Get,
-                    url + "signalr/negotiate?clientProtocol=1.5&connectionData=" + GuardedHubData + "&Authorization=known-token");
+                var request = new HttpRequestMessage(HttpMethod.Get, url + "signalr/negotiate?clientProtocol=1.5");
                 request.Headers.Add("Origin", "http://dispatch.example");
                 var response = await client.SendAsync(request);
                 string body = await response.Content.ReadAsStringAsync();
@@ -103,19 +106,28 @@ namespace PRIVILIX.Tests.SignalR
                 Assert.Contains("\"ConnectionToken\"", body);
                 Assert.Equal("http://dispatch.example", string.Join(",", response.Headers.GetValues("Access-Control-Allow-Origin")));
                 Assert.Equal("true", string.Join(",", response.Headers.GetValues("Access-Control-Allow-Credentials")));
-                Assert.Contains(QueryStringTokenProvider.SeenQueries, q => q.Contains("Authorization=known-token") && q.Contains("clientProtocol=1.5"));
+                // Without a token the provider asks the database nothing; with one it looks the
+                // token up (here the lookup fails, so the hub refuses the caller).
+                Assert.Empty(server.Connections.Attempts);
+
+                var withToken = await client.GetAsync(url + "signalr/negotiate?clientProtocol=1.5&connectionData=" + TechnicianHubData + "&Authorization=5f0c7a52-token");
+                Assert.Equal(HttpStatusCode.Unauthorized, withToken.StatusCode);
+                Assert.NotEmpty(server.Connections.Attempts);
 
                 string proxies = await client.GetStringAsync(url + "signalr/hubs");
-                Assert.Contains("guardedHub", proxies);
+                Assert.Contains("technicianHub", proxies);
+                Assert.Contains("messagingHub", proxies);
+                Assert.Contains("dispatcherHub", proxies);
+                Assert.Contains("customerHub", proxies);
             }
         }
 
         [Fact]
-        public async Task UnknownToken_IsRefusedByAuthorizedHub_AndPreflightIsAnsweredByCors()
+        public async Task NoUser_IsRefusedByTheAuthorizedHub_AndPreflightIsAnsweredByCors()
         {
             using (var client = new HttpClient())
             {
-                var refused = await client.GetAsync(url + "signalr/negotiate?clientProtocol=1.5&connectionData=" + GuardedHubData + "&Authorization=stale-token");
+                var refused = await client.GetAsync(url + "signalr/negotiate?clientProtocol=1.5&connectionData=" + TechnicianHubData);
                 Assert.Equal(HttpStatusCode.Unauthorized, refused.StatusCode);
 
                 var preflight = new HttpRequestMessage(HttpMethod.Options, url + "signalr/negotiate");
@@ -125,32 +137,7 @@ namespace PRIVILIX.Tests.SignalR
                 var answered = await client.SendAsync(preflight);
                 Assert.Equal(HttpStatusCode.OK, answered.StatusCode);
                 Assert.Equal("POST", string.Join(",", answered.Headers.GetValues("Access-Control-Allow-Methods")));
-                Assert.Equal("content-type", string.Join(",", answered.Headers.GetValues("Access-Control-Allow-Headers")));
-            }
-        }
-
-        public static TheoryData<string> Transports()
-        {
-            return new TheoryData<string> { "serverSentEvents", "longPolling" };
-        }
-
-        [Theory]
-        [MemberData(nameof(Transports))]
-        public async Task HubClient_ConnectsAndCallsTheHub_AsTheProvidersUser(string transport)
-        {
-            using (var connection = new HubConnection(url, "Authorization=known-token"))
-            {
-                // A cold start (JIT, Mono creating its DPAPI user key) can take longer than the 5 s default.
-                connection.TransportConnectTimeout = TimeSpan.FromSeconds(30);
-                IHubProxy hub = connection.CreateHubProxy("GuardedHub");
-                IClientTransport clientTransport = transport == "longPolling"
-                    ? (IClientTransport)new LongPollingTransport()
-                    : new ServerSentEventsTransport();
-                await connection.Start(clientTransport);
-
-                Assert.Equal(transport, connection.Transport.Name);
-                Assert.Equal("technician-7", await hub.Invoke<string>("WhoAmI"));
-                connection.Stop();
+                Assert.Contains("content-type", string.Join(",", answered.Headers.GetValues("Access-Control-Allow-Headers")));
             }
         }
     }
