@@ -113,6 +113,7 @@ namespace PRIVILIX.HostWindowService
                     // without extra wiring.
                     op.Behaviors.Add(new
                         MyOperationAuthorizer());
+                    op.Behaviors.Add(new ParameterInspectorInvoker());
                 }
                 // All behaviours are attached before the endpoint is added and the host opened.
                 // The description is not re-read after Open.

@@ -1,4 +1,6 @@
 using PRIVILIX.Business.Auth;
+using PRIVILIX.Common.Extensions;
+using PRIVILIX.Common.Logger;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.MessagingModels;
@@ -18,6 +20,8 @@ namespace PRIVILIX.Business.ClientSide
     public class Messaging
     {
         #region properties
+
+        private static readonly ILogger logger = new FileLogger();
 
         private const string PrivateConversationType = "Private";
         private const string GroupConversationType = "Group";
@@ -199,7 +203,15 @@ namespace PRIVILIX.Business.ClientSide
         /// </summary>
         public void ClearAllConnections()
         {
-            _iMessagingUserConnectionsRepository.DeleteAll();
+            try
+            {
+                _iMessagingUserConnectionsRepository.DeleteAll();
+            }
+            catch (Exception ex)
+            {
+                // A database that can't be reached must not keep the SignalR server from starting.
+                logger.Publish(ex.ToExceptionPublishData());
+            }
         }
 
         /// <summary>

@@ -1,0 +1,111 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using PRIVILIX.Business.Auth;
+using PRIVILIX.HostWindowService;
+using PRIVILIX.ServiceContract;
+using Xunit;
+
+namespace PRIVILIX.Tests.Host
+{
+    // The web API hosted as ServiceHostManager.Start hosts it (plain HTTP), on a free port.
+    public class PrivilixBaseHostTests : IDisposable
+    {
+        private readonly ServiceHost _host;
+        private readonly string _url;
+
+        public PrivilixBaseHostTests()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            _url = "http://localhost:" + port + "/PrivilixService/";
+
+            Type service = typeof(PrivilixBase);
+            _host = new ServiceHost(service, new Uri(_url));
+            var binding = new WebHttpBinding
+            {
+                CrossDomainScriptAccessEnabled = true,
+                MaxReceivedMessageSize = int.MaxValue,
+                MaxBufferSize = int.MaxValue,
+                MaxBufferPoolSize = int.MaxValue
+            };
+            var endpoint = new ServiceEndpoint(ContractDescription.GetContract(service), binding, new EndpointAddress(_url));
+            _host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+            endpoint.EndpointBehaviors.Add(new WebHttpBehavior { HelpEnabled = true, FaultExceptionEnabled = true });
+            endpoint.EndpointBehaviors.Add(new TokenBehaviour());
+            foreach (var op in endpoint.Contract.Operations)
+            {
+                op.Behaviors.Add(new MyOperationAuthorizer());
+                op.Behaviors.Add(new ParameterInspectorInvoker());
+            }
+            _host.AddServiceEndpoint(endpoint);
+            _host.Open();
+        }
+
+        public void Dispose()
+        {
+            _host.Abort();
+        }
+
+        private static HttpWebResponse Get(string url, string token = null)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(url);
+            request.Timeout = 120000;
+            if (token != null)
+                request.Headers["Authorization"] = token;
+            try
+            {
+                return (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException ex) when (ex.Response != null)
+            {
+                return (HttpWebResponse)ex.Response;
+            }
+        }
+
+        [Fact]
+        public void GetApiVersion_AnswersTheVersionAsJson_WithoutAToken()
+        {
+            using (var response = Get(_url + "GetApiVersion"))
+            using (var reader = new StreamReader(response.GetResponseStream()))
+            {
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+                Assert.StartsWith("application/json", response.ContentType);
+                string body = reader.ReadToEnd();
+                Assert.Contains("\"HasError\":false", body);
+                Assert.Contains("PrivilixHostVersion", body);
+            }
+        }
+
+        [Fact]
+        public void OnlyAuthorizedOperation_WithoutAToken_Answers401AndDoesNotRun()
+        {
+            // GetAllChannels reads the caller; without a token it must not reach the business code.
+            using (var response = Get(_url + "GetAllChannels"))
+            using (var reader = new StreamReader(response.GetResponseStream()))
+            {
+                Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
+                Assert.Contains("User is not authenticated.", reader.ReadToEnd());
+            }
+        }
+
+        [Fact]
+        public void TokenLookupFailure_AnswersAFault_AndTheHostKeepsServing()
+        {
+            // No database here: the token lookup fails before the operation is chosen.
+            using (var response = Get(_url + "GetApiVersion", "some-token"))
+            {
+                Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+            }
+            using (var response = Get(_url + "GetApiVersion"))
+            {
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            }
+        }
+    }
+}
