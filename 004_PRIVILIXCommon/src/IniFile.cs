@@ -9,25 +9,16 @@ namespace PRIVILIX.Common
     /// </summary>
     public class IniFile
     {
-        public string Path { get; }
-
-        public IniFile() : this(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PRIVILIX.ini"))
-        {
-        }
-
-        public IniFile(string path)
-        {
-            Path = path;
-        }
+        private readonly string _path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PRIVILIX.ini");
 
         public string IniReadValue(string section, string key)
         {
-            if (!File.Exists(Path))
+            if (!File.Exists(_path))
             {
                 return string.Empty;
             }
             string currentSection = null;
-            foreach (var rawLine in File.ReadAllLines(Path))
+            foreach (var rawLine in File.ReadAllLines(_path))
             {
                 var line = rawLine.Trim();
                 if (line.Length == 0 || line.StartsWith(";"))

@@ -72,11 +72,6 @@ namespace PRIVILIX.Common
             return new DateTimeOffset(DateTime.SpecifyKind(dateTime, DateTimeKind.Unspecified), TimeSpan.Zero);
         }
 
-        public static DateTimeOffset ConvertToDateTimeWithZeroOfffSet(DateTimeOffset dateTime)
-        {
-            return ConvertToDateTimeWithZeroOfffSet(dateTime.DateTime);
-        }
-
         /// <summary>
         /// The same wall-clock time, without seconds, with a zero offset.
         /// </summary>

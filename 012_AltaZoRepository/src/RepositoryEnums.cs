@@ -2,6 +2,8 @@ namespace AltaZo.Repository
 {
     /// <summary>
     /// Role that a user's SCCalls rights give: GetRoleFromDatabase returns the number as text.
+    /// The numbers are not given by the code, and nothing in it reads them back; they follow
+    /// the order of the names.
     /// </summary>
     public enum RoleType
     {
@@ -13,7 +15,8 @@ namespace AltaZo.Repository
     /// <summary>
     /// Rights levels on SCCalls as GetRights reads them: 1 is view (a technician in the user
     /// sync), anything above it is full control. A group right above UserManager is taken as
-    /// EAController.
+    /// EAController. Only UserManager's 1 is given by the code (the user sync's view right);
+    /// EAController's 2 is a guess, the least value above it, which is all the code tells apart.
     /// </summary>
     public enum RightsType
     {
@@ -32,7 +35,8 @@ namespace AltaZo.Repository
     }
 
     /// <summary>
-    /// Source passed as vb_SourceApp to SC_CallRecordEventHistory.
+    /// Source passed as vb_SourceApp to SC_CallRecordEventHistory. The number must be the ERP's
+    /// id for a technician source; the code does not tell it, so 1 is a guess.
     /// </summary>
     public enum EmReferenceTypes
     {

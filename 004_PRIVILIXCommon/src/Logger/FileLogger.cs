@@ -9,10 +9,10 @@ namespace PRIVILIX.Common.Logger
     /// </summary>
     public class FileLogger : ILogger
     {
-        public const string LogFolderName = "PriviLixHostLogs";
+        private const string LogFolderName = "PriviLixHostLogs";
         private static readonly object _lock = new object();
 
-        public static string LogFolder
+        private static string LogFolder
         {
             get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LogFolderName); }
         }

@@ -140,7 +140,7 @@ namespace PRIVILIX.Data.Repository
         }
 
         /// <summary>
-        /// Must match the ChatGroupMember table name exactly.
+        /// Must match the ChatGroupMembers table name exactly.
         /// </summary>
         protected override string EntitySetName => BaseEntitySetName ?? (BaseEntitySetName = "ChatGroupMembers");
     }

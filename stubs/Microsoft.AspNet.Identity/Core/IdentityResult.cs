@@ -26,10 +26,5 @@ namespace Microsoft.AspNet.Identity
         public IEnumerable<string> Errors { get; private set; }
 
         public static IdentityResult Success { get; } = new IdentityResult(true);
-
-        public static IdentityResult Failed(params string[] errors)
-        {
-            return new IdentityResult(errors);
-        }
     }
 }

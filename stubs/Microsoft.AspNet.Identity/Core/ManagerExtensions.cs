@@ -2,7 +2,6 @@
 // calls, which the real library also gives as extension methods in this namespace.
 using System;
 using System.Collections.Generic;
-using System.Security.Claims;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -10,11 +9,6 @@ namespace Microsoft.AspNet.Identity
 {
     public static class UserManagerExtensions
     {
-        public static IdentityResult Create<TUser>(this UserManager<TUser> manager, TUser user) where TUser : class, IUser
-        {
-            return AsyncHelper.RunSync(() => manager.CreateAsync(user));
-        }
-
         public static IdentityResult Create<TUser>(this UserManager<TUser> manager, TUser user, string password) where TUser : class, IUser
         {
             return AsyncHelper.RunSync(() => manager.CreateAsync(user, password));
@@ -25,24 +19,9 @@ namespace Microsoft.AspNet.Identity
             return AsyncHelper.RunSync(() => manager.UpdateAsync(user));
         }
 
-        public static TUser FindById<TUser>(this UserManager<TUser> manager, string userId) where TUser : class, IUser
-        {
-            return AsyncHelper.RunSync(() => manager.FindByIdAsync(userId));
-        }
-
-        public static TUser FindByName<TUser>(this UserManager<TUser> manager, string userName) where TUser : class, IUser
-        {
-            return AsyncHelper.RunSync(() => manager.FindByNameAsync(userName));
-        }
-
         public static TUser Find<TUser>(this UserManager<TUser> manager, string userName, string password) where TUser : class, IUser
         {
             return AsyncHelper.RunSync(() => manager.FindAsync(userName, password));
-        }
-
-        public static bool CheckPassword<TUser>(this UserManager<TUser> manager, TUser user, string password) where TUser : class, IUser
-        {
-            return AsyncHelper.RunSync(() => manager.CheckPasswordAsync(user, password));
         }
 
         public static IdentityResult AddToRole<TUser>(this UserManager<TUser> manager, string userId, string role) where TUser : class, IUser
@@ -58,11 +37,6 @@ namespace Microsoft.AspNet.Identity
         public static IdentityResult RemoveFromRoles<TUser>(this UserManager<TUser> manager, string userId, params string[] roles) where TUser : class, IUser
         {
             return AsyncHelper.RunSync(() => manager.RemoveFromRolesAsync(userId, roles));
-        }
-
-        public static ClaimsIdentity CreateIdentity<TUser>(this UserManager<TUser> manager, TUser user, string authenticationType) where TUser : class, IUser
-        {
-            return AsyncHelper.RunSync(() => manager.CreateIdentityAsync(user, authenticationType));
         }
     }
 

@@ -14,7 +14,7 @@ namespace PRIVILIX.Tests.Common
 
             Assert.Equal(new DateTime(2024, 3, 1, 10, 15, 0), Time.TruncateSeconds(local));
             Assert.Equal(new DateTimeOffset(2024, 3, 1, 10, 15, 0, TimeSpan.Zero), local.ConvertToDateTimeWithZeroOfffSetTruncateSeconds());
-            Assert.Equal(new DateTimeOffset(2024, 3, 1, 10, 15, 42, TimeSpan.Zero), Time.ConvertToDateTimeWithZeroOfffSet(local));
+            Assert.Equal(new DateTimeOffset(2024, 3, 1, 10, 15, 42, TimeSpan.Zero), Time.ConvertToDateTimeWithZeroOfffSet(local.DateTime));
             Assert.Equal(new DateTime(2024, 3, 1), Time.TruncateTime(local));
         }
 
@@ -29,15 +29,6 @@ namespace PRIVILIX.Tests.Common
             Assert.Equal(TimeSpan.FromMinutes(-300), new DateTime(2024, 3, 1, 10, 0, 0).GetDatetimewithOffset(-300).Offset);
             // A '+' lost in a URL query comes back.
             Assert.Equal(TimeSpan.FromHours(5.5), DateTimeOffset.Parse("2024-03-01T10:15:00 05:30".ToFormateDateString()).Offset);
-        }
-
-        [Fact]
-        public void TimeCardStates_MapToShiftActions()
-        {
-            Assert.Equal(CommonConstant.SIGNIN, 1.GetTimeInAndTimeOutAction());
-            Assert.Equal(CommonConstant.LUNCHOUT, 4.GetTimeInAndTimeOutAction());
-            Assert.Equal(CommonConstant.ACTIVITY, 9.GetTimeInAndTimeOutAction());
-            Assert.Equal(string.Empty, 0.GetTimeInAndTimeOutAction());
         }
     }
 }

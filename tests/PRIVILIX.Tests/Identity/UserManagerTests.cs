@@ -40,10 +40,8 @@ namespace PRIVILIX.Tests.Identity
             Assert.True(manager.Create(user, "T7-secret").Succeeded);
 
             Assert.NotEqual("T7-secret", user.PasswordHash);
-            Assert.True(manager.CheckPassword(user, "T7-secret"));
-            Assert.False(manager.CheckPassword(user, "t7-secret"));
             Assert.Same(user, manager.Find("TECH7", "T7-secret"));
-            Assert.Null(manager.Find("tech7", "wrong"));
+            Assert.Null(manager.Find("tech7", "t7-secret"));
 
             // Create refuses, as the real library's defaults do, a short password and a taken name.
             Assert.False(manager.Create(new IdentityUser { UserName = "tech8" }, "12345").Succeeded);

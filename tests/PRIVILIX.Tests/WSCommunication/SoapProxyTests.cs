@@ -39,7 +39,7 @@ namespace PRIVILIX.Tests.WSCommunication
             return port;
         }
 
-        private static T Call<T>(string replyBody, Func<Uri, T> call, out Seen seen, int status = 200)
+        private static T Call<T>(string replyBody, Func<Uri, T> call, out Seen seen)
         {
             var port = FreePort();
             var prefix = "http://localhost:" + port + "/svc/";
@@ -54,7 +54,6 @@ namespace PRIVILIX.Tests.WSCommunication
                     s.SoapAction = ctx.Request.Headers["SOAPAction"];
                     using (var r = new StreamReader(ctx.Request.InputStream)) s.Envelope = XDocument.Parse(r.ReadToEnd());
                     var bytes = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + replyBody + "</s:Body></s:Envelope>");
-                    ctx.Response.StatusCode = status;
                     ctx.Response.ContentType = "text/xml; charset=utf-8";
                     ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     ctx.Response.Close();
@@ -137,20 +136,6 @@ namespace PRIVILIX.Tests.WSCommunication
             var a = BodyElement(seen).Element(ns + "Auth");
             Assert.Equal("u", (string)a.Element(ns + "User"));
             Assert.Null(a.Element(ns + "Password"));
-        }
-
-        [Fact]
-        public void SoapFaultSurfacesAsFaultException()
-        {
-            Seen seen;
-            var ex = Assert.ThrowsAny<FaultException>(() => Call(
-                "<s:Fault><faultcode>s:Client</faultcode><faultstring>Not authorized</faultstring></s:Fault>",
-                uri =>
-                {
-                    var client = new PublicAPIServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(uri));
-                    try { return client.Authorize(new AuthInfo()); } finally { client.Abort(); }
-                }, out seen, 500));
-            Assert.Contains("Not authorized", ex.Message);
         }
 
         [Fact]

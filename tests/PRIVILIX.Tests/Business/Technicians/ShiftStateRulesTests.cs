@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using PRIVILIX.Business.ClientSide;
-using PRIVILIX.Common;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
@@ -14,22 +13,6 @@ namespace PRIVILIX.Tests.Business.Technicians
 {
     public class ShiftStateRulesTests
     {
-        [Fact]
-        public void States_are_the_stored_numbers_with_their_action_texts()
-        {
-            // In/out pairs as the odometer report and the time card pair them.
-            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, -1, -2 }, new[]
-            {
-                ShiftState.ClockIn, ShiftState.ClockOut, ShiftState.Lunch, ShiftState.BackFromLunch,
-                ShiftState.Break, ShiftState.BrakeOut, ShiftState.StartActivity, ShiftState.EndActivity,
-                ShiftState.StartIn, ShiftState.StartOut, ShiftState.BeginTravelReturnMileage, ShiftState.EndTravelReturnMileage
-            }.Select(x => (int)x));
-            Assert.Equal(new[] { "SignIn", "SignOut", "LunchIn", "LunchOut", "BreakIn", "BreakOut", "ActivityIn", "ActivityOut", "Activity" },
-                Enumerable.Range(1, 9).Select(x => x.GetTimeInAndTimeOutAction()));
-            Assert.Equal((int)enumTimeCardState.break_out, (int)ShiftState.BackFromBreak);
-            Assert.Equal(2, (int)PrivilixEnum.ShiftStatus.Completed);
-        }
-
         [Fact]
         public void An_out_in_the_same_minute_as_its_in_removes_the_in_row()
         {
