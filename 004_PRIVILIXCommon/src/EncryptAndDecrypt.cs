@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -7,19 +6,23 @@ namespace PRIVILIX.Common
 {
     /// <summary>
     /// Symmetric encryption of stored secrets (device tokens, app keys, the SMTP password):
-    /// AES-256-CBC, key from the appSettings "EncryptionKey" (a built-in phrase when absent),
-    /// text as Base64 of IV + cipher.
+    /// AES-256-CBC with key and IV derived from the appSettings "EncryptionKey" (a built-in phrase
+    /// when absent), text as Base64. The same input always gives the same output, since callers
+    /// detect a changed value by comparing a stored value with a fresh encryption of the new one.
     /// </summary>
     public static class EncryptAndDecrypt
     {
         private static readonly byte[] Salt = Encoding.UTF8.GetBytes("PRIVILIX.Common.EncryptAndDecrypt");
 
-        private static byte[] GetKey()
+        private static Aes CreateAes()
         {
             var phrase = AppSettings.GetAppSettingFromConfig("EncryptionKey", "PRIVILIX-MobileTech");
             using (var derive = new Rfc2898DeriveBytes(phrase, Salt, 10000))
             {
-                return derive.GetBytes(32);
+                var aes = Aes.Create();
+                aes.Key = derive.GetBytes(32);
+                aes.IV = derive.GetBytes(16);
+                return aes;
             }
         }
 
@@ -29,20 +32,11 @@ namespace PRIVILIX.Common
             {
                 return plainText;
             }
-            using (var aes = Aes.Create())
+            using (var aes = CreateAes())
+            using (var encryptor = aes.CreateEncryptor())
             {
-                aes.Key = GetKey();
-                aes.GenerateIV();
-                using (var output = new MemoryStream())
-                {
-                    output.Write(aes.IV, 0, aes.IV.Length);
-                    using (var crypto = new CryptoStream(output, aes.CreateEncryptor(), CryptoStreamMode.Write))
-                    {
-                        var bytes = Encoding.UTF8.GetBytes(plainText);
-                        crypto.Write(bytes, 0, bytes.Length);
-                    }
-                    return Convert.ToBase64String(output.ToArray());
-                }
+                var bytes = Encoding.UTF8.GetBytes(plainText);
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(bytes, 0, bytes.Length));
             }
         }
 
@@ -59,21 +53,10 @@ namespace PRIVILIX.Common
             try
             {
                 var data = Convert.FromBase64String(cipherText);
-                using (var aes = Aes.Create())
+                using (var aes = CreateAes())
+                using (var decryptor = aes.CreateDecryptor())
                 {
-                    var iv = new byte[aes.BlockSize / 8];
-                    if (data.Length <= iv.Length)
-                    {
-                        return cipherText;
-                    }
-                    Array.Copy(data, iv, iv.Length);
-                    aes.Key = GetKey();
-                    aes.IV = iv;
-                    using (var decryptor = aes.CreateDecryptor())
-                    {
-                        var plain = decryptor.TransformFinalBlock(data, iv.Length, data.Length - iv.Length);
-                        return Encoding.UTF8.GetString(plain);
-                    }
+                    return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(data, 0, data.Length));
                 }
             }
             catch (FormatException)
