@@ -4,6 +4,5 @@ namespace DaldeRex
     
     public partial class AddressToLatLng
     {
-        // Only the DbSet names this entity; its columns are not known here, and no caller reads them.
     }
 }

@@ -27,18 +27,9 @@ namespace Microsoft.Owin.Hosting
             string hostPort = pathStart < 0 ? url.Substring(schemeEnd + 3) : url.Substring(schemeEnd + 3, pathStart - schemeEnd - 3);
             _basePath = pathStart < 0 ? string.Empty : url.Substring(pathStart).TrimEnd('/');
             string scheme = url.Substring(0, schemeEnd).ToLowerInvariant();
-            int colon = hostPort.LastIndexOf(':');
-            string host = colon < 0 ? hostPort : hostPort.Substring(0, colon);
-            string port = colon < 0 ? (scheme == "https" ? "443" : "80") : hostPort.Substring(colon + 1);
 
             _listener.Prefixes.Add(scheme + "://" + hostPort + _basePath + "/");
-            Address = new Dictionary<string, object>
-            {
-                { "scheme", scheme }, { "host", host }, { "port", port }, { "path", _basePath }
-            };
         }
-
-        public IDictionary<string, object> Address { get; private set; }
 
         public void Start(Func<IDictionary<string, object>, Task> app)
         {
@@ -143,7 +134,6 @@ namespace Microsoft.Owin.Hosting
                 { "server.RemotePort", request.RemoteEndPoint.Port.ToString() },
                 { "server.LocalIpAddress", request.LocalEndPoint.Address.ToString() },
                 { "server.LocalPort", request.LocalEndPoint.Port.ToString() },
-                { "server.IsLocal", request.IsLocal },
                 { "server.OnSendingHeaders", new Action<Action<object>, object>(OnSendingHeaders) },
             };
         }

@@ -25,10 +25,8 @@ namespace Microsoft.Owin.Hosting
             var disposing = new CancellationTokenSource();
 
             var app = new AppBuilder();
-            app.Properties["host.Addresses"] = new List<IDictionary<string, object>> { server.Address };
             app.Properties["host.AppName"] = typeof(TStartup).FullName;
             app.Properties["host.OnAppDisposing"] = disposing.Token;
-            app.Properties["server.Capabilities"] = new Dictionary<string, object> { { "server.Name", "Microsoft.Owin.Hosting stand-in" } };
 
             MethodInfo configuration = typeof(TStartup).GetMethod("Configuration", new[] { typeof(IAppBuilder) });
             if (configuration == null)

@@ -1,7 +1,7 @@
 // Stand-in for the bearer part of Microsoft.Owin.Security.OAuth (not served by any registry): the members
-// the project calls. For each request the middleware takes the bearer token from the Authorization
-// header, hands the request to Provider.RequestToken, then passes the request on. It holds no token
-// format of its own: a provider that knows the caller sets Request.User itself.
+// the project calls. For each request the middleware hands the request to Provider.RequestToken, then
+// passes the request on. It holds no token format of its own: a provider that knows the caller sets
+// Request.User itself.
 using System;
 using System.Reflection;
 using System.Threading.Tasks;
@@ -27,10 +27,9 @@ namespace Microsoft.Owin.Security.OAuth
 
     public class OAuthRequestTokenContext
     {
-        public OAuthRequestTokenContext(IOwinContext context, string token)
+        public OAuthRequestTokenContext(IOwinContext context)
         {
             OwinContext = context;
-            Token = token;
         }
 
         public IOwinContext OwinContext { get; private set; }
@@ -39,8 +38,6 @@ namespace Microsoft.Owin.Security.OAuth
         {
             get { return OwinContext.Request; }
         }
-
-        public string Token { get; set; }
     }
 
     internal class OAuthBearerAuthenticationMiddleware : OwinMiddleware
@@ -55,13 +52,7 @@ namespace Microsoft.Owin.Security.OAuth
 
         public override async Task Invoke(IOwinContext context)
         {
-            string token = null;
-            string authorization = context.Request.Headers.Get("Authorization");
-            if (!string.IsNullOrEmpty(authorization) && authorization.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase))
-            {
-                token = authorization.Substring("Bearer ".Length).Trim();
-            }
-            await _options.Provider.RequestToken(new OAuthRequestTokenContext(context, token));
+            await _options.Provider.RequestToken(new OAuthRequestTokenContext(context));
             await Next.Invoke(context);
         }
     }
@@ -80,10 +71,6 @@ namespace Owin
             if (options == null)
             {
                 throw new ArgumentNullException("options");
-            }
-            if (options.Provider == null)
-            {
-                options.Provider = new OAuthBearerAuthenticationProvider();
             }
             return app.Use(typeof(OAuthBearerAuthenticationMiddleware), options);
         }

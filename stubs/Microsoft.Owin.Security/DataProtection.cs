@@ -1,6 +1,7 @@
 // Stand-in for the data protection part of Microsoft.Owin.Security (not served by any registry):
-// the members Microsoft.AspNet.SignalR.Core 2.4.1 calls. Protection is DPAPI through ProtectedData,
-// as the real DpapiDataProtectionProvider does (Mono keeps the user key under ~/.config/.mono).
+// the members Microsoft.AspNet.SignalR.Core 2.4.1 calls. GetDataProtectionProvider gives none, so under
+// Mono SignalR falls back to its own protection; on Windows it takes DpapiDataProtectionProvider (DPAPI
+// through ProtectedData, as the real one).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -70,49 +71,14 @@ namespace Microsoft.Owin.Security.DataProtection
 
     public static class AppBuilderExtensions
     {
-        // The host may offer a protector factory under "security.DataProtectionProvider"; null when it does not.
+        // The hosting stand-in offers no protector factory ("security.DataProtectionProvider"): null.
         public static IDataProtectionProvider GetDataProtectionProvider(this IAppBuilder app)
         {
             if (app == null)
             {
                 throw new ArgumentNullException("app");
             }
-            object value;
-            if (app.Properties.TryGetValue("security.DataProtectionProvider", out value))
-            {
-                var create = value as Func<string[], Tuple<Func<byte[], byte[]>, Func<byte[], byte[]>>>;
-                if (create != null)
-                {
-                    return new CallDataProtectionProvider(create);
-                }
-            }
             return null;
-        }
-
-        private class CallDataProtectionProvider : IDataProtectionProvider, IDataProtector
-        {
-            private readonly Func<string[], Tuple<Func<byte[], byte[]>, Func<byte[], byte[]>>> _create;
-            private Tuple<Func<byte[], byte[]>, Func<byte[], byte[]>> _calls;
-
-            public CallDataProtectionProvider(Func<string[], Tuple<Func<byte[], byte[]>, Func<byte[], byte[]>>> create)
-            {
-                _create = create;
-            }
-
-            public IDataProtector Create(params string[] purposes)
-            {
-                return new CallDataProtectionProvider(_create) { _calls = _create(purposes) };
-            }
-
-            public byte[] Protect(byte[] userData)
-            {
-                return _calls.Item1(userData);
-            }
-
-            public byte[] Unprotect(byte[] protectedData)
-            {
-                return _calls.Item2(protectedData);
-            }
         }
     }
 }

@@ -1558,7 +1558,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // insertContractUploaderMenuLinks: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1569,7 +1568,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // insertServiceUploaderMenuLinks: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1580,7 +1578,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getVendorConnectorAuth: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1591,7 +1588,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getPartnerConnectorAuth: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1602,7 +1598,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getServerVersion: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1613,7 +1608,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getCompanyIDByDBName: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1624,7 +1618,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getSalesInvoiceListByOrderType: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1635,7 +1628,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getSalesInvoice: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1646,7 +1638,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getSHAttribute: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1657,7 +1648,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddMake: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1668,7 +1658,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddModel: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1679,7 +1668,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddModel2: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1690,7 +1678,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddEquipment: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1701,7 +1688,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getServerStatus: no client piece names its parameters, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

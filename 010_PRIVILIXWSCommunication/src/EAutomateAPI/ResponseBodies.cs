@@ -1682,7 +1682,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // insertContractUploaderMenuLinks: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1693,7 +1692,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // insertServiceUploaderMenuLinks: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1704,7 +1702,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getVendorConnectorAuth: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1715,7 +1712,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // setVendorConnectorAuth: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1726,7 +1722,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getPartnerConnectorAuth: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1737,7 +1732,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // setPartnerConnectorAuth: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1748,7 +1742,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getServerVersion: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1759,7 +1752,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getCompanyIDByDBName: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1770,7 +1762,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getPurchaseOrderListBySentId: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1781,7 +1772,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // addGLJournal: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1792,7 +1782,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddAPVoucher: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1803,7 +1792,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddARCreditMemoAndApplyToARInvoice: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1814,7 +1802,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getSalesInvoiceListByOrderType: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1825,7 +1812,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getSalesInvoice: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1836,7 +1822,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getSHAttribute: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1847,7 +1832,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddMake: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1858,7 +1842,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddModel: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1869,7 +1852,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddModel2: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1880,7 +1862,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // AddEquipment: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1891,7 +1872,6 @@ namespace PRIVILIX.WSCommunication.EAutomateAPI {
         }
     }
     
-    // getServerStatus: no client piece names its result, so its body members are not known.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -10,8 +10,7 @@ namespace Microsoft.AspNet.Identity
     public enum PasswordVerificationResult
     {
         Failed = 0,
-        Success = 1,
-        SuccessRehashNeeded = 2
+        Success = 1
     }
 
     public class PasswordHasher

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace Microsoft.AspNet.Identity
 {
-    public class RoleManager<TRole> : IDisposable where TRole : class, IRole
+    public class RoleManager<TRole> where TRole : class, IRole
     {
         public RoleManager(IRoleStore<TRole> store)
         {
@@ -40,11 +40,6 @@ namespace Microsoft.AspNet.Identity
                 throw new ArgumentNullException(nameof(roleName));
             }
             return await Store.FindByNameAsync(roleName) != null;
-        }
-
-        public void Dispose()
-        {
-            Store.Dispose();
         }
     }
 }

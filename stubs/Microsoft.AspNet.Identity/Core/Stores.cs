@@ -1,12 +1,11 @@
 // Stand-in for Microsoft.AspNet.Identity.Core 2.x (not served by any registry): the store interfaces UserManager and RoleManager work through.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 
 namespace Microsoft.AspNet.Identity
 {
-    public interface IUserStore<TUser> : IDisposable where TUser : class, IUser
+    public interface IUserStore<TUser> where TUser : class, IUser
     {
         Task CreateAsync(TUser user);
         Task UpdateAsync(TUser user);
@@ -38,7 +37,7 @@ namespace Microsoft.AspNet.Identity
         Task<IList<string>> GetRolesAsync(TUser user);
     }
 
-    public interface IRoleStore<TRole> : IDisposable where TRole : class, IRole
+    public interface IRoleStore<TRole> where TRole : class, IRole
     {
         Task CreateAsync(TRole role);
         Task<TRole> FindByNameAsync(string roleName);

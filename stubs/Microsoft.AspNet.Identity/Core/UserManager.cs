@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 
 namespace Microsoft.AspNet.Identity
 {
-    public class UserManager<TUser> : IDisposable where TUser : class, IUser
+    public class UserManager<TUser> where TUser : class, IUser
     {
         private const string IdentityProviderClaimType = "http://schemas.microsoft.com/accesscontrolservice/2010/07/claims/identityprovider";
         private const string DefaultIdentityProviderClaimValue = "ASP.NET Identity";
@@ -24,7 +24,7 @@ namespace Microsoft.AspNet.Identity
 
         protected internal IUserStore<TUser> Store { get; set; }
 
-        public PasswordHasher PasswordHasher { get; set; }
+        public PasswordHasher PasswordHasher { get; }
 
         public virtual IQueryable<TUser> Users
         {
@@ -195,20 +195,6 @@ namespace Microsoft.AspNet.Identity
                 }
             }
             return identity;
-        }
-
-        public void Dispose()
-        {
-            Dispose(true);
-            GC.SuppressFinalize(this);
-        }
-
-        protected virtual void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                Store.Dispose();
-            }
         }
 
         private async Task<IdentityResult> ValidateUserAsync(TUser user)

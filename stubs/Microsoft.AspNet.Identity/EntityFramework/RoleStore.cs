@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.AspNet.Identity.EntityFramework 2.x (not served by any registry): the role store over an
-// Identity context's AspNetRoles set. Like the real one built from a context, it leaves the context to its owner.
+// Identity context's AspNetRoles set.
 using System;
 using System.Data.Entity;
 using System.Threading.Tasks;
@@ -13,7 +13,7 @@ namespace Microsoft.AspNet.Identity.EntityFramework
             Context = context ?? throw new ArgumentNullException(nameof(context));
         }
 
-        public DbContext Context { get; private set; }
+        private DbContext Context { get; }
 
         public virtual async Task CreateAsync(TRole role)
         {
@@ -28,10 +28,6 @@ namespace Microsoft.AspNet.Identity.EntityFramework
         public virtual Task<TRole> FindByNameAsync(string roleName)
         {
             return Context.Set<TRole>().FirstOrDefaultAsync(r => r.Name.ToUpper() == roleName.ToUpper());
-        }
-
-        public void Dispose()
-        {
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for Microsoft.AspNet.Identity.EntityFramework 2.x (not served by any registry): the user store over an
-// Identity context's AspNetUsers, AspNetUserRoles and AspNetRoles sets. Like the real one built from a context, it
-// leaves the context to its owner on Dispose.
+// Identity context's AspNetUsers, AspNetUserRoles and AspNetRoles sets.
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -17,7 +16,7 @@ namespace Microsoft.AspNet.Identity.EntityFramework
             Context = context ?? throw new ArgumentNullException(nameof(context));
         }
 
-        public DbContext Context { get; private set; }
+        private DbContext Context { get; }
 
         public IQueryable<TUser> Users => Context.Set<TUser>();
 
@@ -117,10 +116,6 @@ namespace Microsoft.AspNet.Identity.EntityFramework
                         join role in Roles on userRole.RoleId equals role.Id
                         select role.Name;
             return await query.ToListAsync();
-        }
-
-        public void Dispose()
-        {
         }
     }
 }
