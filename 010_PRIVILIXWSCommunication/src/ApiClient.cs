@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using AltaZo.Repository;
+using PRIVILIX.Common.Extensions;
+using PRIVILIX.Common.Logger;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
 
@@ -188,15 +190,26 @@ namespace PRIVILIX.WSCommunication
 
         /// <summary>
         /// Stores the summary PDF at the path its file rows point to and brings the file header
-        /// up to date.
+        /// up to date. When no PDF came or it cannot be written, the file rows are rolled back
+        /// and the failure is logged.
         /// </summary>
         public static void UploadFileWithEsn(EsnFile esnFile, EsnUploadModel esnUploadModel, string callNumber, StatusChangeModel statusChangeModel)
         {
-            if (!string.IsNullOrEmpty(esnUploadModel.PdfFilePath) && esnUploadModel.TempPdfFileByteArr != null)
+            var repository = new PrivilixServiceCallRepository();
+            if (!string.IsNullOrEmpty(esnUploadModel.PdfFilePath))
             {
-                File.WriteAllBytes(esnUploadModel.PdfFilePath, esnUploadModel.TempPdfFileByteArr);
+                try
+                {
+                    File.WriteAllBytes(esnUploadModel.PdfFilePath, esnUploadModel.TempPdfFileByteArr ?? throw new InvalidDataException("No summary PDF was made for call " + callNumber + "."));
+                }
+                catch (Exception ex)
+                {
+                    new FileLogger().Publish(ex.ToExceptionPublishData());
+                    repository.RollBackDbFileLinksData(esnUploadModel.DBFileLinksId, esnUploadModel.DBFileHeaderID, esnUploadModel.DBFilesId, esnUploadModel.LinkID);
+                    return;
+                }
             }
-            new PrivilixServiceCallRepository().UpdateDBfileheader(esnUploadModel);
+            repository.UpdateDBfileheader(esnUploadModel);
         }
 
         #endregion

@@ -73,7 +73,8 @@ namespace PRIVILIX.Business.BusinessObjects
                 var property = FindProperty(body.Type, part);
                 if (property == null)
                 {
-                    throw new ArgumentException($"Cannot sort by '{name}': {typeof(T).Name} has no such property.");
+                    // A query whose type lacks the property stays unsorted.
+                    return source;
                 }
                 body = Expression.Property(body, property);
             }

@@ -16,11 +16,6 @@ namespace PRIVILIX.Business.ClientSide
     public partial class Technicians
     {
         /// <summary>
-        /// The tracker's add-car call also updates a car that has the same ident.
-        /// </summary>
-        private const string gpsAddCar = "/Car/AddCar";
-
-        /// <summary>
         /// Boolean permission columns of the Technicians table that the dispatch portal may set
         /// for one or all technicians (PermissionType names the column).
         /// </summary>
@@ -43,11 +38,16 @@ namespace PRIVILIX.Business.ClientSide
         }
 
         /// <summary>
-        /// The dispatcher dashboard row of a technician; the call counts are left to the caller.
+        /// The dispatcher dashboard row of a technician. The counts are over the technician's active
+        /// calls on the e-Automate dashboard, with due dates in the call's server time zone as the
+        /// dashboard shows them. No code defines Dispatched, Location or Status: they stay empty.
         /// </summary>
         public TechnicianDashboardItem GetTechnicianDashboardItem(Technician technician, int callId)
         {
             var shift = GetCurrentShift(technician.Id);
+            var dueDates = ApiClient.GetServiceCallsQueryDashboard("'" + technician.Technician_Code.Replace("'", "''") + "'", "", "", "", "", "0", int.MaxValue.ToString(), " Order by DueDate Asc ")
+                .Select(x => x.DueDate.GetDatetimewithOffset(x.ServerTimeZone)).ToList();
+            var now = DateTimeOffset.UtcNow;
             return new TechnicianDashboardItem
             {
                 Id = technician.Id,
@@ -57,6 +57,9 @@ namespace PRIVILIX.Business.ClientSide
                 TechnicianFirstName = technician.FirstName,
                 TechnicianLastName = technician.LastName,
                 PrefTechnicianFullName = technician.PrefFullName,
+                PendingCalls = dueDates.Count,
+                DueToday = dueDates.Count(x => x.Date == now.ToOffset(x.Offset).Date),
+                Overdue = dueDates.Count(x => x < now),
                 CurrentCall = callId > 0 ? callId : (int?)null,
                 Territory = technician.Territory_Code,
                 GpsIsActive = technician.GpsIsActive,
@@ -121,54 +124,36 @@ namespace PRIVILIX.Business.ClientSide
         }
 
         /// <summary>
-        /// Sends the technician's position to the GPS tracker; Result is "OK" when it was taken.
+        /// Sends the technician's position to the GPS tracker; Result is the tracker's answer ("OK"
+        /// when it was taken).
         /// </summary>
         private ProcessingResult SetTechnicianLongLatInGpsTracker(GpsLocation gpsLocation, string gpsLink, ProcessingResult processingResult, Guid gpsCompanyId, string techCode)
         {
-            return SetTechnicianLongLatInGpsTracker(new List<GpsLocation> { gpsLocation }, gpsLink, processingResult, gpsCompanyId, techCode);
+            var position = JsonConvert.SerializeObject(ToUpdatePositionModel(gpsLocation, gpsCompanyId, techCode));
+            return new GpsTrackerApiManager().PostRequestToGpsTrackerApi(processingResult, gpsUpdatePosition, position, gpsLink);
         }
 
         /// <summary>
-        /// Sends the positions to the GPS tracker oldest first, stopping at the first failure.
+        /// Sends the positions to the GPS tracker in one request; Result is the tracker's answer.
         /// </summary>
         private ProcessingResult SetTechnicianLongLatInGpsTracker(List<GpsLocation> gpsLocations, string gpsLink, ProcessingResult processingResult, Guid gpsCompanyId, string techCode)
         {
-            var gpsTracker = new GpsTrackerApiManager();
-            var identPrefix = _iCompanyRepository.Table.FirstOrDefault()?.IdentPrefix;
-            var updateInterval = Convert.ToInt32(AppSettings.GetAppSettingFromDB("GpsUpdateInterval", "50"));
-            foreach (var gpsLocation in gpsLocations.OrderBy(x => x.UpdateTime))
-            {
-                var car = new
-                {
-                    CompanyId = gpsCompanyId,
-                    CarNumber = techCode,
-                    Ident = identPrefix + techCode,
-                    ExternalIdent = "",
-                    Imei = "",
-                    UpdateInterval = updateInterval,
-                    CurrentSpeed = gpsLocation.Speed ?? 0,
-                    UpdateTime = gpsLocation.UpdateTime,
-                    CurrentPosition = gpsLocation.Latitude.HasValue && gpsLocation.Longitude.HasValue
-                        ? new
-                        {
-                            Geography = new
-                            {
-                                CoordinateSystemId = 4326,
-                                WellKnownText = string.Format(CultureInfo.InvariantCulture, "POINT ({0} {1})", gpsLocation.Longitude.Value, gpsLocation.Latitude.Value)
-                            }
-                        }
-                        : null
-                };
-                processingResult = gpsTracker.PostRequestToGpsTrackerApi(processingResult, gpsAddCar, JsonConvert.SerializeObject(car), gpsLink);
-                if (processingResult.HasError || processingResult.Errors.Count > 0)
-                {
-                    processingResult.HasError = true;
-                    return processingResult;
-                }
-            }
+            var positions = JsonConvert.SerializeObject(gpsLocations.Select(x => ToUpdatePositionModel(x, gpsCompanyId, techCode)).ToList());
+            return new GpsTrackerApiManager().PostRequestToGpsTrackerApi(processingResult, gpsUpdateMultiplePosition, positions, gpsLink);
+        }
 
-            processingResult.Result = "OK";
-            return processingResult;
+        private static UpdatePositionModel ToUpdatePositionModel(GpsLocation gpsLocation, Guid gpsCompanyId, string techCode)
+        {
+            return new UpdatePositionModel
+            {
+                Latitude = gpsLocation.Latitude,
+                Longitude = gpsLocation.Longitude,
+                Speed = gpsLocation.Speed,
+                Altitude = gpsLocation.Altitude,
+                UpdateTime = DateTimeOffset.Parse(gpsLocation.UpdateTime),
+                GpsCompanyId = gpsCompanyId,
+                TechnicianCode = techCode
+            };
         }
 
         /// <summary>
@@ -234,31 +219,39 @@ namespace PRIVILIX.Business.ClientSide
         }
 
         /// <summary>
-        /// Changes the usage status of parts already on the call in e-Automate.
+        /// Changes the usage status of parts already on the call in e-Automate; the repository's
+        /// error comes back in the result.
         /// </summary>
         private ProcessingResult ChangeMaterialStatus(List<ServiceCallPartItem> usedParts)
         {
             var result = new ProcessingResult();
             var userCode = PrivilixAuth.CurrentUser?.EautomateLoginUserID ?? "tech2me";
-            if (!ApiClient.ChangeMaterialStatus(usedParts, userCode, PrivilixAuth.CurrentTechnician?.Technician_Code))
+            try
             {
-                result.HasError = true;
-                result.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.UnknownError, ErrorText = "ChangeMaterialStatus failed" });
+                ApiClient.ChangeMaterialStatus(usedParts, userCode, PrivilixAuth.CurrentTechnician?.Technician_Code);
+            }
+            catch (Exception ex)
+            {
+                result.Errors.Add(new ErrorResult { ErrorCode = ex.GetErrorCode().ToEnum<ErrorCodes>(true), ErrorText = ex.GetError() });
             }
             return result;
         }
 
         /// <summary>
-        /// Removes the parts from the call in e-Automate.
+        /// Removes the parts from the call in e-Automate; the repository's error comes back in the
+        /// result.
         /// </summary>
         private ProcessingResult DeleteMaterialFromCall(List<ServiceCallPartItem> usedParts)
         {
             var result = new ProcessingResult();
             var userCode = PrivilixAuth.CurrentUser?.EautomateLoginUserID ?? "tech2me";
-            if (!ApiClient.DeleteMaterialFromCall(usedParts, userCode, PrivilixAuth.CurrentTechnician?.Technician_Code))
+            try
             {
-                result.HasError = true;
-                result.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.UnknownError, ErrorText = "DeleteMaterialFromCall failed" });
+                ApiClient.DeleteMaterialFromCall(usedParts, userCode, PrivilixAuth.CurrentTechnician?.Technician_Code);
+            }
+            catch (Exception ex)
+            {
+                result.Errors.Add(new ErrorResult { ErrorCode = ex.GetErrorCode().ToEnum<ErrorCodes>(true), ErrorText = ex.GetError() });
             }
             return result;
         }

@@ -1,11 +1,23 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using PRIVILIX.Business.Auth;
+using PRIVILIX.Business.Cache;
 using PRIVILIX.Business.ClientSide;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
+using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
+using PRIVILIX.Models.Filters.Base;
+using PRIVILIX.Models.Filters.TechnicianReport;
 using PRIVILIX.Models.InternalModels;
 using Xunit;
 
@@ -45,16 +57,147 @@ namespace PRIVILIX.Tests.Business.Technicians
             Assert.IsType<ArgumentException>(error.InnerException);
         }
 
-        private class DetailsRepository : ITechnicianShiftDetailsRepository
+        [Fact]
+        public void Gps_positions_go_to_the_tracker_and_its_answer_decides_whether_they_are_kept()
         {
-            public readonly List<TechnicianShiftDetail> Rows = new List<TechnicianShiftDetail>();
-            public IQueryable<TechnicianShiftDetail> Table => Rows.ToList().AsQueryable();
-            public TechnicianShiftDetail GetById(object id) => Rows.FirstOrDefault(x => x.Id.Equals(id));
-            public void Insert(TechnicianShiftDetail entity) => Rows.Add(entity);
-            public void Update(TechnicianShiftDetail entity) { }
-            public void Delete(TechnicianShiftDetail entity) => Rows.Remove(entity);
-            public void InsertBatch(List<TechnicianShiftDetail> entities) => Rows.AddRange(entities);
+            var technician = new Technician { Technician_ID = 42, Technician_Code = "T7" };
+            var technicians = new TechniciansRepository();
+            technicians.Rows.Add(technician);
+            var shifts = new ShiftsRepository();
+            shifts.Rows.Add(new TechnicianShift { TechnicianId = technician.Id, Status = 1 });
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var link = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var companies = new CompanyRepository();
+            companies.Rows.Add(new Company { GpsLink = link });
+            // The GPS company id that the tracker's login gave earlier, as CacheData keeps it (reading
+            // the company for that login needs the database).
+            var gpsCompanyId = Guid.NewGuid();
+            var cached = typeof(CacheData).GetField("gpsCompanyId", BindingFlags.Static | BindingFlags.NonPublic);
+            cached.SetValue(null, gpsCompanyId);
+            var service = new PRIVILIX.Business.ClientSide.Technicians(technicians, companies, shifts, null, null, null, null, null, null, null, null, null);
+            try
+            {
+                using (var tracker = new HttpListener())
+                {
+                    tracker.Prefixes.Add(link + "/");
+                    tracker.Start();
+                    Func<string, Func<ProcessingResult>, Tuple<ProcessingResult, string, string>> send = (answer, call) =>
+                    {
+                        var served = Task.Run(() =>
+                        {
+                            var context = tracker.GetContext();
+                            string body;
+                            using (var reader = new StreamReader(context.Request.InputStream)) body = reader.ReadToEnd();
+                            var bytes = Encoding.UTF8.GetBytes(answer);
+                            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                            context.Response.Close();
+                            return Tuple.Create(context.Request.Url.AbsolutePath, body);
+                        });
+                        var result = call();
+                        return Tuple.Create(result, served.Result.Item1, served.Result.Item2);
+                    };
+
+                    var one = send("\"OK\"", () => service.UpdateGpsLocation(new GpsLocation { TechnicianId = 42, Latitude = 40.7, Longitude = -74.0, UpdateTime = "2024-03-01T10:15:00Z" }));
+                    Assert.Equal("OK", one.Item1.Result);
+                    Assert.Equal("/Position/UpdatePositionFromMobileTech", one.Item2);
+                    var position = JsonConvert.DeserializeObject<UpdatePositionModel>(one.Item3);
+                    Assert.Equal(new object[] { gpsCompanyId, "T7", 40.7, new DateTimeOffset(2024, 3, 1, 10, 15, 0, TimeSpan.Zero) },
+                        new object[] { position.GpsCompanyId, position.TechnicianCode, position.Latitude, position.UpdateTime });
+                    Assert.Equal(40.7, technician.GPSLatitude);
+
+                    // The tracker refuses the batch: the technician keeps the last position it took.
+                    var batch = send("\"CarNotFound\"", () => service.UpdateGpsLocation(new List<GpsLocation>
+                    {
+                        new GpsLocation { TechnicianId = 42, Latitude = 41.0, UpdateTime = "2024-03-01T10:16:00Z" },
+                        new GpsLocation { TechnicianId = 42, Latitude = 41.5, UpdateTime = "2024-03-01T10:17:00Z" }
+                    }));
+                    Assert.Equal("CarNotFound", batch.Item1.Result);
+                    Assert.Equal("/Position/UpdateMultiplePositionFromMobileTech", batch.Item2);
+                    Assert.Equal(new double?[] { 41.0, 41.5 }, JsonConvert.DeserializeObject<List<UpdatePositionModel>>(batch.Item3).Select(x => x.Latitude));
+                    Assert.Equal(40.7, technician.GPSLatitude);
+                }
+            }
+            finally
+            {
+                cached.SetValue(null, null);
+            }
+        }
+
+        [Fact]
+        public void A_part_change_e_Automate_refuses_comes_back_as_the_error()
+        {
+            var service = new PRIVILIX.Business.ClientSide.Technicians(null, null, null, null, null, null, null, null, null, null, null, null);
+            // A part without a usage status is refused before the database is reached.
+            var result = service.UpdateDeleteMaterial(new StatusChangeModel
+            {
+                CallId = 5,
+                UsedParts = new List<ServiceCallPartItem> { new ServiceCallPartItem { ActionType = "Update", ItemId = 3, DetailID = 1 } }
+            });
+
+            Assert.True(result.HasError);
+            Assert.Equal(ErrorCodes.StatusCode_400, result.Errors.Single().ErrorCode);
+        }
+
+        [Fact]
+        public void Summary_report_sorts_by_hours()
+        {
+            var companyId = Guid.NewGuid();
+            var technicians = new TechniciansRepository();
+            var shifts = new ShiftsRepository();
+            var details = new DetailsRepository();
+            var start = new DateTimeOffset(2024, 3, 4, 8, 0, 0, TimeSpan.Zero);
+            foreach (var hours in new[] { 2, 5 })
+            {
+                var technician = new Technician { CompanyId = companyId, FirstName = "Tech", LastName = hours.ToString() };
+                var shift = new TechnicianShift { TechnicianId = technician.Id, Date = start.Date };
+                technicians.Rows.Add(technician);
+                shifts.Rows.Add(shift);
+                details.Rows.Add(new TechnicianShiftDetail { ShiftId = shift.Id, State = 1, Timestamp = start });
+                details.Rows.Add(new TechnicianShiftDetail { ShiftId = shift.Id, State = 2, Timestamp = start.AddHours(hours) });
+            }
+            var service = new PRIVILIX.Business.ClientSide.Technicians(technicians, null, shifts, null, details, null, null, null, null, null, null, null);
+            var saved = Thread.CurrentPrincipal;
+            Thread.CurrentPrincipal = new PrivilixPrincipal
+            {
+                CurrentIdentity = new PrivilixIdentity(true, "manager", "token", "user-1", "token", new List<string>(), companyId, null)
+            };
+            try
+            {
+                var result = service.GetTechnicianSummaryReport(new SelectModelTechnicianReport
+                {
+                    FilterOptions = new FilterTechnicianReport { PayPeriod = new PayPeriod { DateFrom = "2024-03-01", DateTo = "2024-03-10" } },
+                    SortOptions = new Sorting { Name = "Hours", SortType = SortingType.Desc }
+                });
+
+                Assert.False(result.HasError);
+                Assert.Equal(new[] { 5.0, 2.0 }, Newtonsoft.Json.Linq.JObject.Parse(result.Result)["TechnicianSummaryCollectedItem"].Select(x => (double)x["Hours"]));
+            }
+            finally
+            {
+                Thread.CurrentPrincipal = saved;
+            }
+        }
+
+        private class Repository<T> : IRepository<T> where T : BaseEntity
+        {
+            public readonly List<T> Rows = new List<T>();
+            public IQueryable<T> Table => Rows.ToList().AsQueryable();
+            public T GetById(object id) => Rows.FirstOrDefault(x => x.Id.Equals(id));
+            public void Insert(T entity) => Rows.Add(entity);
+            public void Update(T entity) { }
+            public void Delete(T entity) => Rows.Remove(entity);
+            public void InsertBatch(List<T> entities) => Rows.AddRange(entities);
             public void DeleteAll() => Rows.Clear();
         }
+
+        private class DetailsRepository : Repository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
+
+        private class ShiftsRepository : Repository<TechnicianShift>, ITechnicianShiftsRepository { }
+
+        private class TechniciansRepository : Repository<Technician>, ITechnicicansRepository { }
+
+        private class CompanyRepository : Repository<Company>, ICompanyRepository { }
     }
 }
