@@ -38,16 +38,14 @@ namespace PRIVILIX.Business.ClientSide
         }
 
         /// <summary>
-        /// The dispatcher dashboard row of a technician. The counts are over the technician's active
-        /// calls on the e-Automate dashboard, with due dates in the call's server time zone as the
-        /// dashboard shows them. No code defines Dispatched, Location or Status: they stay empty.
+        /// The dispatcher dashboard row of a technician; PendingCalls is the count of the technician's
+        /// active calls that the e-Automate dashboard query gives.
         /// </summary>
         public TechnicianDashboardItem GetTechnicianDashboardItem(Technician technician, int callId)
         {
             var shift = GetCurrentShift(technician.Id);
-            var dueDates = ApiClient.GetServiceCallsQueryDashboard("'" + technician.Technician_Code.Replace("'", "''") + "'", "", "", "", "", "0", int.MaxValue.ToString(), " Order by DueDate Asc ")
-                .Select(x => x.DueDate.GetDatetimewithOffset(x.ServerTimeZone)).ToList();
-            var now = DateTimeOffset.UtcNow;
+            var pendingCalls = ApiClient.GetServiceCallsQueryDashboard("'" + technician.Technician_Code.Replace("'", "''") + "'", "", "", "", "", "0", "1", " Order by DueDate Asc ")
+                .Select(x => x.TotalCount).FirstOrDefault();
             return new TechnicianDashboardItem
             {
                 Id = technician.Id,
@@ -57,9 +55,7 @@ namespace PRIVILIX.Business.ClientSide
                 TechnicianFirstName = technician.FirstName,
                 TechnicianLastName = technician.LastName,
                 PrefTechnicianFullName = technician.PrefFullName,
-                PendingCalls = dueDates.Count,
-                DueToday = dueDates.Count(x => x.Date == now.ToOffset(x.Offset).Date),
-                Overdue = dueDates.Count(x => x < now),
+                PendingCalls = pendingCalls,
                 CurrentCall = callId > 0 ? callId : (int?)null,
                 Territory = technician.Territory_Code,
                 GpsIsActive = technician.GpsIsActive,
