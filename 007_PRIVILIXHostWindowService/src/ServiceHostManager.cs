@@ -485,8 +485,7 @@ namespace PRIVILIX.HostWindowService
 
         /// <summary>
         /// netsh is looked up in System32, then the WinSxS path, then the Exe folder beside the
-        /// assembly. The last path is returned even if no file exists there. Indexing [0] throws
-        /// when the assembly has no GuidAttribute.
+        /// assembly. The last path is returned even if no file exists there.
         /// </summary>
         public static void GetCertificatePath(out string certPath, out string assemplyGuid, out string directoryPath)
         {

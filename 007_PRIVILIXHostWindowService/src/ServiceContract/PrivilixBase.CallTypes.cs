@@ -18,14 +18,14 @@ namespace PRIVILIX.ServiceContract
         [OnlyAuthorized]
         public List<CallType> GetAllCallTypes()
         {
-            return PrivilixObjects.CreateCallTypesObject().GetAllCallTypes().ToList();
+            return PrivilixObjects.CreateCallTypesObject().GetAllCallTypes()?.ToList();
         }
 
         [OperationContract]
         [WebGet(ResponseFormat = WebMessageFormat.Json)]
         public List<CallTypeCategory> GetCallTypeCategories()
         {
-            return PrivilixObjects.CreateCallTypesObject().GetCallTypeCategories().ToList();
+            return PrivilixObjects.CreateCallTypesObject().GetCallTypeCategories()?.ToList();
         }
     }
 }

@@ -3,6 +3,7 @@ using System.IO;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using PRIVILIX.Business.BusinessObjects;
+using PRIVILIX.Business.ClientSide;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.Filters.ServiceCall;
 using PRIVILIX.Models.Filters.TechnicianGroup;
@@ -361,6 +362,7 @@ namespace PRIVILIX.ServiceContract
 
         [OperationContract]
         [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        [OnlyAuthorized]
         public Stream GetOdometerCSVReport(SelectModelServiceCallWeb filter)
         {
             return PrivilixObjects.CreateServiceCallObject().GetOdometerCSVReport(filter);
@@ -392,6 +394,35 @@ namespace PRIVILIX.ServiceContract
         public List<EsnAttachment> GetAttachments(string callNumber)
         {
             return PrivilixObjects.CreateServiceCallObject().GetAttachments(callNumber);
+        }
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        public decimal GetServiceCallServerTimeZone(int callId)
+        {
+            return PrivilixObjects.CreateServiceCallObject().GetServiceCallServerTimeZone(callId);
+        }
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        public SCPositions FindSCPositionsByCallId(int callId)
+        {
+            return PrivilixObjects.CreateServiceCallObject().FindSCPositionsByCallId(callId);
+        }
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        public void UpdateSCPositions(SCPositions scPositions)
+        {
+            PrivilixObjects.CreateServiceCallObject().UpdateSCPositions(scPositions);
+        }
+
+        [OperationContract]
+        [WebGet(ResponseFormat = WebMessageFormat.Json)]
+        [OnlyAuthorized]
+        public string GetCategoryCodesByTechnicianId()
+        {
+            return ServiceCalls.GetCategoryCodesByTechnicianId();
         }
     }
 }

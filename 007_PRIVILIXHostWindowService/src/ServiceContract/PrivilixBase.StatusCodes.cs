@@ -16,7 +16,7 @@ namespace PRIVILIX.ServiceContract
         [WebGet(ResponseFormat = WebMessageFormat.Json)]
         public List<StatusCode> GetAllStatusCodess()
         {
-            return PrivilixObjects.CreateStatusCodesObject().GetAllStatusCodess().ToList();
+            return PrivilixObjects.CreateStatusCodesObject().GetAllStatusCodess()?.ToList();
         }
     }
 }

@@ -448,5 +448,26 @@ namespace PRIVILIX.ServiceContract
         {
             return PrivilixObjects.CreateTechniciansObject().GetAllManagers();
         }
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        public void ClockOutInactiveTechnicians(string timestamp)
+        {
+            PrivilixObjects.CreateTechniciansObject().ClockOutInactiveTechnicians(timestamp);
+        }
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        public Technician GetTechnicianById(Guid id)
+        {
+            return PrivilixObjects.CreateTechniciansObject().GetTechnicianById(id);
+        }
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        public bool TestPdfMethodForServiceCalls(string callnumber, int callid)
+        {
+            return PrivilixObjects.CreateTechniciansObject().TestPdfMethodForServiceCalls(callnumber, callid);
+        }
     }
 }

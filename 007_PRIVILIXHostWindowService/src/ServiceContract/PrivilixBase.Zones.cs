@@ -20,7 +20,7 @@ namespace PRIVILIX.ServiceContract
         [OnlyAuthorized]
         public List<ZoneDto> GetAllZones()
         {
-            return PrivilixObjects.CreateZonesObject().GetAllZones().ToList();
+            return PrivilixObjects.CreateZonesObject().GetAllZones()?.ToList();
         }
 
         [OperationContract]
@@ -28,7 +28,7 @@ namespace PRIVILIX.ServiceContract
         [OnlyAuthorized]
         public List<ZoneSet> GetAllZoneSets()
         {
-            return PrivilixObjects.CreateZonesObject().GetAllZoneSets().ToList();
+            return PrivilixObjects.CreateZonesObject().GetAllZoneSets()?.ToList();
         }
 
         [OperationContract]
@@ -36,7 +36,7 @@ namespace PRIVILIX.ServiceContract
         [OnlyAuthorized]
         public List<ZipCodeDto> GetAllZipCodes(SelectModelZipCode selectModel)
         {
-            return PrivilixObjects.CreateZonesObject().GetAllZipCodes(selectModel).ToList();
+            return PrivilixObjects.CreateZonesObject().GetAllZipCodes(selectModel)?.ToList();
         }
 
         [OperationContract]
@@ -93,21 +93,21 @@ namespace PRIVILIX.ServiceContract
         [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public List<ZoneSet> GetZoneSetsByZoneSetCity(string city)
         {
-            return PrivilixObjects.CreateZonesObject().GetZoneSetsByZoneSetCity(city).ToList();
+            return PrivilixObjects.CreateZonesObject().GetZoneSetsByZoneSetCity(city)?.ToList();
         }
 
         [OperationContract]
         [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public List<ZoneSet> GetZoneSetsByTechnicianTerritory(string territory)
         {
-            return PrivilixObjects.CreateZonesObject().GetZoneSetsByTechnicianTerritory(territory).ToList();
+            return PrivilixObjects.CreateZonesObject().GetZoneSetsByTechnicianTerritory(territory)?.ToList();
         }
 
         [OperationContract]
         [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public List<ZoneSet> GetZoneSetsByCity(string city)
         {
-            return PrivilixObjects.CreateZonesObject().GetZoneSetsByCity(city).ToList();
+            return PrivilixObjects.CreateZonesObject().GetZoneSetsByCity(city)?.ToList();
         }
 
         [OperationContract]
@@ -135,14 +135,14 @@ namespace PRIVILIX.ServiceContract
         [WebGet(ResponseFormat = WebMessageFormat.Json)]
         public List<ZoneSetZone> GetAllZoneSetZones()
         {
-            return PrivilixObjects.CreateZonesObject().GetAllZoneSetZones().ToList();
+            return PrivilixObjects.CreateZonesObject().GetAllZoneSetZones()?.ToList();
         }
 
         [OperationContract]
         [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public List<ZoneSetZone> GetZoneSetZoneByZoneSetId(Guid id)
         {
-            return PrivilixObjects.CreateZonesObject().GetZoneSetZoneByZoneSetId(id).ToList();
+            return PrivilixObjects.CreateZonesObject().GetZoneSetZoneByZoneSetId(id)?.ToList();
         }
 
         [OperationContract]
@@ -191,14 +191,14 @@ namespace PRIVILIX.ServiceContract
         [WebGet(ResponseFormat = WebMessageFormat.Json)]
         public List<ZipCodeZone> GetAllZipCodeZones()
         {
-            return PrivilixObjects.CreateZonesObject().GetAllZipCodeZones().ToList();
+            return PrivilixObjects.CreateZonesObject().GetAllZipCodeZones()?.ToList();
         }
 
         [OperationContract]
         [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public List<ZipCodeZone> GetAllZipCodeZonesByZoneId(Guid id)
         {
-            return PrivilixObjects.CreateZonesObject().GetAllZipCodeZonesByZoneId(id).ToList();
+            return PrivilixObjects.CreateZonesObject().GetAllZipCodeZonesByZoneId(id)?.ToList();
         }
 
         [OperationContract]
@@ -240,14 +240,14 @@ namespace PRIVILIX.ServiceContract
         [WebGet(ResponseFormat = WebMessageFormat.Json)]
         public List<TechnicianZipCode> GetAllTechnicianZipCodes()
         {
-            return PrivilixObjects.CreateZonesObject().GetAllTechnicianZipCodes().ToList();
+            return PrivilixObjects.CreateZonesObject().GetAllTechnicianZipCodes()?.ToList();
         }
 
         [OperationContract]
         [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public List<TechnicianZipCode> GetAllTechnicianZipCodeByTechnicianId(Guid id)
         {
-            return PrivilixObjects.CreateZonesObject().GetAllTechnicianZipCodeByTechnicianId(id).ToList();
+            return PrivilixObjects.CreateZonesObject().GetAllTechnicianZipCodeByTechnicianId(id)?.ToList();
         }
     }
 }

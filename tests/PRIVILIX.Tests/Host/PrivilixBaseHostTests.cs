@@ -92,6 +92,9 @@ namespace PRIVILIX.Tests.Host
                 Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
                 Assert.Contains("User is not authenticated.", reader.ReadToEnd());
             }
+            // GetOdometerCSVReport reads the caller's company: a POST without a token is refused too.
+            var ex = Assert.Throws<WebException>(() => new WebClient { Headers = { [HttpRequestHeader.ContentType] = "application/json" } }.UploadString(_url + "GetOdometerCSVReport", "{\"filter\":{}}"));
+            Assert.Equal(HttpStatusCode.Unauthorized, ((HttpWebResponse)ex.Response).StatusCode);
         }
 
         [Fact]
