@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace PRIVILIX.Common
 {
@@ -57,11 +58,12 @@ namespace PRIVILIX.Common
         }
 
         /// <summary>
-        /// Reads a date/time string keeping the offset it carries (local offset when it has none).
+        /// Reads a date/time string keeping the offset it carries (UTC when it has none, as the
+        /// device sends its times).
         /// </summary>
         public static DateTimeOffset ConvertToDateTimeOfffSet(this string dateTime)
         {
-            return DateTimeOffset.Parse(dateTime);
+            return DateTimeOffset.Parse(dateTime, null, DateTimeStyles.AssumeUniversal);
         }
 
         /// <summary>

@@ -544,8 +544,8 @@ namespace PRIVILIX.Business.ClientSide
         #region messages
 
         /// <summary>
-        /// Stores the message, counts it as unread for the other members, and marks the
-        /// conversation as updated.
+        /// Stores the message, counts it as unread for the other members and sends each of them a
+        /// push, and marks the conversation as updated.
         /// </summary>
         public ConversationMessage NewConversationMessage(string message, Guid conversationId, MessagingUser sender, string type = "Standart")
         {
@@ -559,10 +559,13 @@ namespace PRIVILIX.Business.ClientSide
             };
             _iConversationMessagesRepository.Insert(conversationMessage);
 
+            var notificationManager = new ServerSide.NotificationManager();
             foreach (var member in _iConversationMembersRepository.Table.Where(x => x.ConversationId == conversationId && x.MessagingUsersId != sender.Id).ToList())
             {
                 member.UnreadMessageCount++;
                 _iConversationMembersRepository.Update(member);
+                var receiver = _iMessagingUsersRepository.Table.FirstOrDefault(x => x.Id == member.MessagingUsersId);
+                notificationManager.SendMessageNotifications(receiver?.UserName, sender.UserName, message, conversationId.ToString());
             }
 
             var conversation = _iConversationRepository.Table.FirstOrDefault(x => x.Id == conversationId);

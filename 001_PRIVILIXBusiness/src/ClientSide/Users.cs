@@ -1,4 +1,5 @@
 using PRIVILIX.Business.Auth;
+using PRIVILIX.Common;
 using PRIVILIX.Common.Extensions;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
@@ -82,8 +83,9 @@ namespace PRIVILIX.Business.ClientSide
 
         /// <summary>
         /// The identity of the user a token belongs to, or null when the token is unknown or
-        /// expired or its user is gone or inactive. The hub endpoint passes true for isSignalR; it
-        /// only names the identity's authentication type.
+        /// expired or its user is gone or inactive. The hub endpoint passes true for isSignalR: the
+        /// identity is then named by the user's id instead of the user name, and its
+        /// authentication type is "SignalR".
         /// </summary>
         public PrivilixIdentity GetUser(string token, bool isSignalR)
         {
@@ -101,14 +103,36 @@ namespace PRIVILIX.Business.ClientSide
 
             var roles = _userManager.GetRoles(user.Id).ToList();
 
-            // The name is the user's id: SignalR addresses a user by the identity's name, and the
-            // chat knows users (MessagingUser.UserName, message senders) by that id.
-            return new PrivilixIdentity(true, user.Id, isSignalR ? "SignalR" : "Token", user.Id, token, roles, user.CompanyId, user.UserID);
+            // SignalR addresses a user by the identity's name, and the chat knows users by their
+            // id; the web API's callers send the name to e-Automate as the user code, which the
+            // user sync stores as UserName.
+            return new PrivilixIdentity(true, isSignalR ? user.Id : user.UserName, isSignalR ? "SignalR" : "Token", user.Id, token, roles, user.CompanyId, user.UserID);
         }
 
         public ApplicationUser GetUserById(string userId)
         {
             return _iUsersRepository.Table.FirstOrDefault(x => x.Id == userId);
+        }
+
+        /// <summary>
+        /// Stores the device type and the token (encrypted) of the calling user's device, which
+        /// the push notifications are sent to.
+        /// </summary>
+        public ProcessingResult UpdateDeviceToken(DeviceTokenModel deviceTokenModel)
+        {
+            var result = new ProcessingResult();
+            try
+            {
+                var user = _userManager.FindById(PrivilixAuth.CurrentUser.UserId);
+                user.DeviceType = deviceTokenModel.DeviceType;
+                user.DeviceToken = EncryptAndDecrypt.Encrypt(deviceTokenModel.DeviceToken);
+                _userManager.Update(user);
+            }
+            catch (Exception ex)
+            {
+                result.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.Unknown, ErrorText = ex.GetError() });
+            }
+            return result;
         }
 
         /// <summary>

@@ -16,5 +16,13 @@ namespace PRIVILIX.ServiceContract
         {
             return PrivilixObjects.CreateUsersObject().Login(userName, password);
         }
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        [OnlyAuthorized]
+        public ProcessingResult UpdateDeviceToken(DeviceTokenModel deviceTokenModel)
+        {
+            return PrivilixObjects.CreateUsersObject().UpdateDeviceToken(deviceTokenModel);
+        }
     }
 }

@@ -19,6 +19,11 @@ namespace Microsoft.AspNet.Identity
             return AsyncHelper.RunSync(() => manager.UpdateAsync(user));
         }
 
+        public static TUser FindById<TUser>(this UserManager<TUser> manager, string userId) where TUser : class, IUser
+        {
+            return AsyncHelper.RunSync(() => manager.FindByIdAsync(userId));
+        }
+
         public static TUser Find<TUser>(this UserManager<TUser> manager, string userName, string password) where TUser : class, IUser
         {
             return AsyncHelper.RunSync(() => manager.FindAsync(userName, password));

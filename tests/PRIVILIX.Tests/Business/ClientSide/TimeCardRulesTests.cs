@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using PRIVILIX.Business.ClientSide;
 using PRIVILIX.Common;
+using PRIVILIX.Data.Infrastructure;
+using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
 using Xunit;
@@ -60,6 +62,54 @@ namespace PRIVILIX.Tests.Business.ClientSide
             Assert.Equal(Tuple.Create("S", "MobileTech -Activity", Time.ActivityType.OOS), card(ShiftState.InService));
             Assert.Equal(Tuple.Create<string, string, Time.ActivityType>(null, null, Time.ActivityType.Break), card(ShiftState.ClockIn));
         }
+
+        [Fact]
+        public void A_break_without_its_start_takes_the_last_start_before_the_clock_in_on_a_host_not_on_UTC()
+        {
+            // The shift rows are stored in UTC, and the clock-in string the card is built with is
+            // their UTC time; here the host runs on New York time.
+            var shift = new TechnicianShift { TechnicianId = Guid.NewGuid() };
+            Func<int, ShiftState, TechnicianShiftDetail> row = (hour, state) => new TechnicianShiftDetail
+            {
+                ShiftId = shift.Id, State = (int)state, Timestamp = new DateTimeOffset(Day.AddHours(hour))
+            };
+            TechnicianShiftDetail before = row(7, ShiftState.BreakIn), after = row(12, ShiftState.BreakIn), breakOut = row(13, ShiftState.BreakOut);
+            var timeCard = new TimeCard(new ShiftsRepository { shift }, new DetailsRepository { before, after, breakOut }, null, null, null);
+            var fillUp = typeof(TimeCard).GetMethod("FillUpMissingShiftDetails", BindingFlags.Instance | BindingFlags.NonPublic);
+            var savedZone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "America/New_York");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Assert.NotEqual(TimeSpan.Zero, TimeZoneInfo.Local.BaseUtcOffset);
+                var details = (List<TimeTechnicianShiftDetail>)fillUp.Invoke(timeCard, new object[]
+                {
+                    shift.TechnicianId, new TimeCardClock { ClockIn = At(8, 0) }, breakOut.Timestamp, new List<TechnicianShiftDetail> { breakOut },
+                    Time.ActivityType.Break, new PRIVILIX.Common.Mailer.TimeCardSettings()
+                });
+
+                Assert.Equal(before.Id, details.First().ShiftDetailId);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", savedZone);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
+        private class Rows<T> : List<T>, IRepository<T> where T : class
+        {
+            public IQueryable<T> Table => this.AsQueryable();
+            public T GetById(object id) => throw new NotSupportedException();
+            public void Insert(T entity) => Add(entity);
+            public void Update(T entity) { }
+            public void Delete(T entity) => Remove(entity);
+            public void InsertBatch(List<T> entities) => AddRange(entities);
+            public void DeleteAll() => Clear();
+        }
+
+        private class ShiftsRepository : Rows<TechnicianShift>, ITechnicianShiftsRepository { }
+        private class DetailsRepository : Rows<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
 
         private static List<TimeEntry> FillGaps()
         {

@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using System.Reflection;
 using System.Security.Principal;
+using System.Threading;
+using System.Threading.Tasks;
 using Microsoft.AspNet.SignalR.Hubs;
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Data.Infrastructure;
@@ -10,6 +15,7 @@ using PRIVILIX.Data.Repository;
 using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.MessagingModels;
+using PRIVILIX.Tests.SignalR;
 using Xunit;
 using MessagingObject = PRIVILIX.Business.ClientSide.Messaging;
 
@@ -182,6 +188,46 @@ namespace PRIVILIX.Tests.Business.Messaging
             Assert.Equal("tech X", history[0].SenderName);
             Assert.Equal("Technician", history[0].SenderType);
             Assert.Equal(new[] { dispatcher.Id }, history[0].Receipents);
+        }
+
+        [Fact]
+        public void A_message_is_saved_and_pushed_to_each_other_member_even_when_no_push_can_go_out()
+        {
+            var tech = AppUser("tech");
+            var chat = As(tech, "Technician");
+            var sender = chat.GetMessagingUser();
+            var conversationId = chat.NewGroupConversation(new List<string> { AppUser("disp").Id, AppUser("helper").Id }).Conversation.Id;
+            var pushes = new PushLookups();
+            pushes.OfThisCall.Value = true;
+            DbInterception.Add(pushes);
+            try
+            {
+                chat.NewConversationMessage("on my way", conversationId, sender);
+                Assert.True(SpinWait.SpinUntil(() => pushes.Tasks.Count >= 2, TimeSpan.FromSeconds(30)));
+            }
+            finally
+            {
+                DbInterception.Remove(pushes);
+            }
+            Assert.Equal(2, pushes.Tasks.Count);
+            Assert.Equal("on my way", messages.Rows.Single().Message);
+        }
+
+        /// <summary>
+        /// Each push runs on a task of its own, which flows the calling context, and first looks up
+        /// the company in the database; the look-up is refused, which the push only logs.
+        /// </summary>
+        private class PushLookups : RefusedConnections, IDbConnectionInterceptor
+        {
+            public readonly AsyncLocal<bool> OfThisCall = new AsyncLocal<bool>();
+            public readonly ConcurrentDictionary<int, bool> Tasks = new ConcurrentDictionary<int, bool>();
+
+            public new void Opening(DbConnection connection, DbConnectionInterceptionContext interceptionContext)
+            {
+                if (OfThisCall.Value && Task.CurrentId != null)
+                    Tasks[Task.CurrentId.Value] = true;
+                base.Opening(connection, interceptionContext);
+            }
         }
 
         [Fact]

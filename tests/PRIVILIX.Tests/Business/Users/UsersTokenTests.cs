@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNet.Identity;
 using Newtonsoft.Json;
 using PRIVILIX.Business.Auth;
+using PRIVILIX.Common;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
@@ -89,6 +91,8 @@ namespace PRIVILIX.Tests.Business.Users
             Assert.Equal(technician.Id, identity.UserId);
             // SignalR addresses users by the identity's name; the chat knows them by their id.
             Assert.Equal(technician.Id, identity.Name);
+            // The web API's callers send the name to e-Automate as the user code.
+            Assert.Equal("TECH7", users.GetUser("live", false).Name);
             Assert.Equal(companyId, identity.CompanyId);
             Assert.Equal("TECH 7", identity.EautomateLoginUserID);
             Assert.True(identity.IsInRole("Technician"));
@@ -137,6 +141,28 @@ namespace PRIVILIX.Tests.Business.Users
                 Assert.Equal(ErrorCodes.IncorrectPassword, result.Errors.Single().ErrorCode);
             }
             Assert.Empty(tokens.Rows);
+        }
+
+        [Fact]
+        public void UpdateDeviceToken_stores_the_callers_device_with_the_token_encrypted()
+        {
+            tokens.Insert(new UserTokens { UserId = technician.Id, Token = "live", ExpirationDate = DateTimeOffset.UtcNow.AddMinutes(5) });
+            var saved = Thread.CurrentPrincipal;
+            Thread.CurrentPrincipal = new PrivilixPrincipal { CurrentIdentity = users.GetUser("live", false) };
+            try
+            {
+                Assert.False(users.UpdateDeviceToken(new DeviceTokenModel { DeviceType = (int)DeviceTypeEnum.Android, DeviceToken = "fcm-token" }).HasError);
+            }
+            finally
+            {
+                Thread.CurrentPrincipal = saved;
+            }
+
+            // As the push notifications read it back.
+            var stored = users.GetUserById(technician.Id);
+            Assert.Equal((int)DeviceTypeEnum.Android, stored.DeviceType);
+            Assert.NotEqual("fcm-token", stored.DeviceToken);
+            Assert.Equal("fcm-token", EncryptAndDecrypt.Decrypt(stored.DeviceToken));
         }
 
         [Fact]
