@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.CompilerServices;
 using AltaZo.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
-
-[assembly: InternalsVisibleTo("PRIVILIX.Tests")]
 
 namespace PRIVILIX.WSCommunication
 {

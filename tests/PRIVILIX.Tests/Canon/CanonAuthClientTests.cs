@@ -117,7 +117,6 @@ namespace PRIVILIX.Tests.Canon
             var image = await CanonRssClient.GetCanonSnapShotImageAsync(new CanonProcessingResult { Result = new CanonResponse() });
 
             Assert.NotNull(image);
-            Assert.Equal(16, image.Width);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Configuration;
 using System.IO;
 using System.Net;
@@ -7,6 +8,7 @@ using System.ServiceModel.Configuration;
 using System.Threading;
 using PriviLix.MobileTechHost.config_Test;
 using PriviLix.MobileTechHost.config_Test.TestUI;
+using PRIVILIX.WSCommunication.EAutomateAPI;
 using Xunit;
 
 namespace PRIVILIX.Tests.ConfigChecker
@@ -53,6 +55,14 @@ namespace PRIVILIX.Tests.ConfigChecker
                     ConfigSettings.LicenseService = "mobiletech";
                     ConfigSettings.MobileTechDBConnectionString = args[2];
                     return Row(ConfigValidator.IsValidLicenseAddress());
+                case "PIP":
+                    ConfigSettings.PIPAddress = args[0];
+                    ConfigSettings.AuthInfo = new AuthInfo { User = args[1], Password = "pw", CompanyID = "C1", Version = "1" };
+                    return Row(ConfigValidator.IsValidPIPAddress());
+                case "ESN":
+                    ConfigSettings.ESNAddress = args[0];
+                    ConfigSettings.Esnvendorid = args[1];
+                    return Row(ConfigValidator.IsValidESNAddress());
                 case "EAutomateDb":
                     ConfigSettings.EAutoamteDBConnectionString = args[0];
                     return Row(ConfigValidator.IsValidEAutomateDBConnection());
@@ -102,9 +112,10 @@ namespace PRIVILIX.Tests.ConfigChecker
         }
 
         /// <summary>
-        /// A one-request HTTP server on localhost answering with the given status and body.
+        /// An HTTP server on localhost answering every request with the given status and body, and
+        /// keeping the request bodies in seen.
         /// </summary>
-        private static HttpListener Serve(int port, int status, string body)
+        private static HttpListener Serve(int port, int status, string body, ConcurrentQueue<string> seen = null)
         {
             var listener = new HttpListener();
             listener.Prefixes.Add("http://localhost:" + port + "/");
@@ -113,15 +124,79 @@ namespace PRIVILIX.Tests.ConfigChecker
             {
                 try
                 {
-                    var ctx = listener.GetContext();
-                    ctx.Response.StatusCode = status;
-                    var bytes = System.Text.Encoding.UTF8.GetBytes(body);
-                    ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    ctx.Response.Close();
+                    while (true)
+                    {
+                        var ctx = listener.GetContext();
+                        using (var reader = new StreamReader(ctx.Request.InputStream)) seen?.Enqueue(reader.ReadToEnd());
+                        ctx.Response.StatusCode = status;
+                        ctx.Response.ContentType = "text/xml; charset=utf-8";
+                        var bytes = System.Text.Encoding.UTF8.GetBytes(body);
+                        ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        ctx.Response.Close();
+                    }
                 }
                 catch (Exception) { }
             });
             return listener;
+        }
+
+        /// <summary>
+        /// Runs a check with both client endpoints of the tool's config at url, as ConfigSettings sets
+        /// them from the host's config; ConfigValidator builds its SOAP clients from them when first touched.
+        /// </summary>
+        private string[] RunAgainst(string url, string check, params string[] args)
+        {
+            string saved = File.ReadAllText(exeConfig);
+            var tool = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = exeConfig }, ConfigurationUserLevel.None);
+            foreach (ChannelEndpointElement endpoint in ServiceModelSectionGroup.GetSectionGroup(tool).Client.Endpoints)
+            {
+                endpoint.Address = new Uri(url);
+            }
+            tool.Save();
+            try
+            {
+                return runner.Run(check, args);
+            }
+            finally
+            {
+                File.WriteAllText(exeConfig, saved);
+            }
+        }
+
+        private static string Envelope(string body) =>
+            "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>";
+
+        [Fact]
+        public void PipCheck_AuthorizesWithTheApiAuthInfo()
+        {
+            int port = FreePort();
+            string url = "http://localhost:" + port + "/pip.asmx";
+            var seen = new ConcurrentQueue<string>();
+            using (Serve(port, 200, Envelope("<AuthorizeResponse xmlns=\"http://digitalgateway.com/WebServices/PublicAPIService\"><AuthorizeResult>true</AuthorizeResult></AuthorizeResponse>"), seen))
+            {
+                var pip = RunAgainst(url, "PIP", url, "tech1");
+
+                Assert.Equal("True", pip[0]);
+                Assert.Contains(seen, request => request.Contains("<User>tech1</User>"));
+            }
+        }
+
+        [Fact]
+        public void EsnCheck_ListsTheTicketsTheServiceAnswers()
+        {
+            int port = FreePort();
+            string url = "http://localhost:" + port + "/esn.svc";
+            const string job = "<a:privilixDHDAttachmentList><a:_additionalParameters i:nil=\"true\"/><a:_status>Success</a:_status><a:_statusDescription>ok</a:_statusDescription><a:_ticketNumber>{0}</a:_ticketNumber><a:_x003C_AttachmentArray_x003E_k__BackingField i:nil=\"true\"/></a:privilixDHDAttachmentList>";
+            var seen = new ConcurrentQueue<string>();
+            using (Serve(port, 200, Envelope("<ECIDHDAttachmentListResponse xmlns=\"http://tempuri.org/\"><ECIDHDAttachmentListResult xmlns:a=\"http://schemas.datacontract.org/2004/07/PriviLix.OMD.ESNService\" xmlns:i=\"http://www.w3.org/2001/XMLSchema-instance\">" +
+                string.Format(job, "T-1") + string.Format(job, "T-2") + "</ECIDHDAttachmentListResult></ECIDHDAttachmentListResponse>"), seen))
+            {
+                var esn = RunAgainst(url, "ESN", url, "v1");
+
+                Assert.Equal("True", esn[0]);
+                Assert.EndsWith(",T-1,T-2", esn[1]);
+                Assert.Contains(seen, request => request.Contains("<vendorId>v1</vendorId>"));
+            }
         }
 
         [Fact]

@@ -1,7 +1,9 @@
 using System;
 using System.Data.Entity.Core;
+using System.Data.Entity.Infrastructure.Interception;
 using System.IO;
 using System.Linq;
+using AltaZo.Repository;
 using DaldeRex;
 using Xunit;
 
@@ -47,15 +49,16 @@ namespace PRIVILIX.Tests.DaldeRex
         [Fact]
         public void RepositoryQueriesTurnIntoSqlOverTheMappedTables()
         {
+            var sent = worker.RepositorySql();
+
             // AddMaterialToCall's lookup of the technician on the call.
-            var technicianOfCall = worker.TechnicianOfCallSql(42);
-            Assert.Contains("[dbo].[SCTechnicians]", technicianOfCall);
+            var technicianOfCall = sent.First(x => x.Contains("[dbo].[SCTechnicians]"));
             Assert.Contains("[dbo].[SCCalls]", technicianOfCall);
             Assert.Contains("[TechnicianID] = ", technicianOfCall);
             Assert.Contains("[CallID] = ", technicianOfCall);
 
-            // The customer equipment search follows SCEquipment -> ICModel -> ICMake.
-            var equipmentSearch = worker.EquipmentSearchSql("abc");
+            // The equipment search follows SCEquipment -> ICModel -> ICMake.
+            var equipmentSearch = sent.First(x => x.Contains("[dbo].[SCEquipment"));
             Assert.Contains("[dbo].[ICModels]", equipmentSearch);
             Assert.Contains("[dbo].[ICMakes]", equipmentSearch);
             Assert.Contains("[MakeID]", equipmentSearch);
@@ -72,28 +75,14 @@ namespace PRIVILIX.Tests.DaldeRex
 
         public class Worker : MarshalByRefObject
         {
-            public string TechnicianOfCallSql(int callId)
+            public string[] RepositorySql()
             {
-                using (var ent = new CoDradaTiaEntities())
-                {
-                    var query = from tech in ent.SCTechnicians
-                                join call in ent.SCCalls on tech.TechnicianID equals call.TechnicianID
-                                where call.CallID == callId
-                                select tech;
-                    return query.ToString();
-                }
-            }
-
-            public string EquipmentSearchSql(string searchText)
-            {
-                using (var ent = new CoDradaTiaEntities())
-                {
-                    var query = ent.SCEquipments.Where(x => x.Active
-                        && (x.EquipmentNumber.Contains(searchText)
-                        || x.ICModel.ICMake.Make.Contains(searchText)
-                        || x.ICModel.Model.Contains(searchText)));
-                    return query.ToString();
-                }
+                var database = new FakeDatabase();
+                DbInterception.Add(database);
+                var repository = new PrivilixServiceCallRepository();
+                repository.AddMaterialToCall(42, 7, 1, 1, "admin");
+                repository.GetEquipmentsByText("abc");
+                return database.Commands.ToArray();
             }
 
             public string ReassignFailure()

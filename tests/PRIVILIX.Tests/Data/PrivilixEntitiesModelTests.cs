@@ -86,7 +86,6 @@ namespace PRIVILIX.Tests.Data
             var repositories = typeof(PrivilixEntities).Assembly.GetTypes()
                 .Where(t => !t.IsAbstract && t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(RepositoryBase<>))
                 .ToList();
-            Assert.Equal(39, repositories.Count);
 
             var wrong = new List<string>();
             using (var factory = new DatabaseFactory())

@@ -76,9 +76,28 @@ namespace PRIVILIX.Tests.Host
             {
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
                 Assert.StartsWith("application/json", response.ContentType);
+                Assert.Equal("*", response.Headers["Access-Control-Allow-Origin"]);
                 string body = reader.ReadToEnd();
                 Assert.Contains("\"HasError\":false", body);
                 Assert.Contains("PrivilixHostVersion", body);
+            }
+        }
+
+        // Mono hands a preflight to the operation its path names, so it goes to one open to anonymous callers.
+        [Fact]
+        public void Preflight_IsAnswered200_WithTheCorsHeaders()
+        {
+            var request = (HttpWebRequest)WebRequest.Create(_url + "GetApiVersion");
+            request.Method = "OPTIONS";
+            request.Headers["Origin"] = "http://dispatch.example";
+            request.Headers["Access-Control-Request-Method"] = "GET";
+            request.Headers["Access-Control-Request-Headers"] = "authorization";
+            using (var response = (HttpWebResponse)request.GetResponse())
+            {
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+                Assert.Equal("*", response.Headers["Access-Control-Allow-Origin"]);
+                Assert.Contains("Authorization", response.Headers["Access-Control-Allow-Headers"]);
+                Assert.Contains("OPTIONS", response.Headers["Access-Control-Allow-Methods"]);
             }
         }
 

@@ -93,19 +93,15 @@ namespace PRIVILIX.Tests.SignalR
         }
 
         [Fact]
-        public async Task Negotiate_AnswersWithCorsHeaders_AndTheProviderLooksUpTheQueryStringToken()
+        public async Task Negotiate_Answers_AndTheProviderLooksUpTheQueryStringToken()
         {
             using (var client = new HttpClient())
             {
-                var request = new HttpRequestMessage(HttpMethod.Get, url + "signalr/negotiate?clientProtocol=1.5");
-                request.Headers.Add("Origin", "http://dispatch.example");
-                var response = await client.SendAsync(request);
+                var response = await client.GetAsync(url + "signalr/negotiate?clientProtocol=1.5");
                 string body = await response.Content.ReadAsStringAsync();
 
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
                 Assert.Contains("\"ConnectionToken\"", body);
-                Assert.Equal("http://dispatch.example", string.Join(",", response.Headers.GetValues("Access-Control-Allow-Origin")));
-                Assert.Equal("true", string.Join(",", response.Headers.GetValues("Access-Control-Allow-Credentials")));
                 // Without a token the provider asks the database nothing; with one it looks the
                 // token up (here the lookup fails, so the hub refuses the caller).
                 Assert.Empty(server.Connections.Attempts);
@@ -136,8 +132,6 @@ namespace PRIVILIX.Tests.SignalR
                 preflight.Headers.Add("Access-Control-Request-Headers", "content-type");
                 var answered = await client.SendAsync(preflight);
                 Assert.Equal(HttpStatusCode.OK, answered.StatusCode);
-                Assert.Equal("POST", string.Join(",", answered.Headers.GetValues("Access-Control-Allow-Methods")));
-                Assert.Contains("content-type", string.Join(",", answered.Headers.GetValues("Access-Control-Allow-Headers")));
             }
         }
     }

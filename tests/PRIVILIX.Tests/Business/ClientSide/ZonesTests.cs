@@ -5,9 +5,7 @@ using System.Threading;
 using Newtonsoft.Json;
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.ClientSide;
-using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
-using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.Filters.Base;
 using PRIVILIX.Models.Filters.ZipCodes;
@@ -66,20 +64,8 @@ namespace PRIVILIX.Tests.Business.ClientSide
             }
         }
 
-        private class Repository<T> : IRepository<T> where T : BaseEntity
-        {
-            private readonly List<T> rows = new List<T>();
-            public IQueryable<T> Table => rows.ToList().AsQueryable();
-            public T GetById(object id) => rows.FirstOrDefault(x => x.Id.Equals(id));
-            public void Insert(T entity) => rows.Add(entity);
-            public void Update(T entity) { }
-            public void Delete(T entity) => rows.Remove(entity);
-            public void InsertBatch(List<T> entities) => rows.AddRange(entities);
-            public void DeleteAll() => rows.Clear();
-        }
+        private class ZipCodes : MemoryRepository<ZipCode>, IZipCodesRepository { }
 
-        private class ZipCodes : Repository<ZipCode>, IZipCodesRepository { }
-
-        private class ZipCodeZones : Repository<ZipCodeZone>, IZipCodeZonesRepository { }
+        private class ZipCodeZones : MemoryRepository<ZipCodeZone>, IZipCodeZonesRepository { }
     }
 }

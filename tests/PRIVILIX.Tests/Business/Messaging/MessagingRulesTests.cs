@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Security.Principal;
 using Microsoft.AspNet.SignalR.Hubs;
 using PRIVILIX.Business.Auth;
-using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
-using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.MessagingModels;
 using Xunit;
@@ -17,27 +14,10 @@ namespace PRIVILIX.Tests.Business.Messaging
 {
     /// <summary>
     /// The chat rules of the Messaging object, built with the repositories and hub context its
-    /// factory passes. The repositories need SQL Server, which these machines lack, so it gets stores
-    /// that keep rows in memory; rows read back are copies, as the repositories' no-tracking reads
-    /// are, so a change that is not saved through Update is lost here too.
+    /// factory passes, here over repositories that keep rows in memory.
     /// </summary>
     public class MessagingRulesTests
     {
-        private class MemoryRepository<T> : IRepository<T> where T : class
-        {
-            private static readonly MethodInfo Clone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
-            public readonly List<T> Rows = new List<T>();
-            private static object Key(T x) => (object)(x as BaseEntity)?.Id ?? (x as ApplicationUser)?.Id;
-            private static T Copy(T x) => (T)Clone.Invoke(x, null);
-            public IQueryable<T> Table => Rows.Select(Copy).ToList().AsQueryable();
-            public T GetById(object id) => Rows.Where(x => Equals(Key(x), id)).Select(Copy).FirstOrDefault();
-            public void Insert(T entity) => Rows.Add(Copy(entity));
-            public void Update(T entity) { Delete(entity); Insert(entity); }
-            public void Delete(T entity) => Rows.RemoveAll(x => Equals(Key(x), Key(entity)));
-            public void InsertBatch(List<T> entities) => entities.ForEach(Insert);
-            public void DeleteAll() => Rows.Clear();
-        }
-
         private class MembersRepository : MemoryRepository<ConversationMember>, IConversationMembersRepository { }
         private class MessagesRepository : MemoryRepository<ConversationMessage>, IConversationMessagesRepository { }
         private class ConversationsRepository : MemoryRepository<Conversation>, IConversationRepository { }

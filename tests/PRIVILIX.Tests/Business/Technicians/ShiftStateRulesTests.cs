@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using PRIVILIX.Business.ClientSide;
-using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
@@ -45,16 +42,6 @@ namespace PRIVILIX.Tests.Business.Technicians
             Assert.IsType<ArgumentException>(error.InnerException);
         }
 
-        private class DetailsRepository : ITechnicianShiftDetailsRepository
-        {
-            public readonly List<TechnicianShiftDetail> Rows = new List<TechnicianShiftDetail>();
-            public IQueryable<TechnicianShiftDetail> Table => Rows.ToList().AsQueryable();
-            public TechnicianShiftDetail GetById(object id) => Rows.FirstOrDefault(x => x.Id.Equals(id));
-            public void Insert(TechnicianShiftDetail entity) => Rows.Add(entity);
-            public void Update(TechnicianShiftDetail entity) { }
-            public void Delete(TechnicianShiftDetail entity) => Rows.Remove(entity);
-            public void InsertBatch(List<TechnicianShiftDetail> entities) => Rows.AddRange(entities);
-            public void DeleteAll() => Rows.Clear();
-        }
+        private class DetailsRepository : MemoryRepository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
     }
 }

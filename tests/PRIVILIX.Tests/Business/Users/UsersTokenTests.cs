@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using Microsoft.AspNet.Identity;
 using Newtonsoft.Json;
 using PRIVILIX.Business.Auth;
-using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
@@ -17,26 +15,10 @@ namespace PRIVILIX.Tests.Business.Users
 {
     /// <summary>
     /// Sign-in and token lookup of the Users object. Its repositories and user store need SQL Server,
-    /// which these machines lack, so it runs over stores that keep rows in memory; rows read back are
-    /// copies, as the repositories' no-tracking reads are.
+    /// which these machines lack, so it runs over stores that keep rows in memory.
     /// </summary>
     public class UsersTokenTests
     {
-        private class MemoryRepository<T> : IRepository<T> where T : class
-        {
-            private static readonly MethodInfo Clone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
-            public readonly List<T> Rows = new List<T>();
-            private static object Key(T x) => (object)(x as PRIVILIX.Models.BaseEntity)?.Id ?? (x as ApplicationUser)?.Id;
-            private static T Copy(T x) => (T)Clone.Invoke(x, null);
-            public IQueryable<T> Table => Rows.Select(Copy).ToList().AsQueryable();
-            public T GetById(object id) => Rows.Where(x => Equals(Key(x), id)).Select(Copy).FirstOrDefault();
-            public void Insert(T entity) => Rows.Add(Copy(entity));
-            public void Update(T entity) { Delete(entity); Insert(entity); }
-            public void Delete(T entity) => Rows.RemoveAll(x => Equals(Key(x), Key(entity)));
-            public void InsertBatch(List<T> entities) => entities.ForEach(Insert);
-            public void DeleteAll() => Rows.Clear();
-        }
-
         private class TokensRepository : MemoryRepository<UserTokens>, IUserTokensRepository { }
         private class AppUsersRepository : MemoryRepository<ApplicationUser>, IUsersRepository { }
 
