@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.CompilerServices;
 using AltaZo.Repository;
 using PRIVILIX.Common.Extensions;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
-
-[assembly: InternalsVisibleTo("PRIVILIX.Tests")]
 
 namespace PRIVILIX.WSCommunication
 {

@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.Cache;
 using PRIVILIX.Business.ClientSide;
-using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
@@ -105,7 +104,7 @@ namespace PRIVILIX.Tests.Business.Technicians
                     var position = JsonConvert.DeserializeObject<UpdatePositionModel>(one.Item3);
                     Assert.Equal(new object[] { gpsCompanyId, "T7", 40.7, new DateTimeOffset(2024, 3, 1, 10, 15, 0, TimeSpan.Zero) },
                         new object[] { position.GpsCompanyId, position.TechnicianCode, position.Latitude, position.UpdateTime });
-                    Assert.Equal(40.7, technician.GPSLatitude);
+                    Assert.Equal(40.7, technicians.Rows.Single().GPSLatitude);
 
                     // The tracker refuses the batch: the technician keeps the last position it took.
                     var batch = send("\"CarNotFound\"", () => service.UpdateGpsLocation(new List<GpsLocation>
@@ -116,7 +115,7 @@ namespace PRIVILIX.Tests.Business.Technicians
                     Assert.Equal("CarNotFound", batch.Item1.Result);
                     Assert.Equal("/Position/UpdateMultiplePositionFromMobileTech", batch.Item2);
                     Assert.Equal(new double?[] { 41.0, 41.5 }, JsonConvert.DeserializeObject<List<UpdatePositionModel>>(batch.Item3).Select(x => x.Latitude));
-                    Assert.Equal(40.7, technician.GPSLatitude);
+                    Assert.Equal(40.7, technicians.Rows.Single().GPSLatitude);
                 }
             }
             finally
@@ -180,24 +179,12 @@ namespace PRIVILIX.Tests.Business.Technicians
             }
         }
 
-        private class Repository<T> : IRepository<T> where T : BaseEntity
-        {
-            public readonly List<T> Rows = new List<T>();
-            public IQueryable<T> Table => Rows.ToList().AsQueryable();
-            public T GetById(object id) => Rows.FirstOrDefault(x => x.Id.Equals(id));
-            public void Insert(T entity) => Rows.Add(entity);
-            public void Update(T entity) { }
-            public void Delete(T entity) => Rows.Remove(entity);
-            public void InsertBatch(List<T> entities) => Rows.AddRange(entities);
-            public void DeleteAll() => Rows.Clear();
-        }
+        private class DetailsRepository : MemoryRepository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
 
-        private class DetailsRepository : Repository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
+        private class ShiftsRepository : MemoryRepository<TechnicianShift>, ITechnicianShiftsRepository { }
 
-        private class ShiftsRepository : Repository<TechnicianShift>, ITechnicianShiftsRepository { }
+        private class TechniciansRepository : MemoryRepository<Technician>, ITechnicicansRepository { }
 
-        private class TechniciansRepository : Repository<Technician>, ITechnicicansRepository { }
-
-        private class CompanyRepository : Repository<Company>, ICompanyRepository { }
+        private class CompanyRepository : MemoryRepository<Company>, ICompanyRepository { }
     }
 }
