@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -15,13 +16,17 @@ namespace PRIVILIX.HostWindowService
     /// MyOperationAuthorizer adds as one would be skipped there. Added after it to each operation,
     /// this runs the inspectors around the call the way .NET's dispatcher does, answers a
     /// FaultException they raise with the status set for the reply so far (such as the 401), and
-    /// answers an exception of a message inspector with a fault, as .NET does. On .NET it leaves the
+    /// answers an exception of a message inspector with a fault, as .NET does. Mono's formatter also
+    /// fails on a wrapped JSON body of more than one member, so this reads each parameter of such
+    /// an operation by its name, and answers a body it cannot read with 400. On .NET it leaves the
     /// operation alone.
     /// </summary>
-    public class ParameterInspectorInvoker : IOperationBehavior, IOperationInvoker, IErrorHandler
+    public class ParameterInspectorInvoker : IOperationBehavior, IOperationInvoker, IErrorHandler, IDispatchMessageFormatter
     {
         private DispatchOperation _operation;
         private IOperationInvoker _invoker;
+        private IDispatchMessageFormatter _formatter;
+        private MessagePartDescriptionCollection _parts;
 
         public void AddBindingParameters(OperationDescription operationDescription, BindingParameterCollection bindingParameters)
         {
@@ -47,6 +52,15 @@ namespace PRIVILIX.HostWindowService
             var errorHandlers = dispatchOperation.Parent.ChannelDispatcher.ErrorHandlers;
             if (!errorHandlers.OfType<ParameterInspectorInvoker>().Any())
                 errorHandlers.Insert(0, this);
+
+            var webInvoke = operationDescription.Behaviors.Find<WebInvokeAttribute>();
+            if (webInvoke != null && webInvoke.RequestFormat == WebMessageFormat.Json &&
+                (webInvoke.BodyStyle == WebMessageBodyStyle.WrappedRequest || webInvoke.BodyStyle == WebMessageBodyStyle.Wrapped))
+            {
+                _parts = operationDescription.Messages[0].Body.Parts;
+                _formatter = dispatchOperation.Formatter;
+                dispatchOperation.Formatter = this;
+            }
 
             // An exception of a message inspector (the token lookup) would reach Mono's transport as
             // a fault it cannot write, which ends the process; it is held and thrown by the call
@@ -84,6 +98,38 @@ namespace PRIVILIX.HostWindowService
             {
                 _inspector.BeforeSendReply(ref reply, correlationState);
             }
+        }
+
+        public void DeserializeRequest(Message message, object[] parameters)
+        {
+            // Mono's formatter adds the web context that the call and the reply use.
+            OperationContext.Current.Extensions.Add(new WebOperationContext(OperationContext.Current));
+            try
+            {
+                // The JSON reader gives the body as <root type="object"> with one element a member.
+                var reader = message.GetReaderAtBodyContents();
+                reader.ReadStartElement("root", string.Empty);
+                while (reader.IsStartElement())
+                {
+                    var part = _parts.FirstOrDefault(p => p.Name == reader.LocalName);
+                    if (part == null)
+                        reader.Skip();
+                    else
+                        parameters[part.Index] = new DataContractJsonSerializer(part.Type, part.Name).ReadObject(reader);
+                }
+            }
+            catch (Exception ex)
+            {
+                // Answered as a fault of the call, which keeps the status (an exception of the
+                // formatter itself would end the process).
+                WebOperationContext.Current.OutgoingResponse.StatusCode = HttpStatusCode.BadRequest;
+                throw new TargetInvocationException(new FaultException(ex.Message));
+            }
+        }
+
+        public Message SerializeReply(MessageVersion messageVersion, object[] parameters, object result)
+        {
+            return _formatter.SerializeReply(messageVersion, parameters, result);
         }
 
         public bool HandleError(Exception error)

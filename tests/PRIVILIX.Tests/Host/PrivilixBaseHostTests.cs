@@ -107,5 +107,48 @@ namespace PRIVILIX.Tests.Host
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             }
         }
+
+        private static HttpWebResponse PostJson(string url, string body)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "POST";
+            request.ContentType = "application/json";
+            request.Timeout = 120000;
+            using (var writer = new StreamWriter(request.GetRequestStream()))
+                writer.Write(body);
+            try
+            {
+                return (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException ex) when (ex.Response != null)
+            {
+                return (HttpWebResponse)ex.Response;
+            }
+        }
+
+        [Fact]
+        public void Login_WithATwoMemberBody_ReachesUsersLogin()
+        {
+            // An empty user name is refused with IncorrectPassword (3) before any database is asked.
+            using (var response = PostJson(_url + "Login", "{\"userName\":\"\",\"password\":\"x\"}"))
+            using (var reader = new StreamReader(response.GetResponseStream()))
+            {
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+                Assert.Contains("\"ErrorCode\":3,", reader.ReadToEnd());
+            }
+        }
+
+        [Fact]
+        public void UnreadableBody_Answers400_AndTheHostKeepsServing()
+        {
+            using (var response = PostJson(_url + "Login", "{\"userName\":"))
+            {
+                Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            }
+            using (var response = Get(_url + "GetApiVersion"))
+            {
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            }
+        }
     }
 }
