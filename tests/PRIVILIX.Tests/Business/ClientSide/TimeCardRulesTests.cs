@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using PRIVILIX.Business.ClientSide;
 using PRIVILIX.Common;
-using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
@@ -74,7 +73,7 @@ namespace PRIVILIX.Tests.Business.ClientSide
                 ShiftId = shift.Id, State = (int)state, Timestamp = new DateTimeOffset(Day.AddHours(hour))
             };
             TechnicianShiftDetail before = row(7, ShiftState.BreakIn), after = row(12, ShiftState.BreakIn), breakOut = row(13, ShiftState.BreakOut);
-            var timeCard = new TimeCard(new ShiftsRepository { shift }, new DetailsRepository { before, after, breakOut }, null, null, null);
+            var timeCard = new TimeCard(new ShiftsRepository { Rows = { shift } }, new DetailsRepository { Rows = { before, after, breakOut } }, null, null, null);
             var fillUp = typeof(TimeCard).GetMethod("FillUpMissingShiftDetails", BindingFlags.Instance | BindingFlags.NonPublic);
             var savedZone = Environment.GetEnvironmentVariable("TZ");
             Environment.SetEnvironmentVariable("TZ", "America/New_York");
@@ -97,19 +96,8 @@ namespace PRIVILIX.Tests.Business.ClientSide
             }
         }
 
-        private class Rows<T> : List<T>, IRepository<T> where T : class
-        {
-            public IQueryable<T> Table => this.AsQueryable();
-            public T GetById(object id) => throw new NotSupportedException();
-            public void Insert(T entity) => Add(entity);
-            public void Update(T entity) { }
-            public void Delete(T entity) => Remove(entity);
-            public void InsertBatch(List<T> entities) => AddRange(entities);
-            public void DeleteAll() => Clear();
-        }
-
-        private class ShiftsRepository : Rows<TechnicianShift>, ITechnicianShiftsRepository { }
-        private class DetailsRepository : Rows<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
+        private class ShiftsRepository : MemoryRepository<TechnicianShift>, ITechnicianShiftsRepository { }
+        private class DetailsRepository : MemoryRepository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
 
         private static List<TimeEntry> FillGaps()
         {

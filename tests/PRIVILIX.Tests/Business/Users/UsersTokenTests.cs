@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNet.Identity;
 using Newtonsoft.Json;
 using PRIVILIX.Business.Auth;
 using PRIVILIX.Common;
-using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models.DataModels;
 using PRIVILIX.Models.InternalModels;
