@@ -52,12 +52,20 @@ namespace PRIVILIX.Tests.Host
             _host.Abort();
         }
 
-        private static HttpWebResponse Get(string url, string token = null)
+        // A GET, or a POST of the JSON body when one is given.
+        private static HttpWebResponse Send(string url, string token = null, string body = null)
         {
             var request = (HttpWebRequest)WebRequest.Create(url);
             request.Timeout = 120000;
             if (token != null)
                 request.Headers["Authorization"] = token;
+            if (body != null)
+            {
+                request.Method = "POST";
+                request.ContentType = "application/json";
+                using (var writer = new StreamWriter(request.GetRequestStream()))
+                    writer.Write(body);
+            }
             try
             {
                 return (HttpWebResponse)request.GetResponse();
@@ -71,7 +79,7 @@ namespace PRIVILIX.Tests.Host
         [Fact]
         public void GetApiVersion_AnswersTheVersionAsJson_WithoutAToken()
         {
-            using (var response = Get(_url + "GetApiVersion"))
+            using (var response = Send(_url + "GetApiVersion"))
             using (var reader = new StreamReader(response.GetResponseStream()))
             {
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
@@ -105,46 +113,30 @@ namespace PRIVILIX.Tests.Host
         public void OnlyAuthorizedOperation_WithoutAToken_Answers401AndDoesNotRun()
         {
             // GetAllChannels reads the caller; without a token it must not reach the business code.
-            using (var response = Get(_url + "GetAllChannels"))
+            using (var response = Send(_url + "GetAllChannels"))
             using (var reader = new StreamReader(response.GetResponseStream()))
             {
                 Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
                 Assert.Contains("User is not authenticated.", reader.ReadToEnd());
             }
             // GetOdometerCSVReport reads the caller's company: a POST without a token is refused too.
-            var ex = Assert.Throws<WebException>(() => new WebClient { Headers = { [HttpRequestHeader.ContentType] = "application/json" } }.UploadString(_url + "GetOdometerCSVReport", "{\"filter\":{}}"));
-            Assert.Equal(HttpStatusCode.Unauthorized, ((HttpWebResponse)ex.Response).StatusCode);
+            using (var response = Send(_url + "GetOdometerCSVReport", body: "{\"filter\":{}}"))
+            {
+                Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
+            }
         }
 
         [Fact]
         public void TokenLookupFailure_AnswersAFault_AndTheHostKeepsServing()
         {
             // No database here: the token lookup fails before the operation is chosen.
-            using (var response = Get(_url + "GetApiVersion", "some-token"))
+            using (var response = Send(_url + "GetApiVersion", "some-token"))
             {
                 Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
             }
-            using (var response = Get(_url + "GetApiVersion"))
+            using (var response = Send(_url + "GetApiVersion"))
             {
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            }
-        }
-
-        private static HttpWebResponse PostJson(string url, string body)
-        {
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "POST";
-            request.ContentType = "application/json";
-            request.Timeout = 120000;
-            using (var writer = new StreamWriter(request.GetRequestStream()))
-                writer.Write(body);
-            try
-            {
-                return (HttpWebResponse)request.GetResponse();
-            }
-            catch (WebException ex) when (ex.Response != null)
-            {
-                return (HttpWebResponse)ex.Response;
             }
         }
 
@@ -152,7 +144,7 @@ namespace PRIVILIX.Tests.Host
         public void Login_WithATwoMemberBody_ReachesUsersLogin()
         {
             // An empty user name is refused with IncorrectPassword (3) before any database is asked.
-            using (var response = PostJson(_url + "Login", "{\"userName\":\"\",\"password\":\"x\"}"))
+            using (var response = Send(_url + "Login", body: "{\"userName\":\"\",\"password\":\"x\"}"))
             using (var reader = new StreamReader(response.GetResponseStream()))
             {
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
@@ -163,11 +155,11 @@ namespace PRIVILIX.Tests.Host
         [Fact]
         public void UnreadableBody_Answers400_AndTheHostKeepsServing()
         {
-            using (var response = PostJson(_url + "Login", "{\"userName\":"))
+            using (var response = Send(_url + "Login", body: "{\"userName\":"))
             {
                 Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
             }
-            using (var response = Get(_url + "GetApiVersion"))
+            using (var response = Send(_url + "GetApiVersion"))
             {
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             }
