@@ -129,7 +129,7 @@ namespace PRIVILIX.Business.ClientSide
 
                         // Id is Guid.Empty here, so the repository or database is expected to
                         // assign the key on insert.
-                        appSetting = new ApplicationSetting { Id = Guid.Empty, Name = AppSettings.GetEnvironmentCode(), Value = AppSettings.SetAppSettingsXML(appSettingFileList), LastUpdatedTimestapm = DateTime.Now.ToString(), CompanyId = companyId }; AppSettingObj.CreateApplicationSetting(appSetting);
+                        appSetting = new ApplicationSetting { Id = Guid.Empty, Name = AppSettings.GetEnvironmentCode(), Value = AppSettings.SetAppSettingsXML(appSettingFileList), LastUpdatedTimestapm = DateTime.Now.ToString(), CompanyId = companyId }; if (AppSettingObj.CreateApplicationSetting(appSetting) == null) throw new Exception("Application setting could not be saved.");
                     }
                     else if (AppSettings.IsAppSettingUpdateRequired(appSetting.Value, AppSettings.SetAppSettingsXML(appSettingFileList), true))
                     {
@@ -137,10 +137,10 @@ namespace PRIVILIX.Business.ClientSide
                         // check. It relies on SetAppSettingsXML having left the new XML there.
                         appSetting.Value = AppSettings.AppSettingXML.Trim();
                         appSetting.LastUpdatedTimestapm = DateTime.Now.ToString();
-                        AppSettingObj.UpdateApplicationSetting(appSetting);
+                        if (AppSettingObj.UpdateApplicationSetting(appSetting) == null) throw new Exception("Application setting could not be saved.");
                     }
-                    // "Success" is set even when the create or update calls above swallowed an
-                    // error and returned null.
+                    // "Success" is set only when the create or update calls above did not
+                    // return null.
                     response.Result = "Success";
                 }
             }
