@@ -100,6 +100,8 @@ namespace PRIVILIX.Business.ClientSide
                     PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Manager.ToString()) || PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Dispatcher.ToString())))
                 {
                     Channel ch = _iChannelRepository.GetById(channelId);
+                    if (ch.CompanyId != PrivilixAuth.CurrentUser.CompanyId)
+                        throw new FaultException("Unauthorized.");
                     _iChannelRepository.Delete(ch);
                     result.Result = "OK";
                 }
@@ -131,6 +133,8 @@ namespace PRIVILIX.Business.ClientSide
                     PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Manager.ToString()) || PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Dispatcher.ToString())))
                 {
                     Channel ch = _iChannelRepository.GetById(channel.Id);
+                    if (ch.CompanyId != PrivilixAuth.CurrentUser.CompanyId)
+                        throw new FaultException("Unauthorized.");
                     ch.ChannelName = channel.ChannelName;
                     ch.Description = channel.Description;
                     ch.IsPublic = channel.IsPublic;
@@ -257,6 +261,9 @@ namespace PRIVILIX.Business.ClientSide
                 if (PrivilixAuth.CurrentUser.IsAuthenticated && (PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Admin.ToString()) ||
                     PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Manager.ToString()) || PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Dispatcher.ToString())))
                 {
+                    Channel ownerChannel = _iChannelRepository.GetById(channelId);
+                    if (ownerChannel != null && ownerChannel.CompanyId != PrivilixAuth.CurrentUser.CompanyId)
+                        throw new FaultException("Unauthorized.");
                     var list = _iChannelMemberRepository.Table.Where(x => x.ChannelId == channelId)
                     .Join(_iMessagingUsersRepository.Table, members => members.MessagingUserId, mUsers => mUsers.Id, (members, mUsers) => new { members, mUsers })
                     .Join(inner: _iUsersRepository.Table, outerKeySelector: h => h.mUsers.UserName, innerKeySelector: appUsers => appUsers.Id, resultSelector: (h, appUsers) => new MessagingUserBig
