@@ -268,7 +268,7 @@ namespace PRIVILIX.Business.ClientSide
                                                       requestedUser.IsInRole(PrivilixRoles.Dispatcher.ToString())))
                 {
                     var messagingUsers = _iMessagingUsersRepository.Table.Join(
-                        _iUsersRepository.Table,
+                        _iUsersRepository.Table.Where(x => x.CompanyId == requestedUser.CompanyId),
                         mUsers => mUsers.UserName,
                         appUsers => appUsers.Id,
                         (mUsers, appUsers) => new MessagingUserBig
