@@ -567,9 +567,9 @@ namespace PRIVILIX.Business.ClientSide
                 if (status == "failure")
                 {
                     var login = Register(gpsLink);
-                    // Registration counts as successful here only when its Result is non-empty
-                    // text.
-                    if (login != null && !string.IsNullOrEmpty(login.Result))
+                    // Registration counts as successful here only when it reports no error and
+                    // its Result is non-empty text.
+                    if (login != null && !login.HasError && !string.IsNullOrEmpty(login.Result))
                     {
                         theLogin = login.Result;
                     }
