@@ -1512,7 +1512,7 @@ namespace PRIVILIX.Business.ClientSide
 
                         item.CallTimeOffset = item.DateReceived.GetDatetimewithOffset(item.ServerTimeZone);
                         item.DueDateOffset = item.DueDate.GetDatetimewithOffset(item.ServerTimeZone);
-                        item.EstStartDateOffset = item.EstStartDate.Value.GetDatetimewithOffset(item.ServerTimeZone);
+                        item.EstStartDateOffset = item.EstStartDate.HasValue ? item.EstStartDate.Value.GetDatetimewithOffset(item.ServerTimeZone) : item.EstStartDateOffset;
                         item.Duetime = item.DateReceived.GetDueTime(item.ServerTimeZone);
                         var serviceSync = syncCalls.Where(x => x.CallId == item.Number).FirstOrDefault();
                         if (serviceSync != null)
@@ -2319,7 +2319,7 @@ namespace PRIVILIX.Business.ClientSide
                 result.ForEach(x => x.ActivityDescription = activityCodes.Where(y => y.ActivityCodeID == x.ActivityCodeId).Select(y => y.Description).FirstOrDefault());
             }
 
-            var odometerReadings = ApiClient.GetOdometersFromEA(techDtos, Convert.ToDateTime(callTimeFrom), Convert.ToDateTime(calldueTimeTo));
+            var odometerReadings = string.IsNullOrEmpty(callTimeFrom) ? null : ApiClient.GetOdometersFromEA(techDtos, Convert.ToDateTime(callTimeFrom), Convert.ToDateTime(calldueTimeTo));
             if (odometerReadings != null && odometerReadings.Count > 0)
             {
                 if (result == null || result.Count() == 0)
@@ -2757,6 +2757,14 @@ namespace PRIVILIX.Business.ClientSide
         public Stream GetOdometerCSVReport(SelectModelServiceCallWeb filter)
         {
             string csvString = "";
+            if (PrivilixAuth.CurrentUser == null || !PrivilixAuth.CurrentUser.IsAuthenticated)
+            {
+                if (WebOperationContext.Current != null)
+                {
+                    WebOperationContext.Current.OutgoingResponse.StatusCode = HttpStatusCode.Forbidden;
+                }
+                throw new FaultException("Access Forbidden.");
+            }
             var apmTransaction = Agent.Tracer.StartTransaction("DispatchPortal_" + nameof(GetOdometerCSVReport), ApiConstants.TypeRequest);
             var odometerDtos = this.SetFilterAndGetOdometerReadings(filter);
 
