@@ -165,7 +165,9 @@ namespace PRIVILIX.Business.ClientSide
             var ret = new ProcessingResult();
             try
             {
-                if (PrivilixAuth.CurrentUser.IsAuthenticated)
+                if (PrivilixAuth.CurrentUser.IsAuthenticated &&
+                    (PrivilixAuth.CurrentTechnician == null ||
+                     _iTechnicianShiftsRepository.Table.Any(x => x.Id == shiftId && x.TechnicianId == PrivilixAuth.CurrentTechnician.Id)))
                 {
                     var query = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shiftId);
                     var lst = query.Select(x => new
