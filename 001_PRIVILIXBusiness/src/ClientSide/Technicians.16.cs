@@ -149,23 +149,27 @@ namespace PRIVILIX.Business.ClientSide
         {
             var transaction = Agent.Tracer.StartTransaction("DispatchPortal_NewTechnicianGroupMember", "request");
             var p = new ProcessingResult();
-            var alreadyExist = _iTechnicianGroupMembersRepository.Table.Where(x => x.TechnicianGroupId == technicianGroupMember.TechnicianGroupId).ToList().Any(x => x.TechnicianId == technicianGroupMember.TechnicianId);
-            if (!alreadyExist)
+            try
             {
-                try
+                var alreadyExist = _iTechnicianGroupMembersRepository.Table.Where(x => x.TechnicianGroupId == technicianGroupMember.TechnicianGroupId).ToList().Any(x => x.TechnicianId == technicianGroupMember.TechnicianId);
+                if (!alreadyExist)
                 {
                     _iTechnicianGroupMembersRepository.Insert(technicianGroupMember);
                     p.Result = JsonConvert.SerializeObject(technicianGroupMember);
                 }
-                catch (Exception ex)
+                else
                 {
-                    transaction.CaptureException(ex);
-                    p.Errors.Add(new ErrorResult() { ErrorCode = ErrorCodes.GenericError, ErrorText = ex.GetError() });
+                    p.Errors.Add(new ErrorResult() { ErrorCode = ErrorCodes.GenericError, ErrorText = "Technician already exists in group" });
                 }
-                finally
-                {
-                    transaction.End();
-                }
+            }
+            catch (Exception ex)
+            {
+                transaction.CaptureException(ex);
+                p.Errors.Add(new ErrorResult() { ErrorCode = ErrorCodes.GenericError, ErrorText = ex.GetError() });
+            }
+            finally
+            {
+                transaction.End();
             }
             return p;
         }
