@@ -269,7 +269,7 @@ namespace PRIVILIX.Business.ClientSide
             {
                 if (PrivilixAuth.CurrentUser.IsAuthenticated == true)
                 {
-                    ApiClient.GetSalesRep();
+                    getSalesRepResult.Result = Newtonsoft.Json.JsonConvert.SerializeObject(ApiClient.GetSalesRep());
                 }
                 else
                 {
