@@ -36,6 +36,8 @@ namespace PRIVILIX.Business.ClientSide
                     foreach (var tech in model.Technician_Code)
                     {
                         var technicians = _iTechnicicansRepository.Table.FirstOrDefault(x => tech == x.Technician_Code);
+                        if (technicians == null)
+                            continue;
 
                         var tsd = _iTechnicianShiftDetailsRepository.Table.Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technicians.Id), a => a.ShiftId, b => b.Id, (a, b) => a)
                                 .Where(a => a.Timestamp >= datefrom && a.Timestamp <= dateTo).Distinct().ToList().OrderBy(x => x.Timestamp).ToList();
@@ -186,7 +188,7 @@ namespace PRIVILIX.Business.ClientSide
 
                             if (updatePermissionResult > 0)
                             {
-                                result.Result = JsonConvert.SerializeObject(_iTechnicicansRepository.Table.ToListAsync());
+                                result.Result = JsonConvert.SerializeObject(_iTechnicicansRepository.Table.ToList());
                             }
                             return result;
                         }
