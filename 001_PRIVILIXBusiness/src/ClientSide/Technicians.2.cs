@@ -470,7 +470,24 @@ namespace PRIVILIX.Business.ClientSide
                                                 }
 
                                              
-                                                UpdateDeleteMaterial(statusChangeModel);
+                                                var deletedmaterial = UpdateDeleteMaterial(statusChangeModel);
+                                                if (deletedmaterial.HasError)
+                                                {
+                                                    result.Result = null;
+                                                    result.HasError = true;
+                                                    var ex = new Exception(string.Format(
+                                                        ResourceErrorCodes.StatusCode_5069));
+                                                    var errorMsg = ex.GetError();
+                                                    result.Errors.Add(
+                                                        new ErrorResult
+                                                        {
+                                                            ErrorCode = ErrorCodes.StatusCode_5069,
+                                                            ErrorText = ex.GetError()
+                                                        }
+                                                    );
+                                                    logger.WriteErrorLog(new TextPublishData("UsedPartsIncluded Error : " + errorMsg));
+                                                    return result;
+                                                }
                                                 var serviceCallArr = ApiClient.CompleteReSchedule(statusChangeModel,
                                                     interruptions, warehouseId, actCodeId);
                                                 serviceCallObject = serviceCallArr[0];
