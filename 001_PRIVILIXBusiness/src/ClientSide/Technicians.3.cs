@@ -96,6 +96,8 @@ namespace PRIVILIX.Business.ClientSide
             catch (Exception ex)
             {
                 logger.WriteErrorLog(new TextPublishData("UpdateDeleteMaterial error " + ex.Message));
+                result.HasError = true;
+                result.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.SystemException, ErrorText = ex.GetError() });
             }
 
             return result;
@@ -260,6 +262,7 @@ namespace PRIVILIX.Business.ClientSide
                 if (sCall == null)
                 {
                     ProcessingResult.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.InvalidServiceCall, ErrorText = ResourceErrorCodes.StatusCode_5028 });
+                    return ProcessingResult;
                 }
 
                 // Validation runs with the action type as an int; a failing result is returned as
