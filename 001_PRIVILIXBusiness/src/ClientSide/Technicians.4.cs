@@ -98,9 +98,9 @@ namespace PRIVILIX.Business.ClientSide
                 obresult.Result = JsonConvert.SerializeObject(tempList);
 
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                obresult.Errors.Add(new ErrorResult { ErrorCode = ErrorCodes.GenericError, ErrorText = ex.Message });
             }
             return obresult;
         }
