@@ -300,8 +300,8 @@ namespace PRIVILIX.Business.ClientSide
                                 case "signout": shift.State = (byte)ShiftState.SignOut; break;
                                 case "lunchin": shift.State = (byte)ShiftState.LunchIn; break;
                                 case "lunchout": shift.State = (byte)ShiftState.LunchOut; break;
-                                case "breakein": shift.State = (byte)ShiftState.BreakIn; break;
-                                case "brakeout": shift.State = (byte)ShiftState.BreakOut; break;
+                                case "breakin": case "breakein": shift.State = (byte)ShiftState.BreakIn; break;
+                                case "breakout": case "brakeout": shift.State = (byte)ShiftState.BreakOut; break;
                                 default: break;
                             }
                         });
