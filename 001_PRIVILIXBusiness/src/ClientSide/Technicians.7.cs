@@ -112,8 +112,8 @@ namespace PRIVILIX.Business.ClientSide
                                         // && binds tighter than ||. A detail matches if it is Open
                                         // and stamped no later than the sign-out time, or if it
                                         // belongs to this shift in any status. The join keeps only
-                                        // shifts of the current technician.
-                                        var OpenDetails = _iTechnicianShiftDetailsRepository.Table.Where(x => (x.TimeCardStatus == "Open" && x.Timestamp <= timeOut || x.ShiftId == shiftObject.Id)).Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id)
+                                        // shifts of the technician being signed out.
+                                        var OpenDetails = _iTechnicianShiftDetailsRepository.Table.Where(x => (x.TimeCardStatus == "Open" && x.Timestamp <= timeOut || x.ShiftId == shiftObject.Id)).Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technician.Id)
                                            , a => a.ShiftId, b => b.Id, (a, b) => a).ToList();
                                         foreach (var item in OpenDetails)
                                         {
@@ -407,15 +407,15 @@ namespace PRIVILIX.Business.ClientSide
 
                     // The notifications run on a background task after the response path
                     // continues. Any failure there is swallowed and never reaches the result. They
-                    // use the current technician, not the technician parameter.
+                    // use the technician parameter.
                     Task.Factory.StartNew(() =>
                     {
                         try
                         {
                             SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("SignOut",
-                                PrivilixAuth.CurrentTechnician.UserId);
+                                technician.UserId);
 
-                            SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id,
+                            SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(technician.Id,
                                     (int)ShiftState.Unavailable);
                         }
                         catch (Exception)
