@@ -452,7 +452,11 @@ namespace PRIVILIX.Business.ClientSide
             var returnProcessingResult = new ProcessingResult();
             try
             {
-                if (PrivilixAuth.CurrentUser.IsAuthenticated)
+                if (PrivilixAuth.CurrentUser.IsAuthenticated &&
+                    (PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Manager.ToString()) ||
+                     PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Admin.ToString()) ||
+                     PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Dispatcher.ToString()) ||
+                     (PrivilixAuth.CurrentTechnician != null && PrivilixAuth.CurrentTechnician.Id == shift.TechnicianId)))
                 {
                     if (_iTechnicianShiftsRepository.Table.FirstOrDefault(
                             x => x.TechnicianId == shift.TechnicianId && x.Date == shift.Date.Date) != null)
@@ -534,6 +538,14 @@ namespace PRIVILIX.Business.ClientSide
                             if (technicianShiftDetail1 == null)
                             {
                                 var technicianShift = _iTechnicianShiftsRepository.GetById(technicianShiftDetail.ShiftId);
+                                if (technicianShift != null &&
+                                    !(PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Manager.ToString()) ||
+                                      PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Admin.ToString()) ||
+                                      PrivilixAuth.CurrentUser.IsInRole(PrivilixRoles.Dispatcher.ToString()) ||
+                                      (PrivilixAuth.CurrentTechnician != null && technicianShift.TechnicianId == PrivilixAuth.CurrentTechnician.Id)))
+                                {
+                                    throw new FaultException("Unauthorized.");
+                                }
                                 if (technicianShift != null)
                                 {
                                     switch (technicianShiftDetail.State)
