@@ -364,6 +364,11 @@ namespace PRIVILIX.Business.ClientSide
                                     submitTimeCardStatusResponse.Add(objSubmitTimeCardStatusResponse);
                                     return processingResult;
                                 }
+                                else
+                                {
+                                    processingResult.Errors.Add(processingResultn.Errors.FirstOrDefault());
+                                    return processingResult;
+                                }
                             }
 
                             if (totalEntries <= clocks.TimeEntries.Count)
