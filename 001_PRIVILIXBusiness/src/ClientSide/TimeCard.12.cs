@@ -46,7 +46,7 @@ namespace PRIVILIX.Business.ClientSide
                     // TimeIn both match this entry. It is looked up before TimeIn is rewritten
                     // below, so the match uses the time the response was built from. With no match
                     // the entry is saved with TimeCardId 0.
-                    var getPrTimeCardId = clocks_TimeEntries.Where(a => a.ReportLaborID == item.ReportLaborID && a.TimeIn == item.TimeIn.Value).FirstOrDefault();
+                    var getPrTimeCardId = clocks_TimeEntries.Where(a => a.ReportLaborID == item.ReportLaborID && a.TimeIn == item.TimeIn).FirstOrDefault();
                     if (getPrTimeCardId != null)
                     {
                         pr_timeCardId = getPrTimeCardId.PRTimeCardId;
@@ -344,11 +344,11 @@ namespace PRIVILIX.Business.ClientSide
                         // Check whether new time in is inbetween any existing time in and time out.
                         var currDateTime = entry.Source == "SERVICE_TRAVEL" || entry.Source == "SERVICE_LABOR" ? PRIVILIX.Common.Time.TruncateSeconds(DateTimeIn) : DateTimeIn;
                         var currDateTimeOut = dateTimeout.HasValue && (entry.Source == "SERVICE_TRAVEL" || entry.Source == "SERVICE_LABOR") ? PRIVILIX.Common.Time.TruncateSeconds(dateTimeout.Value) : dateTimeout.Value;
-                        // The comparisons are strict, so entries that only touch end to end (one
-                        // ends at 10:00, the next starts at 10:00) are not overlaps. A nullable
+                        // Entries that only touch end to end (one ends at 10:00, the next starts
+                        // at 10:00) are not overlaps. A nullable
                         // compare is false when either side is null. An entry that fully contains
                         // the new one is caught by the start test; a new entry that fully contains
-                        // an existing one matches none of the three tests.
+                        // an existing one, or starts with it, is caught by the last test.
                         if (entry != null && (currDateTime > entryTimeIn && currDateTime < entryTimeOut))
                         {
                             timeEntryList.Add(entry);
@@ -358,6 +358,10 @@ namespace PRIVILIX.Business.ClientSide
                             timeEntryList.Add(entry);
                         }
                         else if (entry != null && (currDateTimeOut > entryTimeIn && currDateTimeOut < entryTimeOut))
+                        {
+                            timeEntryList.Add(entry);
+                        }
+                        else if (entry != null && (currDateTime <= entryTimeIn && currDateTimeOut > entryTimeIn))
                         {
                             timeEntryList.Add(entry);
                         }
