@@ -156,8 +156,8 @@ namespace PRIVILIX.Business.ClientSide
             if (_iTechnicianShiftsRepository.Table.Where(x => x.Id == ShiftId && x.State == 2).FirstOrDefault() != null)
             {
 
-                DateTime truncatedDate = Time.TruncateTime(DateTime.UtcNow);
-                // This is the last second of today, read as a time in the caller's offset and then
+                DateTime truncatedDate = Time.TruncateTime(DateTime.UtcNow.Add(offset));
+                // This is the last second of the caller's local today, read as a time in the caller's offset and then
                 // turned into UTC. With offset +05:30, 23:59:59 local becomes 18:29:59 UTC on the
                 // same day.
                 DateTime submitEndDateTime = new DateTimeOffset(truncatedDate.Year, truncatedDate.Month, truncatedDate.Day, 23, 59, 59, offset).UtcDateTime;
