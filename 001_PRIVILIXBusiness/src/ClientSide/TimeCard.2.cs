@@ -95,9 +95,9 @@ namespace PRIVILIX.Business.ClientSide
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                throw new FaultException(ex.Message);
             }
             return technicianShift;
         }
