@@ -762,7 +762,7 @@ namespace PRIVILIX.Business.ClientSide
 
 
                     }
-                    if (timeCardClock.TimeEntries.Count > 0)
+                    if (timeCardClock.TimeEntries != null && timeCardClock.TimeEntries.Count > 0)
                     {
                         timeCardDayObj.TimeCardClocks.Add(timeCardClock);
                     }
@@ -776,6 +776,7 @@ namespace PRIVILIX.Business.ClientSide
                 {
                     if (timeCardSettings.IsRequireExistingGapsToBeFilled || timeCardSettings.IsAutomaticallyFillGaps)
                     {
+                        List<TimeEntry> conflictFills = new List<TimeEntry>();
                         try
                         {
                             // A zero offset is read as UTC-by-default. The first non-zero offset
@@ -813,7 +814,6 @@ namespace PRIVILIX.Business.ClientSide
                             {
                                 bussHours = new TechBusinessHours();
                             }
-                            List<TimeEntry> conflictFills = new List<TimeEntry>();
                             int validGAPEntryCount = 1;
                             List<TimeEntry> gapFillEntries = new List<TimeEntry>();
 
@@ -880,12 +880,11 @@ namespace PRIVILIX.Business.ClientSide
                                     }
                                     else
                                     {
-                                        // This reads TimeIn.Value and TimeOut.Value without null
-                                        // checks, so an outside entry lacking either time throws.
-                                        // The catch below then stops filling for all shifts.
+                                        // An outside entry lacking either time is matched on the
+                                        // time it has. With no business hours, nothing matches here.
                                         gapFillEntries = emptyTimeCardClockObj.TimeEntries.Where(
-                                         a => !includeInTimeCardForGap.Contains(a.TempId) && ((a.TimeIn.Value >= bussHours.BusinessBegins.Value && a.TimeIn.Value <= bussHours.BusinessEnds.Value)
-                                         || (a.TimeOut.Value >= bussHours.BusinessBegins.Value && a.TimeOut.Value <= bussHours.BusinessEnds.Value))
+                                         a => !includeInTimeCardForGap.Contains(a.TempId) && bussHours != null && bussHours.BusinessBegins != null && bussHours.BusinessEnds != null && ((a.TimeIn != null && a.TimeIn.Value >= bussHours.BusinessBegins.Value && a.TimeIn.Value <= bussHours.BusinessEnds.Value)
+                                         || (a.TimeOut != null && a.TimeOut.Value >= bussHours.BusinessBegins.Value && a.TimeOut.Value <= bussHours.BusinessEnds.Value))
                                          ).ToList();
                                     }
                                     // With a single shift, every remaining outside entry is pulled
@@ -942,9 +941,17 @@ namespace PRIVILIX.Business.ClientSide
                         }
                         catch (Exception ex)
                         {
-                            // A gap-filling failure is logged and the card is returned without gap
-                            // fills, not discarded.
+                            // A gap-filling failure is logged, entries already moved are taken off
+                            // the outside card, and the card is returned, not discarded.
                             logger.Publish(new TextPublishData("Main FillGap - Errors Found " + ex.Message + "\n"));
+                            TimeCardClock emptyTimeCardClockOnError = timeCardDayObj.TimeCardClocks.Where(a => a.ClockInShiftDetailId == null && a.ClockOutShiftDetailId == null).FirstOrDefault();
+                            if (emptyTimeCardClockOnError != null && emptyTimeCardClockOnError.TimeEntries != null)
+                            {
+                                foreach (TimeEntry item in conflictFills)
+                                {
+                                    emptyTimeCardClockOnError.TimeEntries.Remove(item);
+                                }
+                            }
                         }
                     }
                 }
