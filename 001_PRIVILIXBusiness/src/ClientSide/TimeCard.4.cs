@@ -477,7 +477,7 @@ namespace PRIVILIX.Business.ClientSide
                                         // that follow are required, because continuing the
                                         // enumeration would throw.
                                         timeCardClock.TimeEntries.Remove(timeCardTimeEntry);
-                                        removeTimeEntries.Remove(timeCardTimeEntry);
+                                        removeTimeEntries.Remove(removeTimeEntry);
                                         isRemoved = true;
                                         break;
                                     }
