@@ -185,9 +185,9 @@ namespace PRIVILIX.Business.ClientSide
                         // compares only against the latest detail row for this LinkId in that
                         // shift, and an end earlier than that row's timestamp is rejected.
                         var shiftObject = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id && x.Status == (byte)PrivilixEnum.ShiftStatus.Open);
-                        // The comparison against the recent record runs only when the shift's
-                        // State differs from its Status.
-                        if (shiftObject.State != shiftObject.Status)
+                        // The comparison against the recent record runs only when such a shift
+                        // exists and its State differs from its Status.
+                        if (shiftObject != null && shiftObject.State != shiftObject.Status)
                         {
                             var getRecentRecord = _iTechnicianShiftDetailsRepository.Table.Where(c => c.UniqueId == timeEntry.LinkId && c.ShiftId == shiftObject.Id).OrderByDescending(a => a.Timestamp).FirstOrDefault();
 
@@ -206,7 +206,7 @@ namespace PRIVILIX.Business.ClientSide
                     //Add and Update Validation
                     if (timeEntry.Action.ToLower() == "add" || timeEntry.Action.ToLower() == "update")
                     {
-                        if (ValidateTimeInAndTimeOut(timeEntry.TimeIn.Value, timeEntry.TimeOut.Value, out msg))
+                        if (timeEntry.TimeIn.HasValue && timeEntry.TimeOut.HasValue && ValidateTimeInAndTimeOut(timeEntry.TimeIn.Value, timeEntry.TimeOut.Value, out msg))
                         {
                             ReturnErrorMessage = ReturnErrorMessage.Append(msg);
                             isValid = false;
