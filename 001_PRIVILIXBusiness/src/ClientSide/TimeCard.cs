@@ -459,10 +459,9 @@ namespace PRIVILIX.Business.ClientSide
 													{
 														timeEntry.Description = "END_ACTIVITY";
 														// ToList() pulls every State 9 detail of the shift
-														// into memory before LastOrDefault. The order is
-														// whatever the database returns, because no OrderBy
-														// is applied.
-														var shiftDetail1 = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shift.Id && x.State == 9).ToList().LastOrDefault();
+														// into memory before LastOrDefault. The details are
+														// ordered by Timestamp, so the latest one is taken.
+														var shiftDetail1 = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shift.Id && x.State == 9).OrderBy(x => x.Timestamp).ToList().LastOrDefault();
 														if (shiftDetail1 != null)
 														{
 															timeEntry.ActivityCodeID = shiftDetail1.ActivityCodeId;
