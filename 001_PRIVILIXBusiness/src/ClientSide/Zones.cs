@@ -153,6 +153,7 @@ namespace PRIVILIX.Business.ClientSide
                             geographyBuilder.AddLine(paths[i][j].Lat, paths[i][j].Lng);
                         }
 
+                        geographyBuilder.AddLine(paths[i][0].Lat, paths[i][0].Lng);
                         geographyBuilder.EndFigure();
                         geographyBuilder.EndGeography();
                     }
@@ -211,6 +212,7 @@ namespace PRIVILIX.Business.ClientSide
             catch (Exception ex)
             {
                 logger.WriteErrorLog(new TextPublishData(ex.Message + ":" + ex.StackTrace));
+                return null;
             }
             return zone;
         }
@@ -539,6 +541,7 @@ namespace PRIVILIX.Business.ClientSide
             catch(Exception ex)
             {
                 logger.WriteErrorLog(new TextPublishData($"{ex.Message}:{ex.StackTrace}"));
+                return null;
             }
             return zipCode;
         }
@@ -824,7 +827,7 @@ namespace PRIVILIX.Business.ClientSide
             {
 
 
-                return _iTechnicianZipCodesRepository.Table.Include(x => x.ZipCode);
+                return _iTechnicianZipCodesRepository.Table.Include(x => x.ZipCode).Where(x => x.TechnicianId == id);
             }
             catch (Exception ex)
             {
