@@ -53,7 +53,7 @@ namespace PRIVILIX.Business
                         var oldDefault = GetDefault(new DocumentDownloadModel
                         {
                             SysObjectKey = document.SysObjectKey,
-                            SysObjectId = document.SysObjectKey
+                            SysObjectId = document.SysObjectId
                         });
                         if (oldDefault != null)
                         {
@@ -88,7 +88,7 @@ namespace PRIVILIX.Business
                     long size = WebOperationContext.Current.IncomingRequest.ContentLength;
                     string contentType = WebOperationContext.Current.IncomingRequest.ContentType;
 
-                    byte[] buff = new byte[Math.Min(0x8000L, size)];
+                    byte[] buff = new byte[size >= 0 ? Math.Min(0x8000L, size) : 0x8000L];
                     MemoryStream ms = new MemoryStream();
 
                     int bytesRead;
@@ -162,7 +162,7 @@ namespace PRIVILIX.Business
                     long size = WebOperationContext.Current.IncomingRequest.ContentLength;
                     string contentType = WebOperationContext.Current.IncomingRequest.ContentType;
 
-                    byte[] buff = new byte[Math.Min(0x8000L, size)];
+                    byte[] buff = new byte[size >= 0 ? Math.Min(0x8000L, size) : 0x8000L];
                     MemoryStream ms = new MemoryStream();
 
                     int bytesRead;
