@@ -117,6 +117,7 @@ namespace PRIVILIX.Business.ServerSide
                     }
                     catch (Exception constraintexc)
                     {
+                        sqlConn.Close();
                     }
                     // Each drop has its own try, so a failure on one table still lets the
                     // remaining drops run. Each is guarded by OBJECT_ID, so running it again when
@@ -600,8 +601,8 @@ namespace PRIVILIX.Business.ServerSide
             // Only shifts with an Open SignIn in the same 30-day window are examined. States 1 and
             // 2 are left out of both passes. A row in state 4, 6, 8 or 10 takes the status of the
             // row before it, and a row in state 3, 5, 7 or 9 takes the status of the row after it,
-            // ordered by Timestamp. For example, with rows A (state 3, Open) and B (state 4,
-            // Submitted), the LAG pass sets B to Open.
+            // within the same shift, ordered by Timestamp. For example, with rows A (state 3, Open)
+            // and B (state 4, Submitted), the LAG pass sets B to Open.
             SqlCommand cmd = new SqlCommand("IF OBJECT_ID('dbo.TechnicianShiftDetails', 'U') IS NOT NULL " +
                                             "BEGIN " +
                                             //taking out the Conflicted shift ids
@@ -610,12 +611,12 @@ namespace PRIVILIX.Business.ServerSide
                                             // Storing Open Activities for all Conflicted Shift Ids
                                             "SELECT ShiftId,TimeCardStatus,Id,Timestamp,Action INTO #conflictedOutActivities FROM [TechnicianShiftDetails] WHERE ShiftId IN(SELECT DISTINCT ShiftId FROM #conflictedShifts) AND State IN(4,6,8,10) " +
                                             //Taking out the list of conflicted entries from Open status till next Clock in entry
-                                            "SELECT ShiftId,Id,Timestamp,State, Action,TimeCardStatus,ISNULL(LAG(TimeCardStatus) OVER ( ORDER BY Timestamp ),TimeCardStatus) as ExpectedTimeCardStatus, " +
-                                            "CASE WHEN ISNULL(LAG(TimeCardStatus) OVER(ORDER BY Timestamp), '') <> ISNULL(TimeCardStatus, '') and State in(4, 6, 8, 10)  THEN '1' ELSE '0' END AS IsUpdateNeeded INTO #conflictedEntries " +
+                                            "SELECT ShiftId,Id,Timestamp,State, Action,TimeCardStatus,ISNULL(LAG(TimeCardStatus) OVER ( PARTITION BY ShiftId ORDER BY Timestamp ),TimeCardStatus) as ExpectedTimeCardStatus, " +
+                                            "CASE WHEN ISNULL(LAG(TimeCardStatus) OVER(PARTITION BY ShiftId ORDER BY Timestamp), '') <> ISNULL(TimeCardStatus, '') and State in(4, 6, 8, 10)  THEN '1' ELSE '0' END AS IsUpdateNeeded INTO #conflictedEntries " +
                                             "FROM[TechnicianShiftDetails] WHERE ShiftId IN(SELECT DISTINCT ShiftId FROM #conflictedShifts) and State not in(1,2) order by Timestamp " +
                                             //Taking out the list of conflicted entries from Open status till next Clock in entry
-                                            "SELECT ShiftId,Id,Timestamp,State, Action,TimeCardStatus, ISNULL(LEAD(TimeCardStatus) OVER ( ORDER BY Timestamp ),TimeCardStatus) as ExpectedTimeCardStatus, " +
-                                            "CASE WHEN ISNULL(LEAD(TimeCardStatus) OVER(ORDER BY Timestamp), '') <> ISNULL(TimeCardStatus, '') and State in(3, 5, 7, 9) THEN '1' ELSE '0' END AS IsUpdateNeeded INTO #conflictedEntriesLEAD " +
+                                            "SELECT ShiftId,Id,Timestamp,State, Action,TimeCardStatus, ISNULL(LEAD(TimeCardStatus) OVER ( PARTITION BY ShiftId ORDER BY Timestamp ),TimeCardStatus) as ExpectedTimeCardStatus, " +
+                                            "CASE WHEN ISNULL(LEAD(TimeCardStatus) OVER(PARTITION BY ShiftId ORDER BY Timestamp), '') <> ISNULL(TimeCardStatus, '') and State in(3, 5, 7, 9) THEN '1' ELSE '0' END AS IsUpdateNeeded INTO #conflictedEntriesLEAD " +
                                             "FROM[TechnicianShiftDetails] WHERE ShiftId IN(SELECT DISTINCT ShiftId FROM #conflictedShifts) and State not in(1,2) order by Timestamp " +
                                             //Clearing rows that does not need update
                                             "delete from #conflictedEntries where IsUpdateNeeded=0 or TimeCardStatus = ExpectedTimeCardStatus delete from #conflictedEntriesLEAD where IsUpdateNeeded=0 or TimeCardStatus = ExpectedTimeCardStatus " +
