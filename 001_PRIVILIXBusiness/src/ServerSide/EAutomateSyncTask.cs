@@ -46,18 +46,19 @@ namespace PRIVILIX.Business.ServerSide
                         ApplicationSetting runDBCorrection = setting.Where(x => x.Name == "RunDatabaseCorrection").FirstOrDefault();
                         if (runDBCorrection != null)
                         {
-                            // Both correction steps share one flag. Once the first step runs it
-                            // sets the flag to "false", so a database below version 111 never
-                            // reaches the time card correction in the same run. Convert.ToDecimal
+                            // Both correction steps share one flag. Its value is read once before
+                            // either step runs, so a database below version 111 also gets the time
+                            // card correction in the same run. Convert.ToDecimal
                             // throws on a non-numeric version, and the catch below swallows that.
-                            if (runDBCorrection.Value.ToLower() == "true" && Convert.ToDecimal(dbVer.Value) < 111)
+                            bool runCorrection = runDBCorrection.Value.ToLower() == "true";
+                            if (runCorrection && Convert.ToDecimal(dbVer.Value) < 111)
                             {
                                 dbIni.DatabaseCorrection();
                                 runDBCorrection.Value = "false";
                                 runDBCorrection.LastUpdatedTimestapm = DateTime.Now.ToString();
                                 ciAs.UpdateApplicationSetting(runDBCorrection);
                             }
-                            if (runDBCorrection.Value.ToLower() == "true" && Convert.ToDecimal(dbVer.Value) < 113)
+                            if (runCorrection && Convert.ToDecimal(dbVer.Value) < 113)
                             {
                                 dbIni.DatabaseCorrection_TimeCard();
                                 runDBCorrection.Value = "false";
