@@ -31,6 +31,7 @@ namespace PRIVILIX.Business.ServerSide
         public readonly bool IOS_ProductionEnvironment;
         public readonly string IOSToken;
         public readonly string IOSTokenCreateDate;
+        private readonly Company sendingCompany;
         public PushNotification(Company company)
         {
             // Null columns become empty strings before decryption, so Decrypt never receives null.
@@ -43,6 +44,7 @@ namespace PRIVILIX.Business.ServerSide
             IOS_ProductionEnvironment = company.IOSProductionEnvironment;
             IOSToken = company.IOSToken == null ? string.Empty : company.IOSToken;
             IOSTokenCreateDate = company.IOSTokenCreateDate == null ? string.Empty : company.IOSTokenCreateDate;
+            sendingCompany = company;
         }
 
         public void SendNotification(int deviceType, string deviceToken, string message, string title, string notificationType, string conversionId = "")
@@ -220,7 +222,7 @@ namespace PRIVILIX.Business.ServerSide
         /// throws and only the error is logged. The NO_TOKEN and NO_TOKEN_DATE sentinels leave the
         /// stored token unchanged.
         /// </summary>
-        private static void UpdateIOSTokenInCompanyTable(string output)
+        private void UpdateIOSTokenInCompanyTable(string output)
         {
             try
             {
@@ -237,9 +239,8 @@ namespace PRIVILIX.Business.ServerSide
                 if (!string.IsNullOrEmpty(token) && !string.IsNullOrEmpty(date) && token != "NO_TOKEN" && date != "NO_TOKEN_DATE")
                 {
                     var ciCompanies = BO.PrivilixObjects.CreateCompaniesObject();
-                    // The token is saved to the first company, whichever company sent the
-                    // notification.
-                    var comapny = ciCompanies.FindFirstOrDefaultCompany();
+                    // The token is saved to the company that sent the notification.
+                    var comapny = sendingCompany;
                     UpdateDeviceConfigurationSettingModel updateDeviceConfigurationSetting = new UpdateDeviceConfigurationSettingModel();
                     updateDeviceConfigurationSetting.IOSToken = token;
                     updateDeviceConfigurationSetting.IOSTokenCreateDate = date;
