@@ -49,13 +49,13 @@ namespace PRIVILIX.Business.SignalR.Hubs.Messaging
                 Timespan = conversationMessage.Timespan
             };
 
-            // A sender id with no technician record leaves tecnician null, and building the name
-            // then throws.
+            // A sender id with no technician record leaves tecnician null, and the name is then
+            // left empty.
             var tecnician = PrivilixObjects.CreateTechniciansObject().GetTechnicianByUserId(userId);
 
             messageSlim.SenderType = sender.UserType;
             messageSlim.SenderId = conversationMessage.Sender;
-            messageSlim.SenderName = $"{tecnician.FirstName} {tecnician.LastName}";
+            messageSlim.SenderName = tecnician != null ? $"{tecnician.FirstName} {tecnician.LastName}" : string.Empty;
             messageSlim.Receipents = receipents;
 
             return messageSlim;
