@@ -36,6 +36,7 @@ namespace PRIVILIX.Business.SignalR
                 if (scServiceCallList != null && scServiceCallList.Count > 0)
                 {
                     scSlim = scServiceCallList.ToList().FirstOrDefault();                  
+                    PrivilixObjects.CreateServiceCallObject().SetHoldCodeValue(scSlim);
                 }
                 var objTech = PrivilixObjects.CreateTechniciansObject();
                 var technician = objTech.FindPrimaryTechnicianByCallId(scSlim.CallNumber_ID);
