@@ -59,6 +59,7 @@ namespace PRIVILIX.Business.TaskProviders
 
                     foreach (var user in items)
                     {
+                        role = string.Empty;
                         var existing = userManager.Users.FirstOrDefault(x => x.UserID == user.UserID);
                         if (existing != null)
                         {
