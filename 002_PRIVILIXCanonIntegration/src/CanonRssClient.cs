@@ -186,7 +186,8 @@ namespace PRIVILIX.CanonIntegration
 
                     var byteFile = await response.Content.ReadAsByteArrayAsync();
 
-                    using (var imageMemoryStream = new System.IO.MemoryStream(byteFile))
+                    // The stream must stay open for the lifetime of the image, so it is not disposed here.
+                    var imageMemoryStream = new System.IO.MemoryStream(byteFile);
                     {
                         canonImage = System.Drawing.Image.FromStream(imageMemoryStream, true, true);
                     }
