@@ -106,7 +106,7 @@ namespace PRIVILIX.CanonIntegration.Ticket
                     var response = await client.GetAsync(ids.DealerGatewayAccountPath);
                     var reg = Registrations(await response.Content.ReadAsStringAsync());
 
-                    return new Tuple<string, string>(GetTicketRegistration(reg), "\n StatusCode: \n" + response.StatusCode.ToString() + "\n RequestMessage: \n" + response.RequestMessage?.ToString());
+                    return new Tuple<string, string>(GetTicketRegistration(reg), "\n StatusCode: \n" + response.StatusCode.ToString() + "\n RequestMessage: \n" + response.RequestMessage?.Method + " " + response.RequestMessage?.RequestUri);
                 }
             }
             catch (Exception ex)
