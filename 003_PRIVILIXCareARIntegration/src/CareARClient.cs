@@ -154,12 +154,12 @@ namespace PRIVILIX.CareARIntegration {
 				}
 
 				if (!string.IsNullOrEmpty(callBackURL)) {
-					// Both forms are built from the callback: percent-encoded for the mobile link
-					// and plain for the desktop query. With no callback, neither query gets
-					// callback parameters.
-					callBackQueryUrl = $"callbackUrl%3D{callBackURL}%26";
+					// Both forms are built from the callback, its '&' and '=' percent-encoded twice
+					// for the nested mobile link and once for the desktop query. With no callback,
+					// neither query gets callback parameters.
+					callBackQueryUrl = $"callbackUrl%3D{callBackURL.Replace("&", "%2526").Replace("=", "%253D")}%26";
 					ifCallBack = $"callbackLabel%3D{applicationType}%26";
-					iOSURLParam = $"&callbackUrl={callBackURL}";
+					iOSURLParam = $"&callbackUrl={callBackURL.Replace("&", "%26").Replace("=", "%3D")}";
 					iOSURL = $"&callbackLabel={applicationType}";
 				} else {
 					callBackURL = string.Empty;
