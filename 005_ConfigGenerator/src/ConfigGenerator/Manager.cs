@@ -40,9 +40,10 @@ namespace ConfigGenerator
             }
             catch (Exception ex)
             {
-                // Exceptions stop here and are not rethrown. ConsoleWriteLine is empty, so a
-                // failed generation ends without any console output.
+                // Exceptions are passed on to the caller. ConsoleWriteLine is empty, so the
+                // message below is not shown.
                 ConsoleWriteLine("\nERROR: " + ex.Message);
+                throw;
             }
         }
     }
