@@ -109,8 +109,7 @@ namespace ConfigGenerator
 
                         // The backup runs only when the value is an explicit "false", in any
                         // letter case. An empty or other value skips the copy. If the copy throws,
-                        // the outer catch skips the remaining arguments, but generation still runs
-                        // with their empty defaults.
+                        // the outer catch skips the remaining arguments and generation does not run.
                         if (!string.IsNullOrEmpty(isNewInstallation) && isNewInstallation.ToLower().Equals("false")) //if it is not a new installation then only copy the existing config file to backup directory
                         {
                             //Copy the the current version of config file to config backup directory
@@ -331,10 +330,11 @@ namespace ConfigGenerator
             }
             catch (Exception ex)
             {
-                // Errors while reading arguments are logged, and generation still proceeds with
-                // the values parsed up to that point.
+                // Errors while reading arguments are logged, and generation does not run with
+                // partially parsed values.
                 ConsoleWriteLine("\nERROR: " + ex.Message);
                 logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" nERROR : " + ex.Message));
+                return;
             }
 
             Manager.StartGeneration(OutputFilesPath,
