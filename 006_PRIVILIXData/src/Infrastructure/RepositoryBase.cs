@@ -255,10 +255,10 @@ namespace PRIVILIX.Data.Infrastructure
                 {
 
                     // Attach throws when another instance with the same key is already tracked;
-                    // that exception is discarded, and SaveChanges below still runs.
+                    // that exception reaches the caller, and SaveChanges below does not run.
                     Entities.Attach(entity);
                     Entities.Remove(entity);
-                } catch (Exception) { }
+                } catch (Exception) { throw; }
 
                 // Update the database.
                 _context.SaveChanges();
@@ -327,11 +327,11 @@ namespace PRIVILIX.Data.Infrastructure
         public virtual void DeleteAll()
         {
             // EntitySetName throws unless a subclass overrides it; that exception is raised in the
-            // inner try and discarded.
+            // inner try and passed on to the caller.
             try
             {
                 // Delete all entities in the table.
-                try { _context.Database.ExecuteSqlCommand("TRUNCATE TABLE [" + EntitySetName.Replace("]", "]]") + "]"); } catch { }
+                try { _context.Database.ExecuteSqlCommand("TRUNCATE TABLE [" + EntitySetName.Replace("]", "]]") + "]"); } catch { throw; }
 
                 // Update the database.
                 _context.SaveChanges();
