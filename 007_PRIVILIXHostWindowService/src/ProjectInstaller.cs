@@ -357,9 +357,14 @@ namespace PRIVILIX.HostWindowService
 
                     ServiceController pSC = new ServiceController(ServiceName);
                     pSC.Start();
-                    // There is no timeout, so the installer blocks until the service reports
-                    // Running or an exception is thrown.
-                    pSC.WaitForStatus(ServiceControllerStatus.Running);
+                    // The installer waits while the service reports StartPending, and stops
+                    // waiting once it reaches Running or stops.
+                    pSC.Refresh();
+                    while (pSC.Status == ServiceControllerStatus.StartPending)
+                    {
+                        System.Threading.Thread.Sleep(250);
+                        pSC.Refresh();
+                    }
 
                     pWriter.WriteLine(string.Format("StartService - Service started at {0}", DateTime.Now));
                 }
