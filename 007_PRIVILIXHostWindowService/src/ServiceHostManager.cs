@@ -96,7 +96,7 @@ namespace PRIVILIX.HostWindowService
 
                 if (IsSecureHosting)
                 {
-                    serviceHost.Description.Behaviors.Add(new ServiceMetadataBehavior { HttpGetEnabled = true, HttpsGetEnabled = true });
+                    serviceHost.Description.Behaviors.Add(new ServiceMetadataBehavior { HttpGetEnabled = false, HttpsGetEnabled = true });
                     // Principal permission checks are off, so access control is left to the
                     // operation-level authorizer added below.
                     serviceHost.Authorization.PrincipalPermissionMode = PrincipalPermissionMode.None;
@@ -160,8 +160,8 @@ namespace PRIVILIX.HostWindowService
         }
 
         /// <summary>
-        /// Any exception from Run is logged and the method calls itself again at once, with no
-        /// delay or attempt limit.
+        /// Any exception from Run is logged and the method is started again on a new task after a
+        /// pause, with no attempt limit.
         /// </summary>
         private static void StartTheSync()
         {
@@ -173,7 +173,7 @@ namespace PRIVILIX.HostWindowService
             catch (Exception ex)
             {
                 logger.WriteInfoLog(new TextPublishData("S18+ - EAutomateSyncTask Error " + ex.Message));
-                StartTheSync();
+                Task.Delay(TimeSpan.FromSeconds(30)).ContinueWith(_ => StartTheSync());
             }
 
         }
@@ -196,9 +196,9 @@ namespace PRIVILIX.HostWindowService
             {
 
                 logger.WriteInfoLog(new TextPublishData("S18+ - StartTheDatabaseMigration Error " + ex.Message));
-                // Retries immediately by recursion until a query succeeds, so an unreachable
-                // database keeps this task looping.
-                StartTheDatabaseMigration();
+                // Retries after a pause on a new task until a query succeeds, so an unreachable
+                // database keeps this retrying.
+                Task.Delay(TimeSpan.FromSeconds(30)).ContinueWith(_ => StartTheDatabaseMigration());
             }
         }
 
@@ -262,7 +262,7 @@ namespace PRIVILIX.HostWindowService
                 {
                     // Passed lowercased because GetCertificateStore compares it against lowercased
                     // certutil output.
-                    string certificateStore = FindCertificateStoreName(directoryPath, certificate.Thumbprint.ToLower());
+                    string certificateStore = FindCertificateStoreName(directoryPath, certificate.Thumbprint.ToLower()).Trim();
 
                     if (!string.IsNullOrEmpty(certificateStore))
                     {
