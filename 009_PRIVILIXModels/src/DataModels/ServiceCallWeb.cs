@@ -14,8 +14,8 @@ namespace PRIVILIX.Models.DataModels
         public Guid Id { get; set; }
 
         /// <summary>
-        /// Assigning null throws. EstStartDate.Value throws InvalidOperationException when the call
-        /// has no estimated start date.
+        /// Assigning null throws. EstStartDateOffset keeps its default value when the call has no
+        /// estimated start date.
         /// </summary>
         public ServiceCall ServiceCall
         {
@@ -52,7 +52,8 @@ namespace PRIVILIX.Models.DataModels
                 SerialNumber = value.EquipmentSerialNumber;
                 ProblemDescription = value.ProblemDescription;
                 EstStartDate = value.EstStartDate;
-                EstStartDateOffset = value.EstStartDate.Value.GetDatetimewithOffset(value.ServerTimeZone);
+                if (value.EstStartDate.HasValue)
+                    EstStartDateOffset = value.EstStartDate.Value.GetDatetimewithOffset(value.ServerTimeZone);
                 DueDate = value.DueDate;
                 DueDateOffset = value.DueDate.GetDatetimewithOffset(value.ServerTimeZone);
             }
