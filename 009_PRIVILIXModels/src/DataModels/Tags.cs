@@ -28,8 +28,9 @@ namespace PRIVILIX.Models.DataModels
         [DataMember]
         public Guid? Id { get; set; }
         /// <summary>
-        /// Not a DataMember, so the data contract serializer neither sends nor reads the tag text.
+        /// A DataMember, so the data contract serializer sends and reads the tag text.
         /// </summary>
+        [DataMember]
         public string Tag { get; set; }
         [DataMember]
         public Guid ChannelId { get; set; }
@@ -41,8 +42,9 @@ namespace PRIVILIX.Models.DataModels
         [DataMember]
         public Guid? Id { get; set; }
         /// <summary>
-        /// Not a DataMember, so the data contract serializer neither sends nor reads the tag text.
+        /// A DataMember, so the data contract serializer sends and reads the tag text.
         /// </summary>
+        [DataMember]
         public string Tag { get; set; }
         [DataMember]
         public Guid ConversationId { get; set; }
