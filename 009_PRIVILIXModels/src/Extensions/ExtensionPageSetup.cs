@@ -60,6 +60,7 @@ namespace PRIVILIX.Models.Extensions
                 // The 100-character cap applies after escaping. The caller gets the changed text
                 // back through ref.
                 searchText = !String.IsNullOrEmpty(searchText) && searchText.Length > 100 ? searchText.Substring(0, 100) : searchText;
+                if ((searchText.Split('\'').Length - 1) % 2 != 0) { searchText = searchText.Substring(0, searchText.Length - 1); }
                 // Products are taken in double so the comparisons with int.MaxValue cannot
                 // themselves overflow.
                 var pageSetulPaginationTotalRows = (double)pageSize * pageSize;
