@@ -56,10 +56,10 @@ namespace PRIVILIX.Models.InternalModels
                 return Math.Round(Math.Max(Hours - RegularHours, 0), 2);
             }
             // Setter exists so the serializer can read the member back; it discards the value, but
-            // a payload carrying 0 for overtime still throws here.
+            // a payload carrying a negative overtime still throws here.
             set
             { 
-               if(value <= 0)
+               if(value < 0)
                     throw 
                         new ArgumentOutOfRangeException(paramName: nameof(value));
             }
@@ -114,11 +114,11 @@ namespace PRIVILIX.Models.InternalModels
             {
                 return Math.Round(Math.Max(Hours - RegularHours, 0), 2);
             }
-            // Value is discarded, so overtime always follows Hours; a payload with 0 here throws
-            // during deserialization.
+            // Value is discarded, so overtime always follows Hours; a payload with a negative value
+            // here throws during deserialization.
             set
             {
-                if (value <= 0)
+                if (value < 0)
                     throw
                         new ArgumentOutOfRangeException(paramName: nameof(value));
             }
@@ -217,11 +217,11 @@ namespace PRIVILIX.Models.InternalModels
             {
                 return Math.Round(Math.Max(SumHours - RegularHours, 0), 2);
             }
-            // Value is discarded; a payload carrying 0 throws, so clients must not send a zero
-            // threshold.
+            // Value is discarded; a payload carrying a negative value throws, so clients must not
+            // send a negative threshold.
             set
             {
-                if (value <= 0)
+                if (value < 0)
                     throw
                         new ArgumentOutOfRangeException(paramName: nameof(value));
             }
