@@ -84,7 +84,7 @@ namespace AltaZo.Repository
             // Only absences that cover the current database time are returned, and both ends of
             // the range count. The timestamps are cast to text, so the model receives strings for
             // LastUpdate and CreatedDate.
-            var Query = @"SELECT av.UnavailableHistoryID, av.AgentID, av.UnavailableFrom, av.UnavailableTo, av.Description, Cast(av.LastUpdate as nvarchar(max)) as LastUpdate, Cast(av.CreateDate as nvarchar(max)) as CreatedDate, IsNull(av.BackupTechnicianID, 0), Cast(av.ActivityCodeID as varchar(10))as ActivityCodeID, a.AgentNumber  FROM SHAgentUnavailableHistory av  LEFT JOIN SHAgents a ON a.AgentID = av.BackupTechnicianID where av.UnavailableFrom <= GetDate() And  av.UnavailableTo >= GetDate()";
+            var Query = @"SELECT av.UnavailableHistoryID, av.AgentID, av.UnavailableFrom, av.UnavailableTo, av.Description, Cast(av.LastUpdate as nvarchar(max)) as LastUpdate, Cast(av.CreateDate as nvarchar(max)) as CreatedDate, IsNull(av.BackupTechnicianID, 0) as BackupTechnicianID, Cast(av.ActivityCodeID as varchar(10))as ActivityCodeID, a.AgentNumber  FROM SHAgentUnavailableHistory av  LEFT JOIN SHAgents a ON a.AgentID = av.BackupTechnicianID where av.UnavailableFrom <= GetDate() And  av.UnavailableTo >= GetDate()";
             return _ent.Database.SqlQuery<AgentUnavailableHistory>(Query).ToList();
         }
         public List<SalesRep> GetSalesRep()
