@@ -23,7 +23,7 @@ using PRIVILIX.Common.Logger;
 namespace AltaZo.Repository
 {
     /// <summary>
-    /// Reads and writes time-card data through one shared entity context. Several methods dispose
+    /// Reads and writes time-card data through one shared entity context. Several methods close
     /// its connection when they finish, and later calls on the same instance rely on it being
     /// reopened.
     /// </summary>
@@ -406,7 +406,7 @@ namespace AltaZo.Repository
 
                 // The format of the window bounds depends on the EnvironmentCode setting. Any code
                 // containing "uk", in any case, uses the helper format. Every other code uses
-                // DateTime.ToString, which follows the current culture. The string must be one the
+                // the sortable ISO 8601 pattern, which does not depend on culture. The string must be one the
                 // database server can parse, because it is inserted into the quoted '@DayStart'
                 // and '@DayEnd' literals.
                 var businessUnitValue = AppSettings.GetAppSettingFromConfig("EnvironmentCode", "");
@@ -416,7 +416,7 @@ namespace AltaZo.Repository
                     query = query.Replace("@DayStart", startDate.GetFormattedDateTimeValue());
                 }
                 else
-                { query = query.Replace("@DayStart", startDate.ToString()); }
+                { query = query.Replace("@DayStart", startDate.ToString("s")); }
 
 
 
@@ -430,7 +430,7 @@ namespace AltaZo.Repository
                     query = query.Replace("@DayEnd", endDate.GetFormattedDateTimeValue());
                 }
                 else
-                { query = query.Replace("@DayEnd", endDate.ToString()); }
+                { query = query.Replace("@DayEnd", endDate.ToString("s")); }
 
                 prTimeCardEntries = _ent.Database.SqlQuery<TimeEntry>(query).ToList();
                 // The window is logged only after a successful query. A failing query rethrows
@@ -672,9 +672,9 @@ namespace AltaZo.Repository
                                   Drop table #tempTimeCard  ";
                     query.Append(selectTempTimeCard);
                     var queryText = query.ToString();
-                    // Disposing this using block disposes the context's own connection, not a
-                    // separate one.
-                    using (DbConnection connection = _ent.Database.Connection)
+                    // This is the context's own connection, not a separate one, so it is only
+                    // closed here and stays usable for later calls.
+                    DbConnection connection = _ent.Database.Connection;
                     {
                         connection.Open();
 
@@ -835,7 +835,7 @@ namespace AltaZo.Repository
 
 
                 var queryText = query.ToString();
-                using (DbConnection connection = _ent.Database.Connection)
+                DbConnection connection = _ent.Database.Connection;
                 {
                     connection.Open();
 
@@ -940,7 +940,7 @@ namespace AltaZo.Repository
                 DleteQuery = DleteQuery.Replace("@prTimeCardIds", safeTimeCardIds);
 
 
-                using (DbConnection connection = _ent.Database.Connection)
+                DbConnection connection = _ent.Database.Connection;
                 {
                     connection.Open();
 
