@@ -194,8 +194,8 @@ namespace AltaZo.Repository
                   "WHERE ReportLaborID = @0",
                   new SqlParameter("@0", labor.ReportLaborID),
                   new SqlParameter("@1", (object)(activityCodeId ?? 3)),
-                  new SqlParameter("@2", labor.ArrivalDate),
-                  new SqlParameter("@3", labor.DispatchDate),
+                  new SqlParameter("@2", (object)labor.ArrivalDate ?? DBNull.Value),
+                  new SqlParameter("@3", (object)labor.DispatchDate ?? DBNull.Value),
                   new SqlParameter("@4", strbeginOdometer),
                   new SqlParameter("@5", strendOdometer));
                 logger.WriteInfoLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData("DepartCall labor updated successfully"));
@@ -255,7 +255,7 @@ namespace AltaZo.Repository
 
                             UPDATE SCQReportLabors SET DispatchID = NULL WHERE DispatchID = @dispatchId;
 
-                            DELETE FROM SCDispatches WHERE TechnicianID = @technicianId;
+                            DELETE FROM SCDispatches WHERE TechnicianID = @technicianId AND CallID = @callId;
 
                             UPDATE SCCalls SET Status = 'OKB ', CloseDate = @departDateTime, Notes = @notes, LastUpdate=getdate(), CallTypeID = CASE WHEN @callTypeId = 0 THEN CallTypeID ELSE @callTypeId END, PriorityID = CASE WHEN @priorityId = 0 THEN PriorityID ELSE @priorityId END, EstDuration = CASE WHEN @estDuration = 0 THEN EstDuration ELSE @estDuration END, UpdatorID = @user, Dispatched=@dispatchCount WHERE CallID = @callId
 
@@ -265,7 +265,7 @@ namespace AltaZo.Repository
                 var wsTechnicianId = new SqlParameter { ParameterName = "@technicianId", SqlDbType = SqlDbType.Int, Value = technicianId };
                 var wsCallId = new SqlParameter { ParameterName = "@callId", SqlDbType = SqlDbType.Int, Value = callId };
                 var wsDepartDateTime = new SqlParameter { ParameterName = "@departDateTime", Value = dateTime };
-                var wsNotes = new SqlParameter { ParameterName = "@notes", SqlDbType = SqlDbType.VarChar, Value = notes };
+                var wsNotes = new SqlParameter { ParameterName = "@notes", SqlDbType = SqlDbType.VarChar, Value = (object)notes ?? DBNull.Value };
                 var wsCallTypeId = new SqlParameter { ParameterName = "@callTypeId", SqlDbType = SqlDbType.Int, Value = callTypeId };
                 var wsPriorityId = new SqlParameter { ParameterName = "@priorityId", SqlDbType = SqlDbType.Int, Value = priorityId };
                 var wsExtimatedTime = new SqlParameter { ParameterName = "@estDuration", SqlDbType = SqlDbType.Int, Value = estDuration };
