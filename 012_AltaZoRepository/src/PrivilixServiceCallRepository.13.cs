@@ -37,7 +37,7 @@ namespace AltaZo.Repository
                 serviceCallSlim.ServiceCall = servicecall;
                 List<Labor> LaborsList = GetServiceCallLaborsForPdf(servicecall.CallId);
                 List<Technician> Techniciaonlist = GetTechnicians(servicecall.CallId);
-                int? SAgentId = _ent.SCQReports.FirstOrDefault(x => x.CallID == servicecall.CallId).SalesRepID;
+                int? SAgentId = _ent.SCQReports.FirstOrDefault(x => x.CallID == servicecall.CallId)?.SalesRepID;
                 if (SAgentId != null)
                 {
                     var shagent = _ent.ShAgents.ToList().Where(x => x.AgentID == SAgentId).FirstOrDefault();
@@ -186,10 +186,10 @@ namespace AltaZo.Repository
                         string networkFilePath = $"{szFilePath}\\{FileName}_{dbFileLink.DBFile.DBFileID}_{fileRev}{extension}";
 
                         esnUploadModel.DBFileHeaderID = dbFileLink.DBFileHeaderID;
-                        esnUploadModel.NumAttachments = newFileHeader.NumAttachments;
-                        esnUploadModel.Description = newFileHeader.Description;
-                        esnUploadModel.DBFileLinkTypeID = newFileHeader.DBFileLinkTypeID;
-                        esnUploadModel.LinkID = newFileHeader.LinkID;
+                        esnUploadModel.NumAttachments = dbFileLink.DBFileHeader.NumAttachments;
+                        esnUploadModel.Description = dbFileLink.DBFileHeader.Description;
+                        esnUploadModel.DBFileLinkTypeID = dbFileLink.DBFileHeader.DBFileLinkTypeID;
+                        esnUploadModel.LinkID = dbFileLink.DBFileHeader.LinkID;
                         esnUploadModel.PdfFilePath = networkFilePath;
                         esnUploadModel.DBFileLinksId = dbFileLink.DBFileLinkID;
                         esnUploadModel.DBFilesId = dbFileLink.DBFileID;
@@ -293,7 +293,7 @@ namespace AltaZo.Repository
 
         private string GetServiceCallSummaryHtml(ServiceCallSlim serviceCallSlim, StatusChangeModel statusChangeModel)
         {
-            string SignatureHtml = "<img src=\"data:image/png;base64," + statusChangeModel.FileContentBase64 + "\" width=\"200\">";
+            string SignatureHtml = "<img src=\"data:image/png;base64," + System.Net.WebUtility.HtmlEncode(statusChangeModel.FileContentBase64) + "\" width=\"200\">";
             string TargetDateTimeFromat = "MM/dd/yyyy hh:mm tt";
             Dictionary<string, string> contantvalues = new Dictionary<string, string>();
             contantvalues.Add("rootURL", AppDomain.CurrentDomain.BaseDirectory + "PDFGenerator//Template//");
@@ -302,8 +302,8 @@ namespace AltaZo.Repository
             contantvalues.Add("Customer", serviceCallSlim.CustomerName ?? string.Empty);
             contantvalues.Add("Address", serviceCallSlim.CustomerAddress + serviceCallSlim.CustomerCity + serviceCallSlim.CustomerState + "," + serviceCallSlim.CustomerZip);
             contantvalues.Add("Requested By", serviceCallSlim.Caller ?? string.Empty);
-            contantvalues.Add("Request Received", DateTime.Parse(serviceCallSlim.CallDate).ToString(TargetDateTimeFromat) ?? string.Empty);
-            contantvalues.Add("Due", DateTime.Parse(serviceCallSlim.Duetime).ToString(TargetDateTimeFromat) ?? string.Empty);
+            contantvalues.Add("Request Received", string.IsNullOrEmpty(serviceCallSlim.CallDate) ? string.Empty : DateTime.Parse(serviceCallSlim.CallDate).ToString(TargetDateTimeFromat) ?? string.Empty);
+            contantvalues.Add("Due", string.IsNullOrEmpty(serviceCallSlim.Duetime) ? string.Empty : DateTime.Parse(serviceCallSlim.Duetime).ToString(TargetDateTimeFromat) ?? string.Empty);
             contantvalues.Add("PO Number", serviceCallSlim.PoNumber ?? string.Empty);
             contantvalues.Add("Problem Description", serviceCallSlim.Description ?? string.Empty);
             contantvalues.Add("Sales Rep", serviceCallSlim.SalesRep ?? string.Empty);
@@ -427,7 +427,7 @@ namespace AltaZo.Repository
 
             string sql1 = GetServiceCallsQuerySQL(null, null, null, equipmentId, null, true);
             sql1 = sql1 + "select * from #tblServiceCall order by DateReceived desc";
-            using (var command = _ent.Database.Connection)
+            var command = _ent.Database.Connection;
             {
                 command.Open();
                 var comman = command.CreateCommand();
@@ -470,7 +470,7 @@ namespace AltaZo.Repository
             List<ServiceCallSummary> serviceCallSummaryList = new List<ServiceCallSummary>();
 
             string sql = GetServiceCallsSummaryQuerySQL(technicianId, activeCodes, null, null, callId);
-            using (var command = _ent.Database.Connection)
+            var command = _ent.Database.Connection;
             {
                 command.Open();
                 var comman = command.CreateCommand();
