@@ -441,9 +441,10 @@ namespace AltaZo.Repository
 
                             update #tblServiceCall set PMLastDate = null, PMLastDisplay = 0.00
 
-                            update #tblServiceCall 
+                            update tsc 
                             set PMLastDate = c.Date, PMLastDisplay = ISNULL(rmr.Display, qrmr.Display)
-                            FROM #LastPMCallIdTbl tblSC WITH(NOLOCK)
+                            FROM #tblServiceCall tsc
+                            INNER JOIN #LastPMCallIdTbl tblSC WITH(NOLOCK) ON tblSC.CallID = tsc.CallId
                             INNER JOIN SCEquipments e WITH(NOLOCK) ON e.EquipmentID = tblSC.EquipmentID
                             INNER JOIN MTMeters m WITH(NOLOCK) ON e.DefaultMeterID = m.MeterID
                             INNER JOIN SCCalls c WITH(NOLOCK) ON c.CallID = tblSC.LastPMCallId
