@@ -162,7 +162,7 @@ namespace AltaZo.Repository
                 // to be replaced with column names before execution. Left as a literal, it would
                 // not sort by any column.
                 sqlquery = sqlquery.Replace("@serviceCallOrderBy",serviceCallOrderBy);
-                using (var result = _ent.Database.Connection)  
+                var result = _ent.Database.Connection;
                 {  
                     result.Open();
                     DbCommand cmd = result.CreateCommand();  
@@ -268,11 +268,10 @@ namespace AltaZo.Repository
                     finally
                     {
                         // The transaction is ended in finally, so it closes on both success and
-                        // failure. Closing and disposing the shared context connection here means
-                        // the context has to reopen it on its next use.
+                        // failure. Closing the shared context connection here means the context
+                        // has to reopen it on its next use.
                         transaction.End();
                         result.Close();
-                        result.Dispose();
                         GC.Collect();
                     }
                 }
