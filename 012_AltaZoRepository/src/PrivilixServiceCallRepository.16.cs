@@ -72,7 +72,7 @@ namespace AltaZo.Repository
 
 
             List<ServiceCallSlim> data;
-            using (var conn = _ent.Database.Connection)
+            var conn = _ent.Database.Connection;
             {
                 conn.Open();
 
@@ -111,7 +111,6 @@ namespace AltaZo.Repository
                 finally
                 {
                     conn.Close();
-                    conn.Dispose();
                     GC.Collect();
                 }
             }
@@ -207,6 +206,8 @@ namespace AltaZo.Repository
 			 scc.Date as DateReceived,
              scc.CallId as CallId,
 			 scc.CallNumber,
+			 scc.CallOrder,
+			 IsNull(scc.CloseDate, scr.CloseDate) as CloseDate,
 			 IsNull(scct.CallTypeID,0) as CallTypeId, 
 			 scct.Description as CallType,
 			 scc.Description as ProblemDescription,
@@ -278,6 +279,7 @@ namespace AltaZo.Repository
                             left join CMContacts cmc WITH(NOLOCK) on scc.CallerContactID = cmc.ContactID
 							left join SCPriorities scp WITH(NOLOCK) on scc.PriorityID = scp.PriorityID
                             left join ShOnHoldCodes sohc WITH(NOLOCK) on scc.OnHoldCodeID = sohc.OnHoldCodeID
+                            outer apply (select top 1 CloseDate from SCReports WITH(NOLOCK) where CallID = scc.CallID order by ReportID desc) scr
                             where sccst.TypeID In (activeCodesString)
                             order by @OrderBy          
 ";
@@ -379,7 +381,7 @@ namespace AltaZo.Repository
 
 
             sqlString = sqlString.Replace("@technicianId", technicianId.ToString());
-            using (var conn = _ent.Database.Connection)
+            var conn = _ent.Database.Connection;
             {
                 try
                 {
@@ -476,7 +478,7 @@ namespace AltaZo.Repository
                 Value = pageTake
             });
 
-            using (var conn = _ent.Database.Connection)
+            var conn = _ent.Database.Connection;
             {
                 try
                 {
