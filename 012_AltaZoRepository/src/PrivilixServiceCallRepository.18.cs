@@ -53,7 +53,7 @@ namespace AltaZo.Repository
                 // CreatedDate keeps its offset when parsed and is then moved to UTC. For example,
                 // 10:00 +02:00 becomes 08:00 UTC before it is shifted into the call's zone.
                 DateTime? dateUpdated = string.IsNullOrEmpty(serviceCallNotes.CreatedDate) ? (DateTime?)null : DateTimeOffset.Parse(serviceCallNotes.CreatedDate).UtcDateTime;
-                DateTime ModifiedDate = AdjustDateTime(serviceCallNotes.CallID, dateUpdated.Value);
+                DateTime ModifiedDate = AdjustDateTime(serviceCallNotes.CallID, dateUpdated ?? DateTime.UtcNow);
                 // The cast to int? makes an unknown CallID give null instead of 0.
                 serviceCallNotes.NoteID = _ent.SCCalls.Where(t => t.CallID == serviceCallNotes.CallID).Select(t => (int?)t.NoteID).FirstOrDefault();
                 // Both a null and a zero NoteID mean the call has no note container yet.
@@ -102,7 +102,7 @@ namespace AltaZo.Repository
             {
                 SetDatabaseTimeZone(serviceCallNotes.CallID);
                 DateTime? dateUpdated = string.IsNullOrEmpty(serviceCallNotes.CreatedDate) ? (DateTime?)null : DateTimeOffset.Parse(serviceCallNotes.CreatedDate).UtcDateTime;
-                DateTime ModifiedDate = AdjustDateTime(serviceCallNotes.CallID, dateUpdated.Value);
+                DateTime ModifiedDate = AdjustDateTime(serviceCallNotes.CallID, dateUpdated ?? DateTime.UtcNow);
                 // A missing call, or a work-order ID of 0, leaves woId at 0 and skips the
                 // container lookup. In that case NoteID keeps whatever value the caller sent.
                 woId = _ent.SCCalls.Where(t => t.CallID == serviceCallNotes.CallID).Select(t => (int)t.WorkOrderID).FirstOrDefault();
