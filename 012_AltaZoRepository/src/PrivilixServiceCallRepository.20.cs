@@ -267,7 +267,7 @@ namespace AltaZo.Repository
                 query = query.Replace("@lastUpdate", lastUpdateDateTime.ToString("yyyy-MM-ddTHH:mm:ss.fff"));
             }
 
-            using (DbConnection conn = _ent.Database.Connection)
+            DbConnection conn = _ent.Database.Connection;
             {
                 conn.Open();
                 DbCommand cmd = conn.CreateCommand();
@@ -309,21 +309,18 @@ namespace AltaZo.Repository
 
                         otrRequest = null;
                         conn.Close();
-                        conn.Dispose();
                     }
                 }
                 catch (Exception ex)
                 {
                     transaction.CaptureException(ex);
                     conn.Close();
-                    conn.Dispose();
                     throw ex;
                 }
                 finally
                 {
                     transaction.End();
                     conn.Close();
-                    conn.Dispose();
                     GC.Collect();
                 }
             }
