@@ -164,7 +164,7 @@ namespace AltaZo.Repository
                 query = query.Replace("@currentTechID", currentTechID.ToString());
                 query = query.Replace("@permittedWareHouseIds", safeWareHouseIds);
 
-                using (var connection = _ent.Database.Connection)
+                var connection = _ent.Database.Connection;
                 {
                     connection.Open();
                     var command = connection.CreateCommand();
