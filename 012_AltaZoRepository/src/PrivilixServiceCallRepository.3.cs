@@ -263,7 +263,7 @@ GROUP BY dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item";
 
 Select SUM(ISNULL(dertbl.AvailableQty,0)) as AvailableQty,dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item
 from(
-SELECT distinct itemWarehouses.OnHandQty - itemWarehouses.Allocated AS AvailableQty, items.DefaultPrice, items.Description, items.ItemID, items.Item
+SELECT distinct itemWarehouses.WarehouseID, (CASE WHEN tech.TechnicianID IS NULL THEN 0 ELSE itemWarehouses.OnHandQty - itemWarehouses.Allocated END) AS AvailableQty, items.DefaultPrice, items.Description, items.ItemID, items.Item
 FROM ICItems items
 LEFT JOIN ICItemWarehouses  itemWarehouses ON itemWarehouses.ItemID = items.ItemID
 LEFT JOIN ICWarehouses W ON W.WarehouseID = itemWarehouses.WarehouseID
@@ -308,7 +308,7 @@ drop table #tempItems ";
 
 Select SUM(ISNULL(dertbl.AvailableQty,0)) as AvailableQty,dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item,ISNULL(dertbl.TechnicianID,0) as TechnicianID,ISNULL(dertbl.BinID,0) as BinID
 from(
-SELECT distinct itemWarehouses.OnHandQty - itemWarehouses.Allocated AS AvailableQty, items.DefaultPrice, items.Description, items.ItemID, items.Item,tech.TechnicianID,tech.BinID
+SELECT distinct itemWarehouses.WarehouseID, itemWarehouses.OnHandQty - itemWarehouses.Allocated AS AvailableQty, items.DefaultPrice, items.Description, items.ItemID, items.Item,tech.TechnicianID,tech.BinID
 FROM ICItems items
 LEFT JOIN ICItemWarehouses  itemWarehouses ON itemWarehouses.ItemID = items.ItemID
 LEFT JOIN ICWarehouses W ON W.WarehouseID = itemWarehouses.WarehouseID
