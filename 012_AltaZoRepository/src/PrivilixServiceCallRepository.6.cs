@@ -72,7 +72,7 @@ namespace AltaZo.Repository
                    .[IPAddress] AS [IPAddress], [Project1] 
                    .[LastUpdate] AS [LastUpdate], [Project1] 
                    .[RequireMeteronServiceCalls] AS [RequireMeteronServiceCalls] , Isnull([Project1] 
-                   .[CustomerNumber_ID],0) AS [CustomerNumber_ID]  , [Project1] 
+                   .[CustomerNumber_ID],0) AS [CustCustomerNumber_ID]  , [Project1] 
                    .[CustomerName] AS [CustomerName]  , [Project1] 
                    .[CustAddress] AS [CustAddress]  , [Project1] 
                    .[CustCity] AS [CustCity]  , [Project1] 
@@ -218,9 +218,9 @@ namespace AltaZo.Repository
                 query = query.Replace("@serialNumber", serialNumber);
                 query = query.Replace("@pageNumber", pageNumber.ToString());
                 query = query.Replace("@pageSize", pageSize.ToString());
-                // The connection is taken from the context _ent, and the using block disposes it
+                // The connection is taken from the context _ent, and it is closed
                 // when the query is done.
-                using (var connection = _ent.Database.Connection)
+                var connection = _ent.Database.Connection;
                 {
                     connection.Open();
                     var command = connection.CreateCommand();
@@ -252,7 +252,7 @@ namespace AltaZo.Repository
                                 // missing match arrives as 0.
                                 PRIVILIX.Models.DataModels.Customer customer = new PRIVILIX.Models.DataModels.Customer()
                                 {
-                                    CustomerNumber_ID = row.Field<int>("CustomerNumber_ID"),
+                                    CustomerNumber_ID = row.Field<int>("CustCustomerNumber_ID"),
                                     CustomerNumber_Code = row.Field<string>("CustomerNumber_Code"),
                                     CustomerName = row.Field<string>("CustomerName"),
                                     Address = row.Field<string>("CustAddress"),
@@ -292,7 +292,7 @@ namespace AltaZo.Repository
                                     Zip = row.Field<string>("Zip"),
                                     Country = row.Field<string>("Country"),
                                     Location = row.Field<string>("Location"),
-                                    TechnicianNumber_ID = row.Field<int>("TechnicianNumber_ID"),
+                                    TechnicianNumber_ID = row.Field<int?>("TechnicianNumber_ID") ?? 0,
                                     TechnicianNumber_Code = row.Field<string>("TechnicianNumber_Code"),
                                     Remarks = row.Field<string>("Remarks"),
                                     Active = row.Field<bool>("Active"),
@@ -315,6 +315,10 @@ namespace AltaZo.Repository
                     catch (Exception ex)
                     {
                         throw ex;
+                    }
+                    finally
+                    {
+                        connection.Close();
                     }
 
                 }
