@@ -77,7 +77,7 @@ namespace AltaZo.Repository
                    .[IPAddress] AS [IPAddress], [Project1] 
                    .[LastUpdate] AS [LastUpdate], [Project1] 
                    .[RequireMeteronServiceCalls] AS [RequireMeteronServiceCalls] , Isnull([Project1] 
-                   .[CustomerNumber_ID],0) AS [CustomerNumber_ID]  , [Project1] 
+                   .[CustomerNumber_ID],0) AS [CustNumber_ID]  , [Project1] 
                    .[CustomerName] AS [CustomerName]  , [Project1] 
                    .[CustAddress] AS [CustAddress]  , [Project1] 
                    .[CustCity] AS [CustCity]  , [Project1] 
@@ -222,7 +222,7 @@ namespace AltaZo.Repository
 
                 // The connection comes from the Entity Framework context and is opened directly,
                 // so the query bypasses the entity model and maps columns by hand.
-                using (var conn = _ent.Database.Connection)
+                var conn = _ent.Database.Connection;
                 {
                     conn.Open();
                     var command = conn.CreateCommand();
@@ -253,7 +253,7 @@ namespace AltaZo.Repository
                                 // Field<int> and Field<bool> throw on DBNull. Every column read as
                                 // int or bool must therefore be non-null in the result, either
                                 // through Isnull in the query or by the data itself.
-                                customer.CustomerNumber_ID = ((System.Data.DataRow)row).Field<int>("CustomerNumber_ID");
+                                customer.CustomerNumber_ID = ((System.Data.DataRow)row).Field<int>("CustNumber_ID");
                                 customer.CustomerNumber_Code = ((System.Data.DataRow)row).Field<string>("CustomerNumber_Code");
                                 customer.CustomerName = ((System.Data.DataRow)row).Field<string>("CustomerName");
                                 customer.Address = ((System.Data.DataRow)row).Field<string>("CustAddress");
@@ -290,7 +290,7 @@ namespace AltaZo.Repository
                                     Zip = ((System.Data.DataRow)row).Field<string>("Zip"),
                                     Country = ((System.Data.DataRow)row).Field<string>("Country"),
                                     Location = ((System.Data.DataRow)row).Field<string>("Location"),
-                                    TechnicianNumber_ID = ((System.Data.DataRow)row).Field<int>("TechnicianNumber_ID"),
+                                    TechnicianNumber_ID = ((System.Data.DataRow)row).Field<int?>("TechnicianNumber_ID") ?? 0,
                                     TechnicianNumber_Code = ((System.Data.DataRow)row).Field<string>("TechnicianNumber_Code"),
                                     Remarks = ((
                                         System.Data.DataRow)row).Field<string>("Remarks"),
@@ -328,6 +328,10 @@ namespace AltaZo.Repository
                     catch (Exception ex)
                     {
                           throw ex;
+                    }
+                    finally
+                    {
+                        conn.Close();
                     }
                 }
 
