@@ -272,9 +272,9 @@ namespace AltaZo.Repository
                 commandText = commandText.Replace("@customerPageNumber", customerPageNumber.ToString());
                 commandText = commandText.Replace("@pageSize", pageSize.ToString());
 
-                // Disposing here closes the connection taken from the context. The command runs as
+                // The connection taken from the context is closed, not disposed, after use. The command runs as
                 // raw SQL outside Entity Framework tracking.
-                using (var connection = _ent.Database.Connection)
+                var connection = _ent.Database.Connection;
                 {
                     connection.Open();
                     var command = connection.CreateCommand();
