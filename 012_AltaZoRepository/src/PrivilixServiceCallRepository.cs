@@ -220,9 +220,10 @@ namespace AltaZo.Repository {
             string SqlQueryString = "Select * From dbo.SCCallTechnicians  WITH(NOLOCK) where LastUpdate > '@lastUpdate' And Assist = 1 ";
             SqlQueryString = SqlQueryString.Replace("@lastUpdate", LastUpdateDateTime);
             List<AssistentTechnician> AssistTechList = new List<AssistentTechnician>();
-            // This is the context's own connection. The using block disposes it when done, and it
+            // This is the context's own connection. It is closed, not disposed, when done, and it
             // is opened by hand because Translate needs an open reader.
-            using (var connection = _ent.Database.Connection) {
+            var connection = _ent.Database.Connection;
+            {
                 connection.Open();
                 var command = connection.CreateCommand();
                 command.CommandText = SqlQueryString;
@@ -391,7 +392,7 @@ namespace AltaZo.Repository {
                     var spparam6 = new SqlParameter {
                         ParameterName = "@LocationRemarks",
                         SqlDbType = SqlDbType.VarChar,
-                        Value = locationRemarks
+                        Value = locationRemarks ?? ""
                     };
                     // Parameters are matched by name, so their order in this list does not matter.
                     var result = _ent.Database.SqlQuery<int>(sqlStatementBuilder, spparam1, spparam3, spparam2,
