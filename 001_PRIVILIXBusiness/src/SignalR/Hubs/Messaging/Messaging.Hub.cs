@@ -243,7 +243,7 @@ namespace PRIVILIX.Business.SignalR.Hubs.Messaging
             var tech = PrivilixObjects.CreateTechniciansObject().GetTechnicianByUserId(userName);
             message.SenderType = sender.UserType;
             message.SenderId = conversationMessage.Sender;
-            message.SenderName = tech.FirstName + " " + tech.LastName;
+            message.SenderName = tech != null ? tech.FirstName + " " + tech.LastName : string.Empty;
 
             message.Receipents = receipents;
             return message;
