@@ -205,8 +205,7 @@ namespace AltaZo.Repository
             // The CASE in the query turns 0 into a match on every call's own EquipmentID, so 0
             // returns history for all equipment.
             strQuery = strQuery.Replace("@equimentId", EquipId.ToString());
-            // The using disposes the connection object held by the context when the block exits.
-            using (var txt = _ent.Database.Connection)
+            var txt = _ent.Database.Connection;
             {
                 txt.Open();
                 var command = txt.CreateCommand();
