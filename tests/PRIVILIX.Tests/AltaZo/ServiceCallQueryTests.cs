@@ -74,6 +74,10 @@ namespace PRIVILIX.Tests.AltaZo
             var latestClosed = build(null, null, null, null, null, false, 5, false, null);
             Assert.Contains("Top 5", latestClosed);
             Assert.Contains("order by IsNull(scc.CloseDate, IsNull(scr.CloseDate, '1900-01-01 00:00:00.000')) desc", latestClosed);
+            // The caller's final select sorts #tblServiceCall by CloseDate or CallOrder, and scr must be joined.
+            Assert.Contains(" as CloseDate,", latestClosed);
+            Assert.Contains("scc.CallOrder,", latestClosed);
+            Assert.Matches(@"\)\s+scr\s", latestClosed);
 
             var byCallOrder = build(null, null, null, null, null, false, 5, true, null);
             Assert.Contains("Top 5", byCallOrder);
@@ -82,6 +86,13 @@ namespace PRIVILIX.Tests.AltaZo
             var newestFirst = build(null, null, null, null, null, false, 0, false, null);
             Assert.DoesNotContain("Top ", newestFirst);
             Assert.Contains("order by scc.Date desc", newestFirst);
+        }
+
+        [Fact]
+        public void LastPmDetailsAreSetPerCall()
+        {
+            var sql = Repository.GetServiceCallsQuerySQL(null, null, null, null, null, true, 0, false, null);
+            Assert.Contains("INNER JOIN #LastPMCallIdTbl tblSC WITH(NOLOCK) ON tblSC.CallID = tsc.CallId", sql);
         }
 
         [Fact]

@@ -47,6 +47,16 @@ namespace PRIVILIX.Tests.CareAR
             Assert.Contains("region%3DUS%26refId%3DC100", mobile.Result.URL);
         }
 
+        [Fact]
+        public void KeepsCallbackQueryInsideCallbackValue()
+        {
+            var desktop = Details(EnviromentType.Production, false, callback: "https://cb.test/back?a=1&b=2");
+            var mobile = Details(EnviromentType.Production, true, callback: "https://cb.test/back?a=1&b=2");
+
+            Assert.Contains("&callbackUrl=https://cb.test/back?a%3D1%26b%3D2&callbackLabel=MobileTech&", desktop.Result.URL);
+            Assert.Contains("%26callbackUrl%3Dhttps://cb.test/back?a%253D1%2526b%253D2%26callbackLabel%3DMobileTech%26", mobile.Result.URL);
+        }
+
         [Theory]
         [InlineData("", "", "Invalid dealer number.")]
         [InlineData("D1", null, "Invalid service call number.")]

@@ -96,6 +96,23 @@ namespace PRIVILIX.Tests.Business.ClientSide
             }
         }
 
+        [Fact]
+        public void Removing_duplicates_takes_each_listed_entry_off_the_card_once()
+        {
+            // The removal list holds copies: one for the 09:00-10:00 labour attached twice, one
+            // for the 11:00-12:00 entry.
+            var first = new TimeEntry { TimeIn = At(9, 0), TimeOut = At(10, 0) };
+            var repeat = new TimeEntry { TimeIn = At(9, 0), TimeOut = At(10, 0) };
+            var other = new TimeEntry { TimeIn = At(11, 0), TimeOut = At(12, 0) };
+            var day = new TimeCardDay { TimeCardClocks = new List<TimeCardClock> { new TimeCardClock { TimeEntries = new List<TimeEntry> { first, repeat, other } } } };
+            var remove = new List<TimeEntry> { new TimeEntry { TimeIn = At(9, 0), TimeOut = At(10, 0) }, new TimeEntry { TimeIn = At(11, 0), TimeOut = At(12, 0) } };
+            var removeDuplicate = typeof(TimeCard).GetMethod("RemoveDuplicate", BindingFlags.Static | BindingFlags.NonPublic);
+
+            removeDuplicate.Invoke(null, new object[] { new List<TimeCardDay> { day }, remove });
+
+            Assert.Equal(new[] { repeat }, day.TimeCardClocks[0].TimeEntries);
+        }
+
         private class ShiftsRepository : MemoryRepository<TechnicianShift>, ITechnicianShiftsRepository { }
         private class DetailsRepository : MemoryRepository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
 

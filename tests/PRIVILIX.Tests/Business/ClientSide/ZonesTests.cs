@@ -64,8 +64,23 @@ namespace PRIVILIX.Tests.Business.ClientSide
             }
         }
 
+        [Fact]
+        public void Technician_zip_codes_are_those_of_the_requested_technician()
+        {
+            var technicianId = Guid.NewGuid();
+            var technicianZipCodes = new TechnicianZipCodes();
+            var own = new TechnicianZipCode { TechnicianId = technicianId };
+            technicianZipCodes.Insert(own);
+            technicianZipCodes.Insert(new TechnicianZipCode { TechnicianId = Guid.NewGuid() });
+            var zones = new Zones(null, null, null, null, null, technicianZipCodes);
+
+            Assert.Equal(new[] { own }, zones.GetAllTechnicianZipCodeByTechnicianId(technicianId).ToList());
+        }
+
         private class ZipCodes : MemoryRepository<ZipCode>, IZipCodesRepository { }
 
         private class ZipCodeZones : MemoryRepository<ZipCodeZone>, IZipCodeZonesRepository { }
+
+        private class TechnicianZipCodes : MemoryRepository<TechnicianZipCode>, ITechnicianZipCodesRepository { }
     }
 }

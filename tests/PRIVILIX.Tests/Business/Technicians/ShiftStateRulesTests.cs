@@ -140,6 +140,31 @@ namespace PRIVILIX.Tests.Business.Technicians
         }
 
         [Fact]
+        public void A_part_without_an_action_type_comes_back_as_an_error()
+        {
+            var service = new PRIVILIX.Business.ClientSide.Technicians(null, null, null, null, null, null, null, null, null, null, null, null);
+            var result = service.UpdateDeleteMaterial(new StatusChangeModel
+            {
+                CallId = 5,
+                UsedParts = new List<ServiceCallPartItem> { new ServiceCallPartItem { ItemId = 3, DetailID = 1 } }
+            });
+
+            Assert.True(result.HasError);
+        }
+
+        [Fact]
+        public void Interruptions_of_a_technician_without_an_open_shift_come_back_as_an_error()
+        {
+            var details = new DetailsRepository();
+            var arrive = new DateTime(2024, 3, 1, 9, 0, 0, DateTimeKind.Utc);
+            // A break of a shift signed out earlier.
+            details.Rows.Add(new TechnicianShiftDetail { ShiftId = Guid.NewGuid(), State = (int)ShiftState.BreakIn, Timestamp = arrive.AddMinutes(30) });
+            var service = new PRIVILIX.Business.ClientSide.Technicians(null, null, new ShiftsRepository(), null, details, null, null, null, null, null, null, null);
+
+            Assert.True(service.GetInterruptions(Guid.NewGuid(), arrive, arrive.AddHours(2)).HasError);
+        }
+
+        [Fact]
         public void Summary_report_sorts_by_hours()
         {
             var companyId = Guid.NewGuid();
@@ -172,6 +197,40 @@ namespace PRIVILIX.Tests.Business.Technicians
 
                 Assert.False(result.HasError);
                 Assert.Equal(new[] { 5.0, 2.0 }, Newtonsoft.Json.Linq.JObject.Parse(result.Result)["TechnicianSummaryCollectedItem"].Select(x => (double)x["Hours"]));
+            }
+            finally
+            {
+                Thread.CurrentPrincipal = saved;
+            }
+        }
+
+        [Fact]
+        public void Clocks_of_known_technicians_are_returned_when_another_code_has_no_technician()
+        {
+            var start = new DateTimeOffset(2024, 3, 1, 8, 0, 0, TimeSpan.Zero);
+            var technician = new Technician { Technician_Code = "T1" };
+            var shift = new TechnicianShift { TechnicianId = technician.Id, Date = start.Date };
+            var technicians = new TechniciansRepository();
+            var shifts = new ShiftsRepository();
+            var details = new DetailsRepository();
+            technicians.Rows.Add(technician);
+            shifts.Rows.Add(shift);
+            details.Rows.Add(new TechnicianShiftDetail { ShiftId = shift.Id, State = (int)ShiftState.StartOfDay, Timestamp = start });
+            details.Rows.Add(new TechnicianShiftDetail { ShiftId = shift.Id, State = (int)ShiftState.EndOfDay, Timestamp = start.AddHours(8) });
+            var service = new PRIVILIX.Business.ClientSide.Technicians(technicians, null, shifts, null, details, null, null, null, null, null, null, null);
+            var saved = Thread.CurrentPrincipal;
+            Thread.CurrentPrincipal = new PrivilixPrincipal
+            {
+                CurrentIdentity = new PrivilixIdentity(true, "manager", "token", "user-1", "token", new List<string>(), Guid.NewGuid(), null)
+            };
+            try
+            {
+                var result = service.GetTechnicianClocks(new TechnicianClockRequestModel { From = "2024-03-01T00:00:00Z", To = "2024-03-02T00:00:00Z", Technician_Code = new[] { "NONE", "T1" } });
+
+                Assert.False(result.HasError);
+                var clocks = JsonConvert.DeserializeObject<List<TechnicianClocks>>(result.Result);
+                Assert.Equal("T1", clocks.Single().Technician_Code);
+                Assert.Equal(start.AddHours(8), clocks.Single().techClockEntry.Single().ClockOut);
             }
             finally
             {
