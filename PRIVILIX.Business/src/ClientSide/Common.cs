@@ -19,11 +19,11 @@ namespace PRIVILIX.Business.ClientSide
     public class Common
     {
 
-        private readonly ITechnicicansRepository _iTechnicicansRepository;
+        private readonly ITechnicicansRepository _iTechniciansRepository;
 
         public Common(ITechnicicansRepository technicicansRepository)
         {
-            _iTechnicicansRepository = technicicansRepository;
+            _iTechniciansRepository = technicicansRepository;
         }
 
         public List<Models.DataModels.ScProblemCode> GetProblemCodes()
@@ -67,11 +67,11 @@ namespace PRIVILIX.Business.ClientSide
                 {
                     // When overrides are turned off centrally, every technician still holding the
                     // force flag is cleared, so the flag cannot outlive the setting.
-                    var technicians = _iTechnicicansRepository.Table.Where(x => x.AllowMeterForce == true).ToList();
+                    var technicians = _iTechniciansRepository.Table.Where(x => x.AllowMeterForce == true).ToList();
                     foreach (var tech in technicians)
                     {
                         tech.AllowMeterForce = false;
-                        _iTechnicicansRepository.Update(tech);
+                        _iTechniciansRepository.Update(tech);
                     }
                 }
                 return allowOverride;

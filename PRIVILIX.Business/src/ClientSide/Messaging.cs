@@ -45,7 +45,7 @@ namespace PRIVILIX.Business.ClientSide
         private readonly IMessagingUserConnectionsRepository _iMessagingUserConnectionsRepository;
         private readonly HubCallerContext _hubContext;
         private readonly IChannelMemberRepository _iChannelMemberRepository;
-        private readonly ITechnicicansRepository _iTechnicicansRepository;
+        private readonly ITechnicicansRepository _iTechniciansRepository;
 
         #endregion
 
@@ -67,7 +67,7 @@ namespace PRIVILIX.Business.ClientSide
             _iMessagingUserConnectionsRepository = iMessagingUserConnectionsRepository;
             _hubContext = hubContext;
             _iChannelMemberRepository = iChannelMemberRepository;
-            _iTechnicicansRepository = iTechnicicansRepository;
+            _iTechniciansRepository = iTechnicicansRepository;
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace PRIVILIX.Business.ClientSide
                 user = new MessagingUser
                 {
                     UserName = toUser,
-                    UserType = _iTechnicicansRepository.Table.Any(x => x.UserId == toUser) ? PrivilixRoles.Technician.ToString() : null
+                    UserType = _iTechniciansRepository.Table.Any(x => x.UserId == toUser) ? PrivilixRoles.Technician.ToString() : null
                 };
                 _iMessagingUsersRepository.Insert(user);
             }

@@ -39,7 +39,7 @@ namespace PRIVILIX.Business.ClientSide
     public class ServiceCalls
     {
         private static readonly ILogger logger = new FileLogger();
-        private readonly ITechnicicansRepository _iTechnicicansRepository;
+        private readonly ITechnicicansRepository _iTechniciansRepository;
         private readonly ITechnicianGroupsRepository _iTechnicianGroupsRepository;
         private readonly ITechnicianGroupMembersRepository _iTechnicianGroupMembersRepository;
         private readonly IRelatedTechnicianGroupsRepository _iRelatedTechnicianGroupsRepository;
@@ -62,7 +62,7 @@ namespace PRIVILIX.Business.ClientSide
           IDatabaseFactory idatabaseFactory)
         {
             // Root Repository
-            this._iTechnicicansRepository = technicicansRepository;
+            this._iTechniciansRepository = technicicansRepository;
             this._iTechnicianGroupsRepository = iTechnicianGroupsRepository;
             this._iTechnicianGroupMembersRepository = iTechnicianGroupMembersRepository;
             this._iRelatedTechnicianGroupsRepository = iRelatedTechnicianGroupsRepository;
@@ -108,7 +108,7 @@ namespace PRIVILIX.Business.ClientSide
                                       : defaultAssignedTechId;
                     }
 
-                    var technicianR = _iTechnicicansRepository.Table.FirstOrDefault(x => x.Technician_ID == techId && x.CompanyId == PrivilixAuth.CurrentTechnician.CompanyId);
+                    var technicianR = _iTechniciansRepository.Table.FirstOrDefault(x => x.Technician_ID == techId && x.CompanyId == PrivilixAuth.CurrentTechnician.CompanyId);
 
                     if (
                        callTypeId != 0
@@ -384,7 +384,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             RestrictListCount = 0;
 
-            bool restrictOrder = _iTechnicicansRepository.Table
+            bool restrictOrder = _iTechniciansRepository.Table
                                                      .Where(x => x.Technician_ID == techId && x.CompanyId == PrivilixAuth.CurrentTechnician.CompanyId)
                                                               .Select(x => x.RestrictCallOrder)
                                                               .FirstOrDefault();
@@ -568,7 +568,7 @@ namespace PRIVILIX.Business.ClientSide
                     {
                         case GroupFilterType.All:
 
-                            ids = _iTechnicicansRepository.Table.Where(x => x.CompanyId == PrivilixAuth.CurrentUser.CompanyId).Select(x => x.Technician_ID).ToList();
+                            ids = _iTechniciansRepository.Table.Where(x => x.CompanyId == PrivilixAuth.CurrentUser.CompanyId).Select(x => x.Technician_ID).ToList();
                             break;
 
                         case GroupFilterType.RelatedGroup:
@@ -587,7 +587,7 @@ namespace PRIVILIX.Business.ClientSide
                             groups = groups.Distinct().ToList();
 
                             ids = (from tech  // user table(tech)
-                                   in _iTechnicicansRepository.Table
+                                   in _iTechniciansRepository.Table
                                        join techGroup // UserGroup table(techGroup)
                                        in _iTechnicianGroupMembersRepository.Table
                                        on tech.Id equals techGroup.TechnicianId
@@ -614,7 +614,7 @@ namespace PRIVILIX.Business.ClientSide
                                                       .ToList();
 
                             ids = (from tech  // user table(tech)
-                                   in _iTechnicicansRepository.Table
+                                   in _iTechniciansRepository.Table
                                    join techGroup // UserGroup table(techGroup)
                                    in _iTechnicianGroupMembersRepository.Table
                                    on tech.Id equals techGroup.TechnicianId
@@ -638,7 +638,7 @@ namespace PRIVILIX.Business.ClientSide
                                                         .ToList();
 
                             ids = (from tech  // tech table
-                                   in _iTechnicicansRepository.Table
+                                   in _iTechniciansRepository.Table
                                    join techGroup // techGroup table
                                    in _iTechnicianGroupMembersRepository.Table
                                    on tech.Id equals techGroup.TechnicianId
@@ -1105,7 +1105,7 @@ namespace PRIVILIX.Business.ClientSide
                                                     .ToList();
 
                     var technicianIds = (from tech  // user table(tech)
-                                   in _iTechnicicansRepository.Table
+                                   in _iTechniciansRepository.Table
                                          join techGroup // UserGroup table(techGroup)
                                          in _iTechnicianGroupMembersRepository.Table
                                          on tech.Id equals techGroup.TechnicianId
@@ -1115,7 +1115,7 @@ namespace PRIVILIX.Business.ClientSide
 
                     resultList.ForEach(partItem =>
                     {
-                        var techItem = _iTechnicicansRepository.Table.FirstOrDefault(x => x.Technician_ID == partItem.TechnicianID);
+                        var techItem = _iTechniciansRepository.Table.FirstOrDefault(x => x.Technician_ID == partItem.TechnicianID);
                         if (techItem != null)
                         {
                             partItem.IsTechnicianActive = techItem.Active;

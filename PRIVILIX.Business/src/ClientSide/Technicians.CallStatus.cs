@@ -84,7 +84,7 @@ namespace PRIVILIX.Business.ClientSide
                 }
 
                 statusChangeModel.Comments = statusChangeModel?.Comments?.Replace("\r", "").Replace("\n", "\r\n") ?? "";
-                var technician = _iTechnicicansRepository.Table.FirstOrDefault(x => x.Technician_ID == primaryTechId);
+                var technician = _iTechniciansRepository.Table.FirstOrDefault(x => x.Technician_ID == primaryTechId);
                 if (technician != null)
                 {
                     if (_iUnitOfWork is UnitOfWork unitofwork)

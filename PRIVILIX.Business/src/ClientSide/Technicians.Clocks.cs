@@ -35,7 +35,7 @@ namespace PRIVILIX.Business.ClientSide
                 {
                     foreach (var tech in model.Technician_Code)
                     {
-                        var technicians = _iTechnicicansRepository.Table.FirstOrDefault(x => tech == x.Technician_Code);
+                        var technicians = _iTechniciansRepository.Table.FirstOrDefault(x => tech == x.Technician_Code);
                         if (technicians == null)
                             continue;
 
@@ -188,7 +188,7 @@ namespace PRIVILIX.Business.ClientSide
 
                             if (updatePermissionResult > 0)
                             {
-                                result.Result = JsonConvert.SerializeObject(_iTechnicicansRepository.Table.ToList());
+                                result.Result = JsonConvert.SerializeObject(_iTechniciansRepository.Table.ToList());
                             }
                             return result;
                         }
@@ -235,7 +235,7 @@ namespace PRIVILIX.Business.ClientSide
         }
         public Contact GetTechnicianIdByUserId(string UserId)
         {
-            int retVal = _iTechnicicansRepository.Table.Where(x => x.UserId == UserId).Select(x => x.Technician_ID).AsQueryable().FirstOrDefault();
+            int retVal = _iTechniciansRepository.Table.Where(x => x.UserId == UserId).Select(x => x.Technician_ID).AsQueryable().FirstOrDefault();
             return PRIVILIX.WSCommunication.ApiClient.GetContactByTechnicianId(retVal);
         }
     }

@@ -144,7 +144,7 @@ namespace PRIVILIX.Business.ClientSide
             ProcessingResult processingResult = new ProcessingResult();
             try
             {
-                TimeCard timeCardBO = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechnicicansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
+                TimeCard timeCardBO = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechniciansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
 
                 var systemDateTime = Time.TruncateTime(DateTime.UtcNow);
                 int day = systemDateTime.Day;
@@ -152,7 +152,7 @@ namespace PRIVILIX.Business.ClientSide
                 int year = systemDateTime.Year;
                 var lastShiftStartTime = DateTimeOffset.Now;
                 var offset = DateTimeOffset.UtcNow.Offset;
-                var technician_PrivilixID = _iTechnicicansRepository.Table.Where(x => x.Id == technician_ID).Select(x => x.Technician_ID).FirstOrDefault();
+                var technician_PrivilixID = _iTechniciansRepository.Table.Where(x => x.Id == technician_ID).Select(x => x.Technician_ID).FirstOrDefault();
                 var techShiftDetailList = _iTechnicianShiftDetailsRepository.Table
      .Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technician_ID), a => a.ShiftId, b => b.Id, (a, b) => a)
      .Where(c => c.State == (int)ShiftState.StartDrive && c.Timestamp <= DateTime.UtcNow).OrderByDescending(x => x.Timestamp).Distinct().ToList();

@@ -68,7 +68,7 @@ namespace PRIVILIX.Business.ClientSide
                     // LastCheckOutTime are only known after the per-shift lookup below; sorting
                     // happens afterwards on the in-memory list.
                     results.TechnicianDetailedItems = (from ts in _iTechnicianShiftsRepository.Table
-                                                       join t in _iTechnicicansRepository.Table
+                                                       join t in _iTechniciansRepository.Table
                                                        on ts.TechnicianId equals t.Id
                                                        where
                                                         t.CompanyId == PrivilixAuth.CurrentUser.CompanyId

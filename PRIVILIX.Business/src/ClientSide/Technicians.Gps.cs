@@ -44,7 +44,7 @@ namespace PRIVILIX.Business.ClientSide
                 if (gpsLocation != null &&
                     gpsLocation.TechnicianId > 0)
                 {
-                    technician = _iTechnicicansRepository.Table.Where(x => x.Technician_ID == gpsLocation.TechnicianId).FirstOrDefault();
+                    technician = _iTechniciansRepository.Table.Where(x => x.Technician_ID == gpsLocation.TechnicianId).FirstOrDefault();
                     if (technician != null)
                     {
                         technicianId = technician.Id;
@@ -71,7 +71,7 @@ namespace PRIVILIX.Business.ClientSide
                         technician.GPSLongitude = gpsLocation.Longitude;
                         technician.GPSSpeed = gpsLocation.Speed;
                         technician.GPSUpdateTime = DateTimeOffset.Parse(gpsLocation.UpdateTime);
-                        _iTechnicicansRepository.Update(technician);
+                        _iTechniciansRepository.Update(technician);
 
                         Task.Factory.StartNew(() =>
                         {
@@ -145,9 +145,9 @@ namespace PRIVILIX.Business.ClientSide
             if (PrivilixAuth.CurrentUser.IsAuthenticated &&
                 PrivilixAuth.CurrentTechnician != null)
             {
-                var technician = _iTechnicicansRepository.GetById(PrivilixAuth.CurrentTechnician.Id);
+                var technician = _iTechniciansRepository.GetById(PrivilixAuth.CurrentTechnician.Id);
                 technician.GpsIsActive = status;
-                _iTechnicicansRepository.Update(technician);
+                _iTechniciansRepository.Update(technician);
                 Task.Factory.StartNew(() =>
                 {
                     try
@@ -163,7 +163,7 @@ namespace PRIVILIX.Business.ClientSide
 
         public GpsLocation GetCurrentLocation(Guid technicianId)
         {
-            var technician = _iTechnicicansRepository.GetById(technicianId);
+            var technician = _iTechniciansRepository.GetById(technicianId);
 
             if (technician != null)
             {
@@ -275,7 +275,7 @@ namespace PRIVILIX.Business.ClientSide
                     {
 
                         var shifts = _iTechnicianShiftsRepository.Table;
-                        var technicians = _iTechnicicansRepository.Table.Where(x => x.CompanyId == PrivilixAuth.CurrentUser.CompanyId && x.Active == true && x.Deleted == false);
+                        var technicians = _iTechniciansRepository.Table.Where(x => x.CompanyId == PrivilixAuth.CurrentUser.CompanyId && x.Active == true && x.Deleted == false);
 
                         var query = shifts.Join(technicians,
                                                 shifts => shifts.TechnicianId,

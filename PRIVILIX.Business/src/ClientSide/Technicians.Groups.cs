@@ -99,7 +99,7 @@ namespace PRIVILIX.Business.ClientSide
             var p = new ProcessingResult();
             try
             {
-                Technician techObj = _iTechnicicansRepository.Table.Where(x => x.UserId == userId.ToString()).FirstOrDefault();
+                Technician techObj = _iTechniciansRepository.Table.Where(x => x.UserId == userId.ToString()).FirstOrDefault();
                 if (techObj != null)
                 {
                     var rst = (from groupTable in _iTechnicianGroupsRepository.Table

@@ -106,7 +106,7 @@ namespace PRIVILIX.Business.ClientSide
         private ProcessingResult MarkTechnicianShiftInProgress(TimeCardDay timeCardDay)
         {
             var result = new ProcessingResult();
-            var timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechnicicansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
+            var timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechniciansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
             foreach (var clock in timeCardDay.TimeCardClocks ?? new List<TimeCardClock>())
             {
                 var clockResult = timeCard.MarkTechnicianShiftInProgress(clock);
@@ -166,7 +166,7 @@ namespace PRIVILIX.Business.ClientSide
                 var fromDate = new DateTimeOffset(from.Date, TimeSpan.Zero);
                 var toDate = new DateTimeOffset(to.Date.AddDays(1), TimeSpan.Zero);
                 var shifts = from shift in _iTechnicianShiftsRepository.Table
-                             join tech in _iTechnicicansRepository.Table
+                             join tech in _iTechniciansRepository.Table
                                  on shift.TechnicianId equals tech.Id
                              where shift.Date >= fromDate &&
                                 shift.Date < toDate && (!technicianId.HasValue || shift.TechnicianId == technicianId.Value)

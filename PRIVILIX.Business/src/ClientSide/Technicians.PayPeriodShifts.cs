@@ -33,7 +33,7 @@ namespace PRIVILIX.Business.ClientSide
                 var fromDate = new DateTimeOffset(from.Date, TimeSpan.Zero);
                 var toDate = new DateTimeOffset(to.Date.AddDays(1), TimeSpan.Zero);
                 var shifts = from shift in _iTechnicianShiftsRepository.Table
-                             join tech in _iTechnicicansRepository.Table
+                             join tech in _iTechniciansRepository.Table
                                  on shift.TechnicianId equals tech.Id
                              where shift.Date >= fromDate &&
                                 shift.Date < toDate && (!technicianId.HasValue || shift.TechnicianId == technicianId.Value)

@@ -339,7 +339,7 @@ namespace PRIVILIX.Business.ClientSide
             var company = _iCompanyRepository.Table.FirstOrDefault();
             if (company != null)
             {
-                var technician = _iTechnicicansRepository.GetById(gpsLocation.Identifier);
+                var technician = _iTechniciansRepository.GetById(gpsLocation.Identifier);
                 var shift = _iTechnicianShiftsRepository.Table.FirstOrDefault(x => x.TechnicianId == gpsLocation.Identifier && x.Status == (int)ShiftState.SignedIn);
                 if (technician != null)
                 {
@@ -348,7 +348,7 @@ namespace PRIVILIX.Business.ClientSide
                     technician.GPSLongitude = gpsLocation.Longitude;
                     technician.GPSSpeed = gpsLocation.Speed;
                     technician.GPSUpdateTime = DateTimeOffset.Parse(gpsLocation.UpdateTime);
-                    _iTechnicicansRepository.Update(technician);
+                    _iTechniciansRepository.Update(technician);
 
 
                     Task.Factory.StartNew(() =>
@@ -391,7 +391,7 @@ namespace PRIVILIX.Business.ClientSide
                 PRIVILIX.Models.DataModels.Technician Technician = null;
                 if (gpsLocation.TechnicianId > 0)
                 {
-                    Technician = _iTechnicicansRepository.Table.Where(x => x.Technician_ID == gpsLocation.TechnicianId).FirstOrDefault();
+                    Technician = _iTechniciansRepository.Table.Where(x => x.Technician_ID == gpsLocation.TechnicianId).FirstOrDefault();
                     if (Technician != null)
                     {
                         technicianId = Technician.Id;
@@ -417,7 +417,7 @@ namespace PRIVILIX.Business.ClientSide
                         Technician.GPSSpeed = gpsLocation.Speed;
                         Technician.GPSUpdateTime = DateTimeOffset.Parse(gpsLocation.UpdateTime);
 
-                        _iTechnicicansRepository.Update(Technician);
+                        _iTechniciansRepository.Update(Technician);
                         Task.Factory.StartNew(() =>
                         {
                             try

@@ -54,7 +54,7 @@ namespace PRIVILIX.Business.ClientSide
                     // The join limits shifts to technicians of the caller's company, so other
                     // companies' technicians never reach the totals.
                     IQueryable < TechnicianReportItem > techcollection = DynamicFiltering.SelectByFilterDistinct(_iTechnicianShiftsRepository.Table
-                .Join(_iTechnicicansRepository.Table, ts => ts.TechnicianId, t => t.Id, (ts, t) => new { ts, t })
+                .Join(_iTechniciansRepository.Table, ts => ts.TechnicianId, t => t.Id, (ts, t) => new { ts, t })
                 .Where(h => h.t.CompanyId == PrivilixAuth.CurrentUser.CompanyId)
                 .Select(h => new TechnicianReportItem()
                 {

@@ -39,7 +39,7 @@ namespace PRIVILIX.Business.ClientSide
         private List<TimeCardDay> InsertAutoFillTimeCard(List<TimeCardDay> timeCardDays)
         {
             var result = new ProcessingResult();
-            TimeCard timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechnicicansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
+            TimeCard timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechniciansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
             // One detail model is reused for every entry, and only ShiftId is reset each time.
             var technicianShiftModel = new TechnicianShiftDetail();
             foreach (TimeCardDay day in timeCardDays)
@@ -77,7 +77,7 @@ namespace PRIVILIX.Business.ClientSide
             {
                 Guid? timeInId = null;
                 Guid? timeOutId = null;
-                TimeCard timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechnicicansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
+                TimeCard timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechniciansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
                 var activityCodeId = ApiClient.ReturnMileageActivityCodeId();
                 var timeEntry = new TimeEntry
                 {
@@ -179,7 +179,7 @@ namespace PRIVILIX.Business.ClientSide
             var result = new ProcessingResult();
             try
             {
-                TimeCard timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechnicicansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
+                TimeCard timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechniciansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
                 var startDate = DateTimeOffset.Parse(shiftDetailsModel.Timestamp);
                 var submittedClockOutTime = GetLastSubmittedClockOutTime(System.DateTime.UtcNow);
                 // Offset is given in hours, e.g. -5 becomes a TimeSpan of minus five hours.
@@ -219,7 +219,7 @@ namespace PRIVILIX.Business.ClientSide
             var result = new ProcessingResult();
             try
             {
-                TimeCard timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechnicicansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
+                TimeCard timeCard = new TimeCard(_iTechnicianShiftsRepository, _iTechnicianShiftDetailsRepository, _iTechniciansRepository, _iUnitOfWork, _iTechnicianShiftLaborRepository);
                 logger.Publish(new PRIVILIX.Common.Logger.LogDataType.TextPublishData("SubmitTimeCard Start "));
                 var submitetDate = shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>();
                 string invalidText = string.Empty;

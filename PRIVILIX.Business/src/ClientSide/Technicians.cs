@@ -31,7 +31,7 @@ namespace PRIVILIX.Business.ClientSide
         private readonly IApplicationSettingRepository _iApplicationSettingRepository;
         private readonly ITechnicianShiftDetailsRepository _iTechnicianShiftDetailsRepository;
         private readonly ITechnicianShiftsRepository _iTechnicianShiftsRepository;
-        private readonly ITechnicicansRepository _iTechnicicansRepository;
+        private readonly ITechnicicansRepository _iTechniciansRepository;
         private readonly ITechnicianGroupMembersRepository _iTechnicianGroupMembersRepository;
         private readonly ITechnicianGroupsRepository _iTechnicianGroupsRepository;
         private readonly IUnitOfWork _iUnitOfWork;
@@ -46,7 +46,7 @@ namespace PRIVILIX.Business.ClientSide
             ITechnicianGroupsRepository iTechnicianGroupsRepository, ITechnicianShiftLaborRepository iTechnicianShiftLaborRepository,
             IApplicationSettingRepository applicationSettingRepository , IServiceSyncRepository iServiceSyncRepository, IDatabaseFactory idatabaseFactory)
         {
-            _iTechnicicansRepository = technicicansRepository;
+            _iTechniciansRepository = technicicansRepository;
             _iCompanyRepository = companyRepository;
             _iTechnicianShiftsRepository = technicianShiftsRepository;
             _iCompanyDefaultsRepository = companyDefaultsRepository;
@@ -68,7 +68,7 @@ namespace PRIVILIX.Business.ClientSide
         /// </summary>
         public PRIVILIX.Models.DataModels.Technician FindTechnicianByUserId(string userId)
         {
-            var technician = _iTechnicicansRepository.Table.FirstOrDefault(x => x.UserId == userId);
+            var technician = _iTechniciansRepository.Table.FirstOrDefault(x => x.UserId == userId);
             return technician;
         }
 
@@ -83,7 +83,7 @@ namespace PRIVILIX.Business.ClientSide
             // The technician number comes from the remote API, and the local row is then matched
             // on both that number and the company.
             var techId = ApiClient.GetServiceCallTechnicianIdByCallId(callId);
-            var technician = _iTechnicicansRepository.Table.FirstOrDefault(
+            var technician = _iTechniciansRepository.Table.FirstOrDefault(
                 x => (x.Technician_ID == techId && x.CompanyId == company.Id));
             return technician;
         }
@@ -96,7 +96,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             // Both the number and the company must match. Technician_ID alone can occur in more
             // than one company.
-            var technician = _iTechnicicansRepository.Table.FirstOrDefault(
+            var technician = _iTechniciansRepository.Table.FirstOrDefault(
                 x => x.Technician_ID == technicianId && x.CompanyId == companyId);
             return technician;
         }
@@ -108,7 +108,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             // The entity is returned as passed in, after Insert. Values that the repository sets
             // on insert are reflected only if it writes them back to this instance.
-            _iTechnicicansRepository.Insert(technician);
+            _iTechniciansRepository.Insert(technician);
             return technician;
         }
 
@@ -125,7 +125,7 @@ namespace PRIVILIX.Business.ClientSide
             // All shifts and all technicians are loaded once, so each inactive technician is
             // matched in memory instead of with a query per item.
             List<TechnicianShift> shifts = _iTechnicianShiftsRepository.Table.ToList();
-            List<Technician> techniciansAll = _iTechnicicansRepository.Table.ToList();
+            List<Technician> techniciansAll = _iTechniciansRepository.Table.ToList();
 
             foreach (var item in technicians)
             {
@@ -183,7 +183,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             // GetById is used without a null check, so an unknown Id fails on the next line before
             // anything is saved.
-            Technician technicianFromDb = _iTechnicicansRepository.GetById(technician.Id);
+            Technician technicianFromDb = _iTechniciansRepository.GetById(technician.Id);
             // Everything copied from the stored row (user link, permissions, GPS position,
             // warehouse and time-card settings) keeps its stored value. Whatever the caller sent
             // for these fields is discarded, and only the remaining fields come from the incoming
@@ -215,7 +215,7 @@ namespace PRIVILIX.Business.ClientSide
             technician.AllowBarcodeScanningToArriveOrDepart = technicianFromDb.AllowBarcodeScanningToArriveOrDepart;
             technician.TimeCardEntryType = technicianFromDb.TimeCardEntryType;
 
-            _iTechnicicansRepository.Update(technician);
+            _iTechniciansRepository.Update(technician);
             return technician;
 
         }
@@ -228,7 +228,7 @@ namespace PRIVILIX.Business.ClientSide
 
             // The APM transaction is ended only after Update returns.
             ITransaction transaction = Agent.Tracer.StartTransaction("DispatchPortal_UpdateTechnician", ApiConstants.TypeRequest);
-            Technician technicianFromDb = _iTechnicicansRepository.GetById(technician.Id);
+            Technician technicianFromDb = _iTechniciansRepository.GetById(technician.Id);
 
             // Identity, company, active flag, GPS position, LastUpdate, role flags and
             // PrefFullName keep their stored values whatever the caller sends. The permission
@@ -245,7 +245,7 @@ namespace PRIVILIX.Business.ClientSide
             technician.IsManager = technicianFromDb.IsManager;
             technician.IsTechnician = technicianFromDb.IsTechnician;
             technician.PrefFullName = technicianFromDb.PrefFullName;
-            _iTechnicicansRepository.Update(technician);
+            _iTechniciansRepository.Update(technician);
             transaction.End();
             return technician;
         }
@@ -255,7 +255,7 @@ namespace PRIVILIX.Business.ClientSide
         /// </summary>
         public PRIVILIX.Models.DataModels.Technician FindTechnicianById(Guid id)
         {
-            return _iTechnicicansRepository.GetById(id);
+            return _iTechniciansRepository.GetById(id);
         }
 
         /// <summary>
@@ -265,17 +265,17 @@ namespace PRIVILIX.Business.ClientSide
         {
             // This lookup is not scoped by company. When several companies share a Technician_ID,
             // the first row found is returned.
-            return _iTechnicicansRepository.Table.FirstOrDefault(x => x.Technician_ID == technicianId);
+            return _iTechniciansRepository.Table.FirstOrDefault(x => x.Technician_ID == technicianId);
         }
 
         public PRIVILIX.Models.DataModels.Technician GetTechnicianById(Guid id)
         {
-            return _iTechnicicansRepository.GetById(id);
+            return _iTechniciansRepository.GetById(id);
         }
 
         public PRIVILIX.Models.DataModels.Technician GetTechnicianByUserId(string userId)
         {
-            return _iTechnicicansRepository.Table.FirstOrDefault(x=>x.UserId == userId);
+            return _iTechniciansRepository.Table.FirstOrDefault(x=>x.UserId == userId);
         }
 
         public TechnicianShift GetCurrentShift(Guid technicianId )
@@ -334,7 +334,7 @@ namespace PRIVILIX.Business.ClientSide
                     // Assistants are active technicians with a non-empty email. The query runs
                     // when it is serialized on the next line, so database errors are caught here
                     // too.
-                    IQueryable<Technician> dbResult = _iTechnicicansRepository.Table.Where(x => (x.Active == true && x.IsTechnician == true && !string.IsNullOrEmpty(x.Email)) );
+                    IQueryable<Technician> dbResult = _iTechniciansRepository.Table.Where(x => (x.Active == true && x.IsTechnician == true && !string.IsNullOrEmpty(x.Email)) );
                     methodResult.Result = JsonConvert.SerializeObject(dbResult);
                 }
             }
@@ -362,7 +362,7 @@ namespace PRIVILIX.Business.ClientSide
             {
                 // The query runs during serialization inside the try, so a database failure
                 // becomes an error entry and is captured in APM.
-                processingResult.Result = JsonConvert.SerializeObject(_iTechnicicansRepository.Table.Where(x => x.Active == true && x.IsTechnician == true).Select(x => x));
+                processingResult.Result = JsonConvert.SerializeObject(_iTechniciansRepository.Table.Where(x => x.Active == true && x.IsTechnician == true).Select(x => x));
             }
             catch (Exception ex)
             {
@@ -385,7 +385,7 @@ namespace PRIVILIX.Business.ClientSide
             ProcessingResult processingResult = new ProcessingResult();
             // There is no try/catch here, so a database or serialization failure propagates to the
             // caller instead of becoming an error entry.
-            processingResult.Result = JsonConvert.SerializeObject(_iTechnicicansRepository.Table.Where(x => x.Active == true && x.IsManager == true).Select(x => x));
+            processingResult.Result = JsonConvert.SerializeObject(_iTechniciansRepository.Table.Where(x => x.Active == true && x.IsManager == true).Select(x => x));
             return processingResult;
         }
 

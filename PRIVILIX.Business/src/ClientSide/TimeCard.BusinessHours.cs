@@ -263,7 +263,7 @@ namespace PRIVILIX.Business.ClientSide
                     }
                     else
                     {
-                        var res = _iTechnicicansRepository.Table.FirstOrDefault(x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
+                        var res = _iTechniciansRepository.Table.FirstOrDefault(x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
                         if (res != null)
                         {
                             timeCardEntryType = res.TimeCardEntryType;
@@ -338,7 +338,7 @@ namespace PRIVILIX.Business.ClientSide
             {
                 if (PrivilixAuth.CurrentUser.IsAuthenticated && PrivilixAuth.CurrentTechnician != null && PrivilixAuth.CurrentTechnician.IsTechnician)
                 {
-                    var tech = _iTechnicicansRepository.Table.FirstOrDefault(x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
+                    var tech = _iTechniciansRepository.Table.FirstOrDefault(x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
                     //Some Technicians enter only LaborEntries (and they do not punch in, punch out). Regular Technicians CAN create both ShiftEntries and LaborEntries. This parameter is set manually in the database to be either 1 or 2 (1 for the latter, 2 for the former).
                     //1  - Clock Hours
                     //2  - Labor Entry

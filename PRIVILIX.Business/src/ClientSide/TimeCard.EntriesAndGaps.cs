@@ -40,7 +40,7 @@ namespace PRIVILIX.Business.ClientSide
 
                 // Loads the entry type for the signed-in technician, not for techId. If no row
                 // matches, the settings keep their defaults.
-                var chechTech = _iTechnicicansRepository.Table.FirstOrDefault(x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
+                var chechTech = _iTechniciansRepository.Table.FirstOrDefault(x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
 
                 if (chechTech != null)
                 {

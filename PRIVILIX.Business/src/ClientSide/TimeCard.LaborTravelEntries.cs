@@ -267,7 +267,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             TimeCardSettings timeCardSettings = new TimeCardSettings();
             var activityCodes = GetActivityCodes(null, new List<int>() { timeCardSettings.BreaksActivityCodeID, timeCardSettings.LunchActivityCodeID });
-            var tech = _iTechnicicansRepository.Table.FirstOrDefault(x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
+            var tech = _iTechniciansRepository.Table.FirstOrDefault(x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
             var tech_Id = tech.Id;
             DateTimeOffset dateTime;
             DateTime? dateTimeout = null;

@@ -35,7 +35,7 @@ namespace PRIVILIX.Business.ClientSide
 
         private readonly ITechnicianShiftDetailsRepository _iTechnicianShiftDetailsRepository;
         private readonly ITechnicianShiftsRepository _iTechnicianShiftsRepository;
-        private readonly ITechnicicansRepository _iTechnicicansRepository;
+        private readonly ITechnicicansRepository _iTechniciansRepository;
         private readonly ITechnicianShiftLaborRepository _iTechnicianShiftLaborRepository;
         private readonly ILogger logger;
         private readonly IUnitOfWork _iUnitOfWork;
@@ -54,7 +54,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             _iTechnicianShiftsRepository = technicianShiftsRepository;
             _iTechnicianShiftDetailsRepository = technicianShiftDetailsRepository;
-            _iTechnicicansRepository = technicicansRepository;
+            _iTechniciansRepository = technicicansRepository;
             _iTechnicianShiftLaborRepository = technicianShiftLaborRepository;
             _iUnitOfWork = unitOfWork;
             logger = new FileLogger();
@@ -93,7 +93,7 @@ namespace PRIVILIX.Business.ClientSide
                     PrivilixAuth.CurrentTechnician.IsTechnician)
                 {
                     Technician technician =
-                        _iTechnicicansRepository.Table.FirstOrDefault(
+                        _iTechniciansRepository.Table.FirstOrDefault(
                             x => x.Technician_ID == PrivilixAuth.CurrentTechnician.Technician_ID);
                     if (technician != null)
                     {
