@@ -21,9 +21,9 @@ namespace PRIVILIX.Business.ClientSide
 
         private readonly ITechnicicansRepository _iTechniciansRepository;
 
-        public Common(ITechnicicansRepository technicicansRepository)
+        public Common(ITechnicicansRepository techniciansRepository)
         {
-            _iTechniciansRepository = technicicansRepository;
+            _iTechniciansRepository = techniciansRepository;
         }
 
         public List<Models.DataModels.ScProblemCode> GetProblemCodes()

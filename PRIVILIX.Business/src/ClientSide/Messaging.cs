@@ -57,7 +57,7 @@ namespace PRIVILIX.Business.ClientSide
             IMessagingUserConnectionsRepository iMessagingUserConnectionsRepository,
             HubCallerContext hubContext,
             IChannelMemberRepository iChannelMemberRepository,
-            ITechnicicansRepository iTechnicicansRepository)
+            ITechnicicansRepository iTechniciansRepository)
         {
             _iConversationMembersRepository = iConversationMembersRepository;
             _iConversationMessagesRepository = iConversationMessagesRepository;
@@ -67,7 +67,7 @@ namespace PRIVILIX.Business.ClientSide
             _iMessagingUserConnectionsRepository = iMessagingUserConnectionsRepository;
             _hubContext = hubContext;
             _iChannelMemberRepository = iChannelMemberRepository;
-            _iTechniciansRepository = iTechnicicansRepository;
+            _iTechniciansRepository = iTechniciansRepository;
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace PRIVILIX.Business.ClientSide
         /// Constructor for managing non standard dependencies
         /// </summary>
         public ServiceCalls(
-          ITechnicicansRepository technicicansRepository,
+          ITechnicicansRepository techniciansRepository,
           ITechnicianGroupsRepository iTechnicianGroupsRepository,
           ITechnicianGroupMembersRepository iTechnicianGroupMembersRepository,
           IRelatedTechnicianGroupsRepository iRelatedTechnicianGroupsRepository,
@@ -62,7 +62,7 @@ namespace PRIVILIX.Business.ClientSide
           IDatabaseFactory idatabaseFactory)
         {
             // Root Repository
-            this._iTechniciansRepository = technicicansRepository;
+            this._iTechniciansRepository = techniciansRepository;
             this._iTechnicianGroupsRepository = iTechnicianGroupsRepository;
             this._iTechnicianGroupMembersRepository = iTechnicianGroupMembersRepository;
             this._iRelatedTechnicianGroupsRepository = iRelatedTechnicianGroupsRepository;

@@ -41,12 +41,12 @@ namespace PRIVILIX.Business.ClientSide
 
         private readonly ILogger logger;
         private readonly IDatabaseFactory _idatabaseFactory;
-        public Technicians(ITechnicicansRepository technicicansRepository, ICompanyRepository companyRepository, ITechnicianShiftsRepository technicianShiftsRepository,
+        public Technicians(ITechnicicansRepository techniciansRepository, ICompanyRepository companyRepository, ITechnicianShiftsRepository technicianShiftsRepository,
             ICompanyDefaultsRepository companyDefaultsRepository, ITechnicianShiftDetailsRepository technicianShiftDetailsRepository, IUnitOfWork unitOfWork, ITechnicianGroupMembersRepository iTechnicianGroupMembersRepository,
             ITechnicianGroupsRepository iTechnicianGroupsRepository, ITechnicianShiftLaborRepository iTechnicianShiftLaborRepository,
             IApplicationSettingRepository applicationSettingRepository , IServiceSyncRepository iServiceSyncRepository, IDatabaseFactory idatabaseFactory)
         {
-            _iTechniciansRepository = technicicansRepository;
+            _iTechniciansRepository = techniciansRepository;
             _iCompanyRepository = companyRepository;
             _iTechnicianShiftsRepository = technicianShiftsRepository;
             _iCompanyDefaultsRepository = companyDefaultsRepository;

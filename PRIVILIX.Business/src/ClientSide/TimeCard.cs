@@ -49,12 +49,12 @@ namespace PRIVILIX.Business.ClientSide
         /// </summary>
         public TimeCard(ITechnicianShiftsRepository technicianShiftsRepository,
                         ITechnicianShiftDetailsRepository technicianShiftDetailsRepository,
-                        ITechnicicansRepository technicicansRepository,
+                        ITechnicicansRepository techniciansRepository,
                         IUnitOfWork unitOfWork, ITechnicianShiftLaborRepository technicianShiftLaborRepository)
         {
             _iTechnicianShiftsRepository = technicianShiftsRepository;
             _iTechnicianShiftDetailsRepository = technicianShiftDetailsRepository;
-            _iTechniciansRepository = technicicansRepository;
+            _iTechniciansRepository = techniciansRepository;
             _iTechnicianShiftLaborRepository = technicianShiftLaborRepository;
             _iUnitOfWork = unitOfWork;
             logger = new FileLogger();

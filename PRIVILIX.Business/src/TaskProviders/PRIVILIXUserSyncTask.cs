@@ -163,10 +163,10 @@ namespace PRIVILIX.Business.TaskProviders
 
         private string GetCommaSeperatedTechnicianId()
         {
-            ITechnicicansRepository technicicansRepository = new TechnicicansRepository(_database);
+            ITechnicicansRepository techniciansRepository = new TechnicicansRepository(_database);
             IUsersRepository usersRepository = new UsersRepository(_database);
             List<string> userList = usersRepository.Table.Where(x => x.IsActive == true).Select(a => a.Id).ToList();
-            List<int> technicianList = technicicansRepository.Table.Where(b => b.UserId != null && userList.Contains(b.UserId)).Select(a => a.Technician_ID).ToList();
+            List<int> technicianList = techniciansRepository.Table.Where(b => b.UserId != null && userList.Contains(b.UserId)).Select(a => a.Technician_ID).ToList();
             return String.Join(", ", technicianList.Select(item => item));
         }
 
