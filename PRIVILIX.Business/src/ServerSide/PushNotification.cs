@@ -240,11 +240,11 @@ namespace PRIVILIX.Business.ServerSide
                 {
                     var ciCompanies = BO.PrivilixObjects.CreateCompaniesObject();
                     // The token is saved to the company that sent the notification.
-                    var comapny = sendingCompany;
+                    var company = sendingCompany;
                     UpdateDeviceConfigurationSettingModel updateDeviceConfigurationSetting = new UpdateDeviceConfigurationSettingModel();
                     updateDeviceConfigurationSetting.IOSToken = token;
                     updateDeviceConfigurationSetting.IOSTokenCreateDate = date;
-                    updateDeviceConfigurationSetting.CompanyId = comapny.Id;
+                    updateDeviceConfigurationSetting.CompanyId = company.Id;
 
                     ciCompanies.UpdateIOSTokenInCompany(updateDeviceConfigurationSetting);
                 }

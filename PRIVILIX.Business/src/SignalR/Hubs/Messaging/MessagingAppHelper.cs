@@ -49,13 +49,13 @@ namespace PRIVILIX.Business.SignalR.Hubs.Messaging
                 Timespan = conversationMessage.Timespan
             };
 
-            // A sender id with no technician record leaves tecnician null, and the name is then
+            // A sender id with no technician record leaves technician null, and the name is then
             // left empty.
-            var tecnician = PrivilixObjects.CreateTechniciansObject().GetTechnicianByUserId(userId);
+            var technician = PrivilixObjects.CreateTechniciansObject().GetTechnicianByUserId(userId);
 
             messageSlim.SenderType = sender.UserType;
             messageSlim.SenderId = conversationMessage.Sender;
-            messageSlim.SenderName = tecnician != null ? $"{tecnician.FirstName} {tecnician.LastName}" : string.Empty;
+            messageSlim.SenderName = technician != null ? $"{technician.FirstName} {technician.LastName}" : string.Empty;
             messageSlim.Receipents = receipents;
 
             return messageSlim;
