@@ -182,18 +182,18 @@ namespace PRIVILIX.Business.ServerSide
                 var SyncObj = PrivilixObjects.CreateEAutomateSynchronizationsObject();
                 // Only the first company returned is upgraded. If there are no companies, the
                 // whole upgrade, including the ServiceSync reset below, is skipped.
-                var comapnyId = PrivilixObjects.CreateCompaniesObject().GetCompanies().FirstOrDefault();
-                if (comapnyId != null)
+                var company = PrivilixObjects.CreateCompaniesObject().GetCompanies().FirstOrDefault();
+                if (company != null)
                 {
                     ApplicationSettings appSet = PrivilixObjects.CreateApplicationSettingsObject();
-                    List<ApplicationSetting> apps = appSet.GetApplicationSettings(comapnyId.Id);
+                    List<ApplicationSetting> apps = appSet.GetApplicationSettings(company.Id);
                     var dbVersion = apps.Where(x => x.Name == "DatabaseVersion").FirstOrDefault();
                     // With no DatabaseVersion row, the settings the numbered steps would add are
                     // created directly, and the version is written as "110.0". On the next start
                     // Ver is 110, so the 111 and 112 steps run then.
                     if (dbVersion == null)
                     {
-                        dbVersion = new ApplicationSetting { Id = new Guid("A00AAF9D-8173-4576-898E-345C8E16BF5D"), Name = "DatabaseVersion", Value = "110.0", LastUpdatedTimestapm = DateTime.Now.ToString(), CompanyId = comapnyId.Id };
+                        dbVersion = new ApplicationSetting { Id = new Guid("A00AAF9D-8173-4576-898E-345C8E16BF5D"), Name = "DatabaseVersion", Value = "110.0", LastUpdatedTimestapm = DateTime.Now.ToString(), CompanyId = company.Id };
                         appSet.CreateApplicationSetting(dbVersion);
 
                         var GpsAppSetup = new ApplicationSetting
@@ -202,7 +202,7 @@ namespace PRIVILIX.Business.ServerSide
                             Name = "InitialGpsCarSetupRequired",
                             Value = "true",
                             LastUpdatedTimestapm = DateTime.Now.ToString(),
-                            CompanyId = comapnyId.Id
+                            CompanyId = company.Id
                         };
                         appSet.CreateApplicationSetting(GpsAppSetup);
 
@@ -212,7 +212,7 @@ namespace PRIVILIX.Business.ServerSide
                             Name = "RunDatabaseCorrection",
                             Value = "false",
                             LastUpdatedTimestapm = DateTime.Now.ToString(),
-                            CompanyId = comapnyId.Id
+                            CompanyId = company.Id
                         };
                         appSet.CreateApplicationSetting(DatabaseCorrectionRequird);
 
@@ -222,14 +222,14 @@ namespace PRIVILIX.Business.ServerSide
                             Name = "GeoFenceLimit",
                             Value = "152.5",
                             LastUpdatedTimestapm = DateTime.Now.ToString(),
-                            CompanyId = comapnyId.Id
+                            CompanyId = company.Id
                         };
                         appSet.CreateApplicationSetting(GeoFeceLimitAppSetup);
                         // Run after the settings above are created, so a failure inside these
                         // calls does not prevent the settings from being written. The helpers
                         // swallow their own errors.
                         AlterDatabase();
-                        RemoveEAautomateSyncObject(SyncObj, comapnyId.Id);
+                        RemoveEAautomateSyncObject(SyncObj, company.Id);
                     }
                     else
                     {
@@ -248,7 +248,7 @@ namespace PRIVILIX.Business.ServerSide
                             dbVersion.LastUpdatedTimestapm = DateTime.Now.ToString();
                             appSet.UpdateApplicationSetting(dbVersion);
                             AlterDatabase();
-                            RemoveEAautomateSyncObject(SyncObj, comapnyId.Id);
+                            RemoveEAautomateSyncObject(SyncObj, company.Id);
                         }
                         if (Ver < 109)
                         {
@@ -258,7 +258,7 @@ namespace PRIVILIX.Business.ServerSide
                                 Name = "InitialGpsCarSetupRequired",
                                 Value = "true",
                                 LastUpdatedTimestapm = DateTime.Now.ToString(),
-                                CompanyId = comapnyId.Id
+                                CompanyId = company.Id
                             };
 
                             appSet.CreateApplicationSetting(GpsAppSetup);
@@ -268,7 +268,7 @@ namespace PRIVILIX.Business.ServerSide
                             // Resetting the Technicians marker to the 1980 date after adding the
                             // GPS setting makes the technician sync start from that date on its
                             // next run.
-                            SyncObj.UpdateEAutomateSyncObject("Technicians", "1/10/1980 0:00", comapnyId.Id);
+                            SyncObj.UpdateEAutomateSyncObject("Technicians", "1/10/1980 0:00", company.Id);
                         }
                         if (Ver < 110)
                         {
@@ -278,7 +278,7 @@ namespace PRIVILIX.Business.ServerSide
                                 Name = "RunDatabaseCorrection",
                                 Value = "true",
                                 LastUpdatedTimestapm = DateTime.Now.ToString(),
-                                CompanyId = comapnyId.Id
+                                CompanyId = company.Id
                             };
 
                             appSet.CreateApplicationSetting(DatabaseCorrectionRequird);
@@ -311,7 +311,7 @@ namespace PRIVILIX.Business.ServerSide
                                 Name = "GeoFenceLimit",
                                 Value = "152.5",
                                 LastUpdatedTimestapm = DateTime.Now.ToString(),
-                                CompanyId = comapnyId.Id
+                                CompanyId = company.Id
                             };
                             appSet.CreateApplicationSetting(GeoFeceLimitAppSetup);
                             dbVersion.Value = "112.0";
@@ -324,7 +324,7 @@ namespace PRIVILIX.Business.ServerSide
                     // point.
                     if (!PrivilixObjects.CreateServiceCallObject().AnyServiceSyncExists())
                     {
-                        SyncObj.UpdateEAutomateSyncObject("ServiceSync", "1/10/1980 0:00", comapnyId.Id);
+                        SyncObj.UpdateEAutomateSyncObject("ServiceSync", "1/10/1980 0:00", company.Id);
                     }
                 }
             }
