@@ -294,8 +294,8 @@ namespace PRIVILIX.Business.ClientSide
                     _iCompanyRepository.Update(company);
                 }
                 // Result is "OK" even when the company was not found or validation failed, so
-                // callers must check Errors or HasError. The catch below adds an error without
-                // setting HasError.
+                // callers must check Errors or HasError. The catch below adds an error, which
+                // makes HasError true.
                 objProcRes.Result = "OK";
             }
             catch (Exception ex)

@@ -120,8 +120,8 @@ namespace PRIVILIX.Business.ClientSide
             catch (Exception ex)
             {
                 logger.Publish(ex.ToExceptionPublishData());
-                // Reports only through Errors, with the default error code. HasError is not
-                // touched here.
+                // Reports only through Errors, with the default error code. The added error
+                // makes HasError true.
                 processingResult.Errors.Add(new ErrorResult { ErrorCode = default(ErrorCodes), ErrorText = ex.GetError() });
                 return processingResult;
             }

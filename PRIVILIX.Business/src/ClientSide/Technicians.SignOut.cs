@@ -392,7 +392,7 @@ namespace PRIVILIX.Business.ClientSide
                             {
                                 dbContextTransaction.Rollback();
                                 // Result is cleared and then set to "OK" again. The error list is
-                                // returned, but HasError is not set on this path.
+                                // returned, and the added error makes HasError true.
                                 Result.Result = null;
                                 Result.Errors.Add(new ErrorResult()
                                 {

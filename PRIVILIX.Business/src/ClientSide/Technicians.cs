@@ -455,8 +455,9 @@ namespace PRIVILIX.Business.ClientSide
                 // from the user, and the request is made for the technician.
                 if (PrivilixAuth.CurrentUser == null || PrivilixAuth.CurrentTechnician == null)
                 {
-                    // The early-return branches set HasError explicitly. The catch block below
-                    // only adds an error entry.
+                    // The early-return branches also assign HasError, which changes nothing:
+                    // HasError follows Errors. The catch block below only adds an error entry,
+                    // which makes HasError true as well.
                     var exception = new Exception(string.Format(ResourceErrorCodes.StatusCode_5076));
                     methodResult.HasError = true;
                     methodResult.Errors.Add(new ErrorResult

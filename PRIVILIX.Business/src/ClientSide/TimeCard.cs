@@ -499,7 +499,7 @@ namespace PRIVILIX.Business.ClientSide
 												// rollback transaction
 												transactionScope.Rollback();
 												// The failure is returned as an error result after
-												// rollback. HasError is not set on this path.
+												// rollback. The added error makes HasError true.
 												ErrorCodes errorCodes = PrivilixExtensions.GetErrorCode(exception).ToEnum<ErrorCodes>(true);
 												processingResult.Errors.Add(new ErrorResult { ErrorCode = errorCodes, ErrorText = exception.GetError() });
 												processingResult.Result = null;
