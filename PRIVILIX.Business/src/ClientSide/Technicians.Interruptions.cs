@@ -33,14 +33,14 @@ namespace PRIVILIX.Business.ClientSide
                 var tempList = new List<Interruption>();
                 // Sorting by time is required because the pairing below treats each start and the
                 // record after it as one pause.
-                var dList = detailsArrDep.Where(x => x.State == 5 || x.State == 6).ToList().OrderBy(x => x.Timestamp).ToList();
+                var dList = detailsArrDep.Where(x => x.State == (int)ShiftState.BreakIn || x.State == (int)ShiftState.BreakOut).ToList().OrderBy(x => x.Timestamp).ToList();
 
                 // If the first break record in the window is an end, its start is assumed to be
                 // the arrival time. The list is re-sorted so this start comes first.
-                if ((dList.Any()) && (dList.ElementAt(0) != null) && (dList.ElementAt(0).State == 6))
+                if ((dList.Any()) && (dList.ElementAt(0) != null) && (dList.ElementAt(0).State == (int)ShiftState.BreakOut))
                 {
                     var arrdetail = new TechnicianShiftDetail();
-                    arrdetail.State = 5;
+                    arrdetail.State = (int)ShiftState.BreakIn;
                     arrdetail.Timestamp = arriveTime;
                     dList.Add(arrdetail);
                     dList = dList.OrderBy(x => x.Timestamp).ToList();
@@ -48,31 +48,31 @@ namespace PRIVILIX.Business.ClientSide
 
                 // If the last break record is a start, it is closed at the departure time so the
                 // open pause is still counted.
-                if ((dList.Any()) && (dList.ElementAt(dList.Count() - 1) != null) && (dList.ElementAt(dList.Count() - 1).State == 5))
+                if ((dList.Any()) && (dList.ElementAt(dList.Count() - 1) != null) && (dList.ElementAt(dList.Count() - 1).State == (int)ShiftState.BreakIn))
                 {
                     var depDetail = new TechnicianShiftDetail();
-                    depDetail.State = 6;
+                    depDetail.State = (int)ShiftState.BreakOut;
                     depDetail.Timestamp = departTime;
                     dList.Add(depDetail);
                     dList = dList.OrderBy(x => x.Timestamp).ToList();
                 }
 
-                var detailsArrDepLus = detailsArrDep.Where(x => x.State == 3 || x.State == 4).ToList().OrderBy(x => x.Timestamp).ToList();
+                var detailsArrDepLus = detailsArrDep.Where(x => x.State == (int)ShiftState.LunchIn || x.State == (int)ShiftState.LunchOut).ToList().OrderBy(x => x.Timestamp).ToList();
 
                 // The same pairing repairs as for breaks, applied to lunch states 3 and 4.
-                if ((detailsArrDepLus.Any()) && (detailsArrDepLus.ElementAt(0) != null) && (detailsArrDepLus.ElementAt(0).State == 4))
+                if ((detailsArrDepLus.Any()) && (detailsArrDepLus.ElementAt(0) != null) && (detailsArrDepLus.ElementAt(0).State == (int)ShiftState.LunchOut))
                 {
                     var arrdetail = new TechnicianShiftDetail();
-                    arrdetail.State = 3;
+                    arrdetail.State = (int)ShiftState.LunchIn;
                     arrdetail.Timestamp = arriveTime;
                     detailsArrDepLus.Add(arrdetail);
                     detailsArrDepLus = detailsArrDepLus.OrderBy(x => x.Timestamp).ToList();
                 }
 
-                if ((detailsArrDepLus.Any()) && (detailsArrDepLus.ElementAt(detailsArrDepLus.Count() - 1) != null) && (detailsArrDepLus.ElementAt(detailsArrDepLus.Count() - 1).State == 3))
+                if ((detailsArrDepLus.Any()) && (detailsArrDepLus.ElementAt(detailsArrDepLus.Count() - 1) != null) && (detailsArrDepLus.ElementAt(detailsArrDepLus.Count() - 1).State == (int)ShiftState.LunchIn))
                 {
                     var depDetail = new TechnicianShiftDetail();
-                    depDetail.State = 4;
+                    depDetail.State = (int)ShiftState.LunchOut;
                     depDetail.Timestamp = departTime;
                     detailsArrDepLus.Add(depDetail);
                     detailsArrDepLus = detailsArrDepLus.OrderBy(x => x.Timestamp).ToList();

@@ -52,7 +52,7 @@ namespace PRIVILIX.Business.ClientSide
                     var shiftInfo = GetShiftHourDetails(shTech.Shift.Id);
                     DateTime? shiftLastCheckOutDate = shiftInfo.LastCheckOutTime?.LocalDateTime;
                     var shiftLunchBreaks = shiftDetailsForShiftId
-                             .Where(x => x.State == 5 || x.State == 6).OrderBy(x => x.Timestamp).ToList();
+                             .Where(x => x.State == (int)ShiftState.BreakIn || x.State == (int)ShiftState.BreakOut).OrderBy(x => x.Timestamp).ToList();
                     var workIndex = 0;
                     var shiftTotalBreak = 0;
                     // Break
@@ -67,7 +67,7 @@ namespace PRIVILIX.Business.ClientSide
                         shiftTotalBreak = shiftTotalBreak + (int)(e == null ? (DateTimeOffset.Now - s).TotalMinutes : (e.Value - s).TotalMinutes);
                     }
                     workIndex = 0;
-                    var shiftBreakInst = shiftDetailsForShiftId.Where(x => x.State == 3 || x.State == 4).OrderBy(x => x.Timestamp).ToList();
+                    var shiftBreakInst = shiftDetailsForShiftId.Where(x => x.State == (int)ShiftState.LunchIn || x.State == (int)ShiftState.LunchOut).OrderBy(x => x.Timestamp).ToList();
                     var shiftTotalLunch = 0;
                     for (workIndex = 0; workIndex < shiftBreakInst.Count; workIndex += 2)
                     {

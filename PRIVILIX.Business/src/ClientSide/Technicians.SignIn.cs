@@ -197,8 +197,8 @@ namespace PRIVILIX.Business.ClientSide
         {
             var dateTimestamp = shiftDetailsModel.Timestamp.ToGetDateTimeUTC();
             var query = _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp >= dateTimestamp
-                                                                            && (x.State == 7 ||
-                                                                                x.State == 8) && x.TimeCardStatus== "Open");
+                                                                            && (x.State == (int)ShiftState.ActivityIn ||
+                                                                                x.State == (int)ShiftState.ActivityOut) && x.TimeCardStatus== "Open");
 
             // The join limits rows to shifts owned by this technician. Rows are updated in the
             // caller's context, so they are saved only when the caller's transaction commits.

@@ -462,7 +462,7 @@ namespace PRIVILIX.Business.ClientSide
         /// </summary>
         public void UpdateTimeCardEntriesToOpen(Guid shiftId)
         {
-            var CurrentSignInData = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shiftId && x.State == 1).OrderByDescending(x => x.Timestamp).FirstOrDefault();// Current SignIn
+            var CurrentSignInData = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shiftId && x.State == (int)ShiftState.SignIn).OrderByDescending(x => x.Timestamp).FirstOrDefault();// Current SignIn
             if (CurrentSignInData != null)
             {
                 foreach (var item in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp >= CurrentSignInData.Timestamp && x.ShiftId == CurrentSignInData.ShiftId && x.TimeCardStatus == null).ToList())

@@ -162,11 +162,11 @@ namespace PRIVILIX.Business.ClientSide
             // 08:00, out 12:00, in 13:00, out 17:00 gives 480 minutes, or 8.00 hours.
             foreach (var detail in data)
             {
-                if (detail.State == 1)
+                if (detail.State == (int)ShiftState.SignIn)
                 {
                     checkInDetail = detail;
                 }
-                else if (detail.State == 2)
+                else if (detail.State == (int)ShiftState.SignOut)
                 {
                     checkOutDetail = detail;
                     if (checkInDetail != null)
@@ -184,11 +184,11 @@ namespace PRIVILIX.Business.ClientSide
                 totalMinutes += (DateTimeOffset.UtcNow - checkInDetail.Timestamp).TotalMinutes;
             }
 
-            var firstCheckIn = data.FirstOrDefault(x => x.State == 1);
-            var lastCheckIn = data.LastOrDefault(x => x.State == 1);
-            var lastCheckOut = data.LastOrDefault(x => x.State == 2);
+            var firstCheckIn = data.FirstOrDefault(x => x.State == (int)ShiftState.SignIn);
+            var lastCheckIn = data.LastOrDefault(x => x.State == (int)ShiftState.SignIn);
+            var lastCheckOut = data.LastOrDefault(x => x.State == (int)ShiftState.SignOut);
 
-            var breaks = data.Where(x => x.State == 5 || x.State == 6).OrderBy(x => x.Timestamp).ToList();
+            var breaks = data.Where(x => x.State == (int)ShiftState.BreakIn || x.State == (int)ShiftState.BreakOut).OrderBy(x => x.Timestamp).ToList();
             int i = 0;
             double breakMinutes = 0;
             // Breaks are paired by position after sorting, so the 5 and 6 states are assumed to
@@ -203,7 +203,7 @@ namespace PRIVILIX.Business.ClientSide
             }
 
             i = 0;
-            var lunches = data.Where(x => x.State == 3 || x.State == 4).OrderBy(x => x.Timestamp).ToList();
+            var lunches = data.Where(x => x.State == (int)ShiftState.LunchIn || x.State == (int)ShiftState.LunchOut).OrderBy(x => x.Timestamp).ToList();
             double lunchMinutes = 0;
             // Lunches follow the same positional pairing as breaks, using states 3 and 4.
             for (; i < lunches.Count; i += 2)

@@ -149,7 +149,7 @@ namespace PRIVILIX.Business.ClientSide
                         {
                             // State and Status are both set to 2, the same State value written on
                             // the SignOut detail below.
-                            shiftObject.State = 2;
+                            shiftObject.State = (int)ShiftState.SignOut;
                             shiftObject.Status = 2;
                             _iTechnicianShiftsRepository.Update(shiftObject);
                             // The sign-out carries the mileage of the latest detail on this shift.
@@ -162,7 +162,7 @@ namespace PRIVILIX.Business.ClientSide
                                 Reason = "Clocked out, as the technician is inactive.",
                                 ShiftId = shiftObject.Id,
                                 Timestamp = DateTime.Now.ToUniversalTime(),
-                                State = 2,
+                                State = (int)ShiftState.SignOut,
                                 Mileage = mileage ?? 0.0,
                                 TimeCardStatus = "Open"
                             });

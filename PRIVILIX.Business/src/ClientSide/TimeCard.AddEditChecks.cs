@@ -109,7 +109,7 @@ namespace PRIVILIX.Business.ClientSide
                                             where a.Timestamp >= timeIn
                                             && a.Timestamp <= timeOut
                                             && !shiftDetailsIds.Contains(a.Id)
-                                            && a.State != 1 && a.State != 2
+                                            && a.State != (int)ShiftState.ClockIn && a.State != (int)ShiftState.ClockOut
                                             select a).Distinct().ToList();
                             }
                         }
@@ -125,7 +125,7 @@ namespace PRIVILIX.Business.ClientSide
                                 join b in _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id) on a.ShiftId equals b.Id
                                 where a.Timestamp >= timeIn
                                 && a.Timestamp <= timeOut
-                                && a.State != 1 && a.State != 2
+                                && a.State != (int)ShiftState.ClockIn && a.State != (int)ShiftState.ClockOut
                                 && a.Id != id
                                 select a).Distinct().ToList();
                 }
@@ -135,7 +135,7 @@ namespace PRIVILIX.Business.ClientSide
                                 join b in _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id) on a.ShiftId equals b.Id
                                 where a.Timestamp >= timeIn
                                 && a.Timestamp <= timeOut
-                                && a.State != 1 && a.State != 2
+                                && a.State != (int)ShiftState.ClockIn && a.State != (int)ShiftState.ClockOut
                                 select a).Distinct().ToList();
                 }
                
@@ -160,7 +160,7 @@ namespace PRIVILIX.Business.ClientSide
 
         private DateTimeOffset? GetLastClockOutTime(DateTimeOffset dateTime)
         {
-            var timeCards = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.State == 2 && x.Timestamp <= dateTime)
+            var timeCards = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.State == (int)ShiftState.ClockOut && x.Timestamp <= dateTime)
                              join b in _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id) on a.ShiftId equals b.Id
                              select a).Distinct().OrderByDescending(x => x.Timestamp).ToList();
 
@@ -179,7 +179,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             List<TechnicianShiftDetail> timeCards = new List<TechnicianShiftDetail>();
 
-            timeCards = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp >= dateTimeIn && x.Timestamp <= dateTimeOut && (x.State == 1 || x.State == 2))
+            timeCards = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp >= dateTimeIn && x.Timestamp <= dateTimeOut && (x.State == (int)ShiftState.ClockIn || x.State == (int)ShiftState.ClockOut))
                          join b in _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id) on a.ShiftId equals b.Id
                          select a).Distinct().OrderByDescending(x => x.Timestamp).ToList();
 
@@ -197,7 +197,7 @@ namespace PRIVILIX.Business.ClientSide
         /// </summary>
         private DateTimeOffset? GetLastClockInOutTimeBefore(DateTimeOffset dateTime, ref int state)
         {
-            var timeCards = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp <= dateTime && (x.State == 1 || x.State == 2))
+            var timeCards = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp <= dateTime && (x.State == (int)ShiftState.ClockIn || x.State == (int)ShiftState.ClockOut))
                              join b in _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id) on a.ShiftId equals b.Id
                              select a).Distinct().OrderByDescending(x => x.Timestamp).ToList();
 
@@ -213,7 +213,7 @@ namespace PRIVILIX.Business.ClientSide
         {
             // Unlike the "before" lookup, this one also accepts states 7 and 8, and it uses a
             // strict `>` comparison. It returns the earliest matching record after the given time.
-            var timeCards = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp > dateTime && (x.State == 1 || x.State == 2 || x.State == 7 || x.State == 8))
+            var timeCards = (from a in _iTechnicianShiftDetailsRepository.Table.Where(x => x.Timestamp > dateTime && (x.State == (int)ShiftState.ClockIn || x.State == (int)ShiftState.ClockOut || x.State == (int)ShiftState.ActivityIn || x.State == (int)ShiftState.ActivityOut))
                              join b in _iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == PrivilixAuth.CurrentTechnician.Id) on a.ShiftId equals b.Id
                              select a).Distinct().OrderBy(x => x.Timestamp).ToList();
 
@@ -236,7 +236,7 @@ namespace PRIVILIX.Business.ClientSide
             technicianShiftDetail.Reason = timeEntry.Description;
             technicianShiftDetail.State = timeEntry.TimeInState;
             technicianShiftDetail.Timestamp = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeInString);
-            if (technicianShiftDetail.State == 9)
+            if (technicianShiftDetail.State == (int)ShiftState.InService)
             {
                 // For state 9 the time is moved to the last second of its minute with a zero
                 // offset. For example, 10:15:42 becomes 10:15:59.

@@ -27,10 +27,10 @@ namespace PRIVILIX.Business.ClientSide
                                  join b in _iTechnicianShiftsRepository.Table.Where
                                  (x => x.TechnicianId == techId)
                                  on a.ShiftId equals b.Id
-                                 where a.Timestamp <= entryStartDateTimeGMT && (a.State == 1 || a.State == 2)
+                                 where a.Timestamp <= entryStartDateTimeGMT && (a.State == (int)ShiftState.ClockIn || a.State == (int)ShiftState.ClockOut)
                                  select a).Distinct().OrderByDescending(a => a.Timestamp).FirstOrDefault();
 
-            if (lastClockedStatus != null && lastClockedStatus.State == 2)
+            if (lastClockedStatus != null && lastClockedStatus.State == (int)ShiftState.ClockOut)
                 return null;
 
             return lastClockedStatus;
@@ -49,23 +49,23 @@ namespace PRIVILIX.Business.ClientSide
 
             // A start or end state of the same activity both map to its start state (5, 3, 7 or
             // 9). Any other state leaves state 0 and activity code 0.
-            if (shiftDetailAfterEndDate.State == 5 || shiftDetailAfterEndDate.State == 6)
+            if (shiftDetailAfterEndDate.State == (int)ShiftState.BreakIn || shiftDetailAfterEndDate.State == (int)ShiftState.BreakOut)
             {
-                state = 5;
+                state = (int)ShiftState.BreakIn;
                 ActivityCodeID = timeCardSettings.BreaksActivityCodeID;
             }
-            else if (shiftDetailAfterEndDate.State == 3 || shiftDetailAfterEndDate.State == 4)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.LunchIn || shiftDetailAfterEndDate.State == (int)ShiftState.LunchOut)
             {
-                state = 3;
+                state = (int)ShiftState.LunchIn;
                 ActivityCodeID = timeCardSettings.LunchActivityCodeID;
             }
-            else if (shiftDetailAfterEndDate.State == 7 || shiftDetailAfterEndDate.State == 8)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.ActivityIn || shiftDetailAfterEndDate.State == (int)ShiftState.ActivityOut)
             {
-                state = 7;
+                state = (int)ShiftState.ActivityIn;
             }
-            else if (shiftDetailAfterEndDate.State == 9 || shiftDetailAfterEndDate.State == 10)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.InService || shiftDetailAfterEndDate.State == (int)ShiftState.OutOfService)
             {
-                state = 9;
+                state = (int)ShiftState.InService;
             }
             // The record's own non-zero activity code is preferred. Otherwise the configured break
             // or lunch code is used; travel gets 0.
@@ -77,21 +77,21 @@ namespace PRIVILIX.Business.ClientSide
 
 
             int startState = 0;
-            if (shiftDetailAfterEndDate.State == 5 || shiftDetailAfterEndDate.State == 6)
+            if (shiftDetailAfterEndDate.State == (int)ShiftState.BreakIn || shiftDetailAfterEndDate.State == (int)ShiftState.BreakOut)
             {
-                startState = 6;
+                startState = (int)ShiftState.BreakOut;
             }
-            else if (shiftDetailAfterEndDate.State == 3 || shiftDetailAfterEndDate.State == 4)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.LunchIn || shiftDetailAfterEndDate.State == (int)ShiftState.LunchOut)
             {
-                startState = 4;
+                startState = (int)ShiftState.LunchOut;
             }
-            else if (shiftDetailAfterEndDate.State == 7 || shiftDetailAfterEndDate.State == 8)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.ActivityIn || shiftDetailAfterEndDate.State == (int)ShiftState.ActivityOut)
             {
-                startState = 8;
+                startState = (int)ShiftState.ActivityOut;
             }
-            else if (shiftDetailAfterEndDate.State == 9 || shiftDetailAfterEndDate.State == 10)
+            else if (shiftDetailAfterEndDate.State == (int)ShiftState.InService || shiftDetailAfterEndDate.State == (int)ShiftState.OutOfService)
             {
-                startState = 10;
+                startState = (int)ShiftState.OutOfService;
             }
             // Seconds are truncated so the end sorts on the same minute scale as the other
             // TimestampForShort values.

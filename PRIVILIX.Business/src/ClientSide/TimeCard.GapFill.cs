@@ -332,8 +332,8 @@ namespace PRIVILIX.Business.ClientSide
 						gap.TimeOut = DateTime.UtcNow.TruncateSeconds().AddSeconds(1.0);
 					}
 				}
-				gap.TimeInState = 7;
-				gap.TimeOutState = 8;
+				gap.TimeInState = (int)ShiftState.ActivityIn;
+				gap.TimeOutState = (int)ShiftState.ActivityOut;
 				gap.IsGapAutoFill = true;
 				gap.ActivityCodeID = timeCardSettings.GapsActivityCodeID;
 				gap.ActivityCode = errMsg;

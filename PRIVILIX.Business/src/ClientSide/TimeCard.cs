@@ -223,7 +223,7 @@ namespace PRIVILIX.Business.ClientSide
 								// For 'end', shift was loaded by the start/end check above only
 								// when ShiftId had a value. Without a ShiftId, shift is still the
 								// newly built object, and its State is compared here.
-								if (timeEntry.Action.ToLower() == "end" && shift.State != 9)
+								if (timeEntry.Action.ToLower() == "end" && shift.State != (int)ShiftState.InService)
 								{
 									// You can go to ActivityOut state only if you're in ActivityIn state.
 									string msg = string.Format(ResourceErrorCodes.StatusCode_5035 + " ", "You can go to ActivityOut state only if you're in ActivityIn state.");
@@ -461,7 +461,7 @@ namespace PRIVILIX.Business.ClientSide
 														// ToList() pulls every State 9 detail of the shift
 														// into memory before LastOrDefault. The details are
 														// ordered by Timestamp, so the latest one is taken.
-														var shiftDetail1 = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shift.Id && x.State == 9).OrderBy(x => x.Timestamp).ToList().LastOrDefault();
+														var shiftDetail1 = _iTechnicianShiftDetailsRepository.Table.Where(x => x.ShiftId == shift.Id && x.State == (int)ShiftState.InService).OrderBy(x => x.Timestamp).ToList().LastOrDefault();
 														if (shiftDetail1 != null)
 														{
 															timeEntry.ActivityCodeID = shiftDetail1.ActivityCodeId;
