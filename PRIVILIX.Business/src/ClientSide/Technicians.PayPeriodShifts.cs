@@ -51,31 +51,31 @@ namespace PRIVILIX.Business.ClientSide
 
                     var shiftInfo = GetShiftHourDetails(shTech.Shift.Id);
                     DateTime? shiftLastCheckOutDate = shiftInfo.LastCheckOutTime?.LocalDateTime;
-                    var shiftLunchBreaks = shiftDetailsForShiftId
+                    var shiftBreaks = shiftDetailsForShiftId
                              .Where(x => x.State == (int)ShiftState.BreakIn || x.State == (int)ShiftState.BreakOut).OrderBy(x => x.Timestamp).ToList();
                     var workIndex = 0;
                     var shiftTotalBreak = 0;
                     // Break
-                    for (workIndex = 0; workIndex < shiftLunchBreaks.Count; workIndex += 2)
+                    for (workIndex = 0; workIndex < shiftBreaks.Count; workIndex += 2)
                     {
-                        var s = shiftLunchBreaks[workIndex].Timestamp;
+                        var s = shiftBreaks[workIndex].Timestamp;
                         DateTimeOffset? e = null;
-                        if (workIndex + 1 < shiftLunchBreaks.Count)
+                        if (workIndex + 1 < shiftBreaks.Count)
                         {
-                            e = shiftLunchBreaks[workIndex + 1].Timestamp;
+                            e = shiftBreaks[workIndex + 1].Timestamp;
                         }
                         shiftTotalBreak = shiftTotalBreak + (int)(e == null ? (DateTimeOffset.Now - s).TotalMinutes : (e.Value - s).TotalMinutes);
                     }
                     workIndex = 0;
-                    var shiftBreakInst = shiftDetailsForShiftId.Where(x => x.State == (int)ShiftState.LunchIn || x.State == (int)ShiftState.LunchOut).OrderBy(x => x.Timestamp).ToList();
+                    var shiftLunches = shiftDetailsForShiftId.Where(x => x.State == (int)ShiftState.LunchIn || x.State == (int)ShiftState.LunchOut).OrderBy(x => x.Timestamp).ToList();
                     var shiftTotalLunch = 0;
-                    for (workIndex = 0; workIndex < shiftBreakInst.Count; workIndex += 2)
+                    for (workIndex = 0; workIndex < shiftLunches.Count; workIndex += 2)
                     {
-                        var s = shiftBreakInst[workIndex].Timestamp;
+                        var s = shiftLunches[workIndex].Timestamp;
                         DateTimeOffset? e = null;
-                        if (workIndex + 1 < shiftBreakInst.Count)
+                        if (workIndex + 1 < shiftLunches.Count)
                         {
-                            e = shiftBreakInst[workIndex + 1].Timestamp;
+                            e = shiftLunches[workIndex + 1].Timestamp;
                         }
                         shiftTotalLunch = shiftTotalLunch + (int)(e == null ? (DateTimeOffset.Now - s).TotalMinutes : (e.Value - s).TotalMinutes);
                     }
