@@ -69,34 +69,34 @@ namespace PRIVILIX.Business.ClientSide
             }
             // The record's own non-zero activity code is preferred. Otherwise the configured break
             // or lunch code is used; travel gets 0.
-            TimeTechnicianShiftDetail shiftEnd = new TimeTechnicianShiftDetail() { State = state, Timestamp = null, TimestampForShort = timeCardClock.ClockIn.Value, ShiftId = null, ShiftDetailId = shiftDetailAfterEndDate == null ? (Guid?)null : shiftDetailAfterEndDate.Id, ActivityCodeID = (shiftDetailAfterEndDate != null && shiftDetailAfterEndDate.ActivityCodeId != 0) ? shiftDetailAfterEndDate.ActivityCodeId : ActivityCodeID, UniqueId = shiftDetailAfterEndDate.UniqueId };
-            totalBrakeList.Add(shiftEnd);
+            TimeTechnicianShiftDetail activityStart = new TimeTechnicianShiftDetail() { State = state, Timestamp = null, TimestampForShort = timeCardClock.ClockIn.Value, ShiftId = null, ShiftDetailId = shiftDetailAfterEndDate == null ? (Guid?)null : shiftDetailAfterEndDate.Id, ActivityCodeID = (shiftDetailAfterEndDate != null && shiftDetailAfterEndDate.ActivityCodeId != 0) ? shiftDetailAfterEndDate.ActivityCodeId : ActivityCodeID, UniqueId = shiftDetailAfterEndDate.UniqueId };
+            totalBrakeList.Add(activityStart);
             // The list is re-sorted after each insert so that pairing by position in
             // CalculateTimeCardEntry follows time order.
             totalBrakeList = totalBrakeList.OrderBy(x => x.TimestampForShort).ToList();
 
 
-            int startState = 0;
+            int endState = 0;
             if (shiftDetailAfterEndDate.State == (int)ShiftState.BreakIn || shiftDetailAfterEndDate.State == (int)ShiftState.BreakOut)
             {
-                startState = (int)ShiftState.BreakOut;
+                endState = (int)ShiftState.BreakOut;
             }
             else if (shiftDetailAfterEndDate.State == (int)ShiftState.LunchIn || shiftDetailAfterEndDate.State == (int)ShiftState.LunchOut)
             {
-                startState = (int)ShiftState.LunchOut;
+                endState = (int)ShiftState.LunchOut;
             }
             else if (shiftDetailAfterEndDate.State == (int)ShiftState.ActivityIn || shiftDetailAfterEndDate.State == (int)ShiftState.ActivityOut)
             {
-                startState = (int)ShiftState.ActivityOut;
+                endState = (int)ShiftState.ActivityOut;
             }
             else if (shiftDetailAfterEndDate.State == (int)ShiftState.InService || shiftDetailAfterEndDate.State == (int)ShiftState.OutOfService)
             {
-                startState = (int)ShiftState.OutOfService;
+                endState = (int)ShiftState.OutOfService;
             }
             // Seconds are truncated so the end sorts on the same minute scale as the other
             // TimestampForShort values.
-            TimeTechnicianShiftDetail shiftStart = new TimeTechnicianShiftDetail() { State = startState, Timestamp = null, TimestampForShort = Time.TruncateSeconds(checkOutTimeStamp), ShiftId = null, ShiftDetailId = shiftDetailAfterEndDate == null ? (Guid?)null : shiftDetailAfterEndDate.Id, ActivityCodeID = (shiftDetailAfterEndDate != null && shiftDetailAfterEndDate.ActivityCodeId != 0) ? shiftDetailAfterEndDate.ActivityCodeId : ActivityCodeID, UniqueId = shiftDetailAfterEndDate.UniqueId };
-            totalBrakeList.Add(shiftStart);
+            TimeTechnicianShiftDetail activityEnd = new TimeTechnicianShiftDetail() { State = endState, Timestamp = null, TimestampForShort = Time.TruncateSeconds(checkOutTimeStamp), ShiftId = null, ShiftDetailId = shiftDetailAfterEndDate == null ? (Guid?)null : shiftDetailAfterEndDate.Id, ActivityCodeID = (shiftDetailAfterEndDate != null && shiftDetailAfterEndDate.ActivityCodeId != 0) ? shiftDetailAfterEndDate.ActivityCodeId : ActivityCodeID, UniqueId = shiftDetailAfterEndDate.UniqueId };
+            totalBrakeList.Add(activityEnd);
             totalBrakeList = totalBrakeList.OrderBy(x => x.TimestampForShort).ToList();
             return totalBrakeList;
         }
