@@ -97,7 +97,7 @@ namespace PRIVILIX.Business.ClientSide
                     int techId = 0;
                     if (serviceCall.TechnicianId != 0) // Check and use technician
                     {
-                        // Same logged-in technician and assign the call (post ticket : 702002)
+                        // Same logged-in technician and assign the call
                         techId = serviceCall.TechnicianId;
                     }
                     else
