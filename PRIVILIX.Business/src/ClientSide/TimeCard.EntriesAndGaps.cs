@@ -304,7 +304,7 @@ namespace PRIVILIX.Business.ClientSide
 
                         // A start older than the previous-days limit is clamped to that limit. In
                         // that case clock-in is passed as found regardless of the flag.
-                        if ((DateTimeOffset)(((DateTimeOffset)currentDate).DateTime) <= dateToBoundTimeGMT)
+                        if ((DateTimeOffset)(currentDate.DateTime) <= dateToBoundTimeGMT)
                         {
                             logger.Publish(new TextPublishData($"Travel/Labor Dates for eautomate: start {dateToBoundTimeGMT.DateTime}, end {entryEndDateTimeGMT.DateTime}\n"));
                             tempLaborEntries = GetTimeCardLaborEntries(PrivilixAuth.CurrentTechnician.Technician_ID, dateToBoundTimeGMT.DateTime, entryEndDateTimeGMT.DateTime, true, tempISClockOutFound);
