@@ -17,8 +17,7 @@ namespace PRIVILIX.Business.ClientSide
         /// <returns></returns>
         public StatusCode FindStatusCodebyEautomateStatusCodeId(int numberId)
         {
-            var st = ApiClient.FindStatusCodebyEautomateStatusCodeId(numberId);
-            return st;
+            return ApiClient.FindStatusCodebyEautomateStatusCodeId(numberId);
         }
 
         /// <summary>

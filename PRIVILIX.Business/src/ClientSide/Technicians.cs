@@ -68,8 +68,7 @@ namespace PRIVILIX.Business.ClientSide
         /// </summary>
         public PRIVILIX.Models.DataModels.Technician FindTechnicianByUserId(string userId)
         {
-            var technician = _iTechniciansRepository.Table.FirstOrDefault(x => x.UserId == userId);
-            return technician;
+            return _iTechniciansRepository.Table.FirstOrDefault(x => x.UserId == userId);
         }
 
         /// <summary>
@@ -83,9 +82,8 @@ namespace PRIVILIX.Business.ClientSide
             // The technician number comes from the remote API, and the local row is then matched
             // on both that number and the company.
             var techId = ApiClient.GetServiceCallTechnicianIdByCallId(callId);
-            var technician = _iTechniciansRepository.Table.FirstOrDefault(
+            return _iTechniciansRepository.Table.FirstOrDefault(
                 x => (x.Technician_ID == techId && x.CompanyId == company.Id));
-            return technician;
         }
 
 
@@ -96,9 +94,8 @@ namespace PRIVILIX.Business.ClientSide
         {
             // Both the number and the company must match. Technician_ID alone can occur in more
             // than one company.
-            var technician = _iTechniciansRepository.Table.FirstOrDefault(
+            return _iTechniciansRepository.Table.FirstOrDefault(
                 x => x.Technician_ID == technicianId && x.CompanyId == companyId);
-            return technician;
         }
 
         /// <summary>

@@ -339,8 +339,7 @@ namespace PRIVILIX.Business.ClientSide
                 TimeOut = timeEntry.DateTimeOutString
             };
 
-            var jsonMessage = JsonConvert.SerializeObject(objErrorMessage);
-            return jsonMessage;
+            return JsonConvert.SerializeObject(objErrorMessage);
         }
 
         /// <summary>

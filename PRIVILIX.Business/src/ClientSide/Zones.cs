@@ -333,9 +333,7 @@ namespace PRIVILIX.Business.ClientSide
             try
             {
 
-                var zoneSets = _iZoneSetsRepository.Table.Where(x => x.CompanyId == PrivilixAuth.CurrentUser.CompanyId);
-
-                return zoneSets;
+                return _iZoneSetsRepository.Table.Where(x => x.CompanyId == PrivilixAuth.CurrentUser.CompanyId);
             }
             catch (Exception ex)
             {
@@ -349,9 +347,7 @@ namespace PRIVILIX.Business.ClientSide
             try
             {
 
-                var zoneSets = _iZoneSetsRepository.Table.Where(x => x.City.ToLower().Contains(city.ToLower()));
-
-                return zoneSets;
+                return _iZoneSetsRepository.Table.Where(x => x.City.ToLower().Contains(city.ToLower()));
             }
             catch (Exception ex)
             {
@@ -474,9 +470,7 @@ namespace PRIVILIX.Business.ClientSide
             try
             {
 
-                var zoneSetZones = _iZoneSetZonesRepository.Table.Where(x => x.ZoneSetId == id);
-
-                return zoneSetZones;
+                return _iZoneSetZonesRepository.Table.Where(x => x.ZoneSetId == id);
             }
             catch (Exception ex)
             {
