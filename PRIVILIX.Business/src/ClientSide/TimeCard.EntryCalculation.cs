@@ -41,7 +41,7 @@ namespace PRIVILIX.Business.ClientSide
         /// start-type state is placed at the clock-in time and the end-type state at the checkout
         /// time. This lets CalculateTimeCardEntry pair them.
         /// </summary>
-        private static List<TimeTechnicianShiftDetail> InsertContinueBreakLunch(TimeCardClock timeCardClock, DateTimeOffset checkOutTimeStamp, List<TimeTechnicianShiftDetail> totalBrakeList,
+        private static List<TimeTechnicianShiftDetail> InsertContinueBreakLunch(TimeCardClock timeCardClock, DateTimeOffset checkOutTimeStamp, List<TimeTechnicianShiftDetail> totalBreakList,
                                                                                 TechnicianShiftDetail shiftDetailAfterEndDate, TimeCardSettings timeCardSettings)
         {
             int ActivityCodeID = 0;
@@ -70,10 +70,10 @@ namespace PRIVILIX.Business.ClientSide
             // The record's own non-zero activity code is preferred. Otherwise the configured break
             // or lunch code is used; travel gets 0.
             TimeTechnicianShiftDetail activityStart = new TimeTechnicianShiftDetail() { State = state, Timestamp = null, TimestampForShort = timeCardClock.ClockIn.Value, ShiftId = null, ShiftDetailId = shiftDetailAfterEndDate == null ? (Guid?)null : shiftDetailAfterEndDate.Id, ActivityCodeID = (shiftDetailAfterEndDate != null && shiftDetailAfterEndDate.ActivityCodeId != 0) ? shiftDetailAfterEndDate.ActivityCodeId : ActivityCodeID, UniqueId = shiftDetailAfterEndDate.UniqueId };
-            totalBrakeList.Add(activityStart);
+            totalBreakList.Add(activityStart);
             // The list is re-sorted after each insert so that pairing by position in
             // CalculateTimeCardEntry follows time order.
-            totalBrakeList = totalBrakeList.OrderBy(x => x.TimestampForShort).ToList();
+            totalBreakList = totalBreakList.OrderBy(x => x.TimestampForShort).ToList();
 
 
             int endState = 0;
@@ -96,9 +96,9 @@ namespace PRIVILIX.Business.ClientSide
             // Seconds are truncated so the end sorts on the same minute scale as the other
             // TimestampForShort values.
             TimeTechnicianShiftDetail activityEnd = new TimeTechnicianShiftDetail() { State = endState, Timestamp = null, TimestampForShort = Time.TruncateSeconds(checkOutTimeStamp), ShiftId = null, ShiftDetailId = shiftDetailAfterEndDate == null ? (Guid?)null : shiftDetailAfterEndDate.Id, ActivityCodeID = (shiftDetailAfterEndDate != null && shiftDetailAfterEndDate.ActivityCodeId != 0) ? shiftDetailAfterEndDate.ActivityCodeId : ActivityCodeID, UniqueId = shiftDetailAfterEndDate.UniqueId };
-            totalBrakeList.Add(activityEnd);
-            totalBrakeList = totalBrakeList.OrderBy(x => x.TimestampForShort).ToList();
-            return totalBrakeList;
+            totalBreakList.Add(activityEnd);
+            totalBreakList = totalBreakList.OrderBy(x => x.TimestampForShort).ToList();
+            return totalBreakList;
         }
 
         private List<TimeEntry> CalculateTimeCardEntry(TimeEntry timeCard, List<TimeTechnicianShiftDetail> totalList, TimeCardSettings timeCardSettings, List<ActivityCode> activityCodes, PRIVILIX.Common.Time.ActivityType activityType)

@@ -166,7 +166,7 @@ namespace PRIVILIX.Business.ServerSide
                     }
                 }
             }
-            catch (Exception excption)
+            catch (Exception exception)
             {
             }
         }
@@ -328,7 +328,7 @@ namespace PRIVILIX.Business.ServerSide
                     }
                 }
             }
-            catch (Exception excption)
+            catch (Exception exception)
             {
             }
         }

@@ -40,10 +40,10 @@ namespace PRIVILIX.Business.ServerSide
         /// Runs synchronously on the caller's thread. serviceTimeStamp is set by the API call
         /// before the loop, so the caller gets it even when there are no assistants.
         /// </summary>
-        public void SendNewServiceCallNotificationToAssistentOnly(string lastSyncTimestapm, out string serviceTimeStamp, Guid companyId)
+        public void SendNewServiceCallNotificationToAssistentOnly(string lastSyncTimestamp, out string serviceTimeStamp, Guid companyId)
         {
             Company comp = BO.PrivilixObjects.CreateCompaniesObject().FindCompanyById(companyId);
-            var assTech = WSCommunication.ApiClient.GetAssistentTechnician(lastSyncTimestapm, out serviceTimeStamp);
+            var assTech = WSCommunication.ApiClient.GetAssistentTechnician(lastSyncTimestamp, out serviceTimeStamp);
             foreach (var ass in assTech)
             {
                 var serviceCall = BO.PrivilixObjects.CreateServiceCallObject();

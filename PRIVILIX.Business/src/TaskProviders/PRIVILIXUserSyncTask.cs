@@ -51,7 +51,7 @@ namespace PRIVILIX.Business.TaskProviders
                     string role = string.Empty;
                     EAutomateSync itemtype = SyncObj.FindEAutomateSyncTaskByName("Users", Company.Id);
                     this.RunInterval = itemtype.SyncInterval;
-                    string technicians = GetCommaSeperatedTechnicianId();
+                    string technicians = GetCommaSeparatedTechnicianId();
                     var items = ApiClient.GetUsers(itemtype.LastSyncTimestapm, technicians, out string value, Company.Id);
                     var userManager = new ApplicationUserManager(new UserStore<ApplicationUser>(_database.Get()));
                     var linkUserByEmail = false;
@@ -161,7 +161,7 @@ namespace PRIVILIX.Business.TaskProviders
             manager.Update(userItem);
         }
 
-        private string GetCommaSeperatedTechnicianId()
+        private string GetCommaSeparatedTechnicianId()
         {
             ITechnicicansRepository techniciansRepository = new TechnicicansRepository(_database);
             IUsersRepository usersRepository = new UsersRepository(_database);
