@@ -153,7 +153,7 @@ namespace PRIVILIX.Business.ClientSide
             List<TechnicianShiftDetail> technicianShiftDetailList = new List<TechnicianShiftDetail>();
             // Only a shift in state 2 is examined. For any other state, or an unknown ShiftId, an
             // empty list is returned, never null.
-            if (_iTechnicianShiftsRepository.Table.Where(x => x.Id == ShiftId && x.State == 2).FirstOrDefault() != null)
+            if (_iTechnicianShiftsRepository.Table.Where(x => x.Id == ShiftId && x.State == (int)ShiftState.SignOut).FirstOrDefault() != null)
             {
 
                 DateTime truncatedDate = Time.TruncateTime(DateTime.UtcNow.Add(offset));
@@ -172,7 +172,7 @@ namespace PRIVILIX.Business.ClientSide
                 {
                     // If even one detail in the window is in state 1, the whole window is rejected
                     // and the empty list is returned.
-                    if (!technicianShiftDetailCollection.Where(x => x.State == 1).Any())
+                    if (!technicianShiftDetailCollection.Where(x => x.State == (int)ShiftState.SignIn).Any())
                     {
 
                         return technicianShiftDetailCollection;

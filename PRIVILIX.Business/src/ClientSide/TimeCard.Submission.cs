@@ -27,7 +27,7 @@ namespace PRIVILIX.Business.ClientSide
             technicianShiftDetail.Timestamp = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeOutString);
             //Conditionally adding 1 second to time Out Datetime
             //Truncate sec and add 1 sec to differentiate the record between the signout work activity and sign out.
-            if (technicianShiftDetail.State == 10)
+            if (technicianShiftDetail.State == (int)ShiftState.OutOfService)
             {
                 technicianShiftDetail.Timestamp = Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(technicianShiftDetail.Timestamp).AddSeconds(1);
             }
@@ -35,7 +35,7 @@ namespace PRIVILIX.Business.ClientSide
             // Latest state-9 row of the same shift, read before the insert. Its TimeCardStatus is
             // inherited when the current technician does not use time cards.
             var ls1 = _iTechnicianShiftDetailsRepository.Table
-                .Where(x => x.ShiftId == timeEntry.ShiftId && x.State == 9).OrderByDescending(x => x.Timestamp)
+                .Where(x => x.ShiftId == timeEntry.ShiftId && x.State == (int)ShiftState.InService).OrderByDescending(x => x.Timestamp)
                 .FirstOrDefault();
 
             // An EndOdometer supplied on the entry wins. Otherwise the odometer already on the
