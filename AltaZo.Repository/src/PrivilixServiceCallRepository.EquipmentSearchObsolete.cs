@@ -245,7 +245,7 @@ namespace AltaZo.Repository
                             // reader is finished before any row is converted.
                             dataTable.Load(reader);
 
-                            foreach (var row in dataTable.Rows)
+                            foreach (DataRow row in dataTable.Rows)
                             {
                                 // The customer fields come from the LocationID-or-CustomerID
                                 // lookup, not necessarily from the equipment's own CustomerID.
@@ -253,71 +253,58 @@ namespace AltaZo.Repository
                                 // Field<int> and Field<bool> throw on DBNull. Every column read as
                                 // int or bool must therefore be non-null in the result, either
                                 // through Isnull in the query or by the data itself.
-                                customer.CustomerNumber_ID = ((System.Data.DataRow)row).Field<int>("CustNumber_ID");
-                                customer.CustomerNumber_Code = ((System.Data.DataRow)row).Field<string>("CustomerNumber_Code");
-                                customer.CustomerName = ((System.Data.DataRow)row).Field<string>("CustomerName");
-                                customer.Address = ((System.Data.DataRow)row).Field<string>("CustAddress");
-                                customer.City = ((System.Data.DataRow)row).Field<string>("CustCity");
-                                customer.State = ((System.Data.DataRow)row).Field<string>("CustState");
-                                customer.Zip = ((System.Data.DataRow)row).Field<string>("CustZip");
-                                customer.Country = ((System.Data.DataRow)row).Field<string>("CustCountry");
-                                customer.Phone1 = ((System.Data.DataRow)row).Field<string>("CustPhone1");
-                                customer.Phone2 = ((System.Data.DataRow)row).Field<string>("CustPhone2");
-                                customer.Fax = ((System.Data.DataRow)row).Field<string>("CustFax");
-                                customer.Email = ((System.Data.DataRow)row).Field<string>("CustEmail");
-                                customer.WebSite = ((System.Data.DataRow)row).Field<string>("CustWebSite");
-                                customer.Active = ((System.Data.DataRow)row).Field<bool>("CustActive");
-                                customer.County = ((System.Data.DataRow)row).Field<string>("CustCounty");
+                                customer.CustomerNumber_ID = row.Field<int>("CustNumber_ID");
+                                customer.CustomerNumber_Code = row.Field<string>("CustomerNumber_Code");
+                                customer.CustomerName = row.Field<string>("CustomerName");
+                                customer.Address = row.Field<string>("CustAddress");
+                                customer.City = row.Field<string>("CustCity");
+                                customer.State = row.Field<string>("CustState");
+                                customer.Zip = row.Field<string>("CustZip");
+                                customer.Country = row.Field<string>("CustCountry");
+                                customer.Phone1 = row.Field<string>("CustPhone1");
+                                customer.Phone2 = row.Field<string>("CustPhone2");
+                                customer.Fax = row.Field<string>("CustFax");
+                                customer.Email = row.Field<string>("CustEmail");
+                                customer.WebSite = row.Field<string>("CustWebSite");
+                                customer.Active = row.Field<bool>("CustActive");
+                                customer.County = row.Field<string>("CustCounty");
 
                                 // Each column alias read here must match an alias in the outer
                                 // SELECT exactly. Renaming one side alone raises an error at run
                                 // time, not at build time.
                                 equipments.Add(new EquipmentDetails
                                 {
-                                    EquipmentNumber_ID = ((System.Data.DataRow)row).Field<int>("EquipmentNumber_ID"),
-                                    EquipmentNumber_Code = ((System.Data.DataRow)row).Field<string>("EquipmentNumber_Code"),
-                                    ItemNumber_ID = ((System.Data.DataRow)row).Field<int>("ItemNumber_ID"),
-                                    ItemNumber_Code = ((System.Data.DataRow)row).Field<string>("ItemNumber_Code"),
-                                    SerialNumber = ((System.Data.DataRow)row).Field<string>("SerialNumber"),
-                                    CustomerNumber_ID = ((System.Data.DataRow)row).Field<int>("CustomerNumber_ID"),
-                                    CustomerNumber_Code = ((System.Data.DataRow)row).Field<string>("CustomerNumber_Code"),
+                                    EquipmentNumber_ID = row.Field<int>("EquipmentNumber_ID"),
+                                    EquipmentNumber_Code = row.Field<string>("EquipmentNumber_Code"),
+                                    ItemNumber_ID = row.Field<int>("ItemNumber_ID"),
+                                    ItemNumber_Code = row.Field<string>("ItemNumber_Code"),
+                                    SerialNumber = row.Field<string>("SerialNumber"),
+                                    CustomerNumber_ID = row.Field<int>("CustomerNumber_ID"),
+                                    CustomerNumber_Code = row.Field<string>("CustomerNumber_Code"),
                                     Customer = customer,
-                                    LocationNumber_ID = ((System.Data.DataRow)row).Field<int>("LocationNumber_ID"),
-                                    LocationNumber_Code = ((System.Data.DataRow)row).Field<string>("LocationNumber_Code"),
-                                    Address = ((System.Data.DataRow)row).Field<string>("Address"),
-                                    City = ((System.Data.DataRow)row).Field<string>("City"),
-                                    State = ((System.Data.DataRow)row).Field<string>("State"),
-                                    Zip = ((System.Data.DataRow)row).Field<string>("Zip"),
-                                    Country = ((System.Data.DataRow)row).Field<string>("Country"),
-                                    Location = ((System.Data.DataRow)row).Field<string>("Location"),
-                                    TechnicianNumber_ID = ((System.Data.DataRow)row).Field<int?>("TechnicianNumber_ID") ?? 0,
-                                    TechnicianNumber_Code = ((System.Data.DataRow)row).Field<string>("TechnicianNumber_Code"),
-                                    Remarks = ((
-                                        System.Data.DataRow)row).Field<string>("Remarks"),
-                                    Active = ((
-                                        System.Data.DataRow)row).Field<bool>("Active"),
-                                    ModelNumber_ID = ((
-                                        System.Data.DataRow)row).Field<int>("ModelNumber_ID"),
-                                    ModelNumber_Code = ((
-                                        System.Data.DataRow)row).Field<string>("ModelNumber_Code"),
-                                    ModelDescription = ((
-                                        System.Data.DataRow)row).Field<string>("ModelDescription"),
-                                    MakeNumber_ID = ((
-                                        System.Data.DataRow)row).Field<int>("MakeNumber_ID"),
-                                    MakeNumber_Code = ((
-                                        System.Data.DataRow)row).Field<string>("MakeNumber_Code"),
-                                    MakeDescription = ((
-                                        System.Data.DataRow)row).Field<string>("MakeDescription"),
-                                    MACAddress = ((
-                                        System.Data.DataRow)row).Field<string>("MACAddress"),
-                                    IPAddress = ((
-                                        System.Data.DataRow)row).Field<string>("IPAddress"),
-                                    LastUpdate = ((
-                                        System.Data.DataRow)row).Field<DateTime>("LastUpdate"),
-                                    RequireMeteronServiceCalls = ((
-                                        System.Data.DataRow)row).Field<bool>("RequireMeteronServiceCalls"),
-									Caller = ((
-										System.Data.DataRow)row).Field<string>("Caller")
+                                    LocationNumber_ID = row.Field<int>("LocationNumber_ID"),
+                                    LocationNumber_Code = row.Field<string>("LocationNumber_Code"),
+                                    Address = row.Field<string>("Address"),
+                                    City = row.Field<string>("City"),
+                                    State = row.Field<string>("State"),
+                                    Zip = row.Field<string>("Zip"),
+                                    Country = row.Field<string>("Country"),
+                                    Location = row.Field<string>("Location"),
+                                    TechnicianNumber_ID = row.Field<int?>("TechnicianNumber_ID") ?? 0,
+                                    TechnicianNumber_Code = row.Field<string>("TechnicianNumber_Code"),
+                                    Remarks = row.Field<string>("Remarks"),
+                                    Active = row.Field<bool>("Active"),
+                                    ModelNumber_ID = row.Field<int>("ModelNumber_ID"),
+                                    ModelNumber_Code = row.Field<string>("ModelNumber_Code"),
+                                    ModelDescription = row.Field<string>("ModelDescription"),
+                                    MakeNumber_ID = row.Field<int>("MakeNumber_ID"),
+                                    MakeNumber_Code = row.Field<string>("MakeNumber_Code"),
+                                    MakeDescription = row.Field<string>("MakeDescription"),
+                                    MACAddress = row.Field<string>("MACAddress"),
+                                    IPAddress = row.Field<string>("IPAddress"),
+                                    LastUpdate = row.Field<DateTime>("LastUpdate"),
+                                    RequireMeteronServiceCalls = row.Field<bool>("RequireMeteronServiceCalls"),
+									Caller = row.Field<string>("Caller")
                                 });
 
                             }
