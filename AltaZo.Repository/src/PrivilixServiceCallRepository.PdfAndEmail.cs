@@ -294,42 +294,42 @@ namespace AltaZo.Repository
         private string GetServiceCallSummaryHtml(ServiceCallSlim serviceCallSlim, StatusChangeModel statusChangeModel)
         {
             string SignatureHtml = "<img src=\"data:image/png;base64," + System.Net.WebUtility.HtmlEncode(statusChangeModel.FileContentBase64) + "\" width=\"200\">";
-            string TargetDateTimeFromat = "MM/dd/yyyy hh:mm tt";
-            Dictionary<string, string> contantvalues = new Dictionary<string, string>();
-            contantvalues.Add("rootURL", AppDomain.CurrentDomain.BaseDirectory + "PDFGenerator//Template//");
-            contantvalues.Add("Address_header", serviceCallSlim.Address ?? string.Empty);
-            contantvalues.Add("city state zip", (serviceCallSlim.City ?? string.Empty) + ", " + (serviceCallSlim.State ?? string.Empty) + " " + (serviceCallSlim.Zip ?? string.Empty));
-            contantvalues.Add("Customer", serviceCallSlim.CustomerName ?? string.Empty);
-            contantvalues.Add("Address", serviceCallSlim.CustomerAddress + serviceCallSlim.CustomerCity + serviceCallSlim.CustomerState + "," + serviceCallSlim.CustomerZip);
-            contantvalues.Add("Requested By", serviceCallSlim.Caller ?? string.Empty);
-            contantvalues.Add("Request Received", string.IsNullOrEmpty(serviceCallSlim.CallDate) ? string.Empty : DateTime.Parse(serviceCallSlim.CallDate).ToString(TargetDateTimeFromat) ?? string.Empty);
-            contantvalues.Add("Due", string.IsNullOrEmpty(serviceCallSlim.Duetime) ? string.Empty : DateTime.Parse(serviceCallSlim.Duetime).ToString(TargetDateTimeFromat) ?? string.Empty);
-            contantvalues.Add("PO Number", serviceCallSlim.PoNumber ?? string.Empty);
-            contantvalues.Add("Problem Description", serviceCallSlim.Description ?? string.Empty);
-            contantvalues.Add("Sales Rep", serviceCallSlim.SalesRep ?? string.Empty);
-            contantvalues.Add("Work Order", serviceCallSlim.WorkOrderNumber ?? string.Empty);
-            contantvalues.Add("Call", serviceCallSlim.CallNumber_Code ?? string.Empty);
-            contantvalues.Add("Technician", serviceCallSlim.TechnicianName ?? string.Empty);
-            contantvalues.Add("Call Type", serviceCallSlim.CallType ?? string.Empty);
-            contantvalues.Add("Equipment", serviceCallSlim.EquipmentNumber ?? string.Empty);
-            contantvalues.Add("Serial", serviceCallSlim.SerialNumber ?? string.Empty);
-            contantvalues.Add("Item", serviceCallSlim.Model ?? string.Empty);
-            contantvalues.Add("Make", serviceCallSlim.Make + "/" + serviceCallSlim.Model);
-            contantvalues.Add("Installed Location", serviceCallSlim.CustomerAddress + serviceCallSlim.CustomerCity + serviceCallSlim.CustomerState + "," + serviceCallSlim.CustomerZip);
-            contantvalues.Add("Location Remarks", serviceCallSlim.Equipmentremarks ?? string.Empty);
-            contantvalues.Add("Equipment contact", serviceCallSlim.ContactName ?? string.Empty);
-            contantvalues.Add("ContractNumber", serviceCallSlim.ContractNumber ?? string.Empty);
-            contantvalues.Add("Contact fax", serviceCallSlim.ContactFax ?? string.Empty);
-            contantvalues.Add("Contact phone", serviceCallSlim.ContactPhone ?? string.Empty);
-            contantvalues.Add("Labor Html", GetLaborHtml(serviceCallSlim.LaborsList));
-            contantvalues.Add("Materials Html", GetMaterialHtml(serviceCallSlim.Parts));
-            contantvalues.Add("Meter Readings", GetMeterReading(serviceCallSlim.Meters));
-            contantvalues.Add("SigneeName", statusChangeModel.SigneeName ?? string.Empty);
-            contantvalues.Add("SignTime", serviceCallSlim.SignatureDateTime.GetFormattedValue());
-            contantvalues.Add("SignImage", string.IsNullOrEmpty(statusChangeModel.FileContentBase64) ? string.Empty : SignatureHtml);
-            contantvalues.Add("Remarks", serviceCallSlim.CallNotes ?? string.Empty);
+            string TargetDateTimeFormat = "MM/dd/yyyy hh:mm tt";
+            Dictionary<string, string> constantValues = new Dictionary<string, string>();
+            constantValues.Add("rootURL", AppDomain.CurrentDomain.BaseDirectory + "PDFGenerator//Template//");
+            constantValues.Add("Address_header", serviceCallSlim.Address ?? string.Empty);
+            constantValues.Add("city state zip", (serviceCallSlim.City ?? string.Empty) + ", " + (serviceCallSlim.State ?? string.Empty) + " " + (serviceCallSlim.Zip ?? string.Empty));
+            constantValues.Add("Customer", serviceCallSlim.CustomerName ?? string.Empty);
+            constantValues.Add("Address", serviceCallSlim.CustomerAddress + serviceCallSlim.CustomerCity + serviceCallSlim.CustomerState + "," + serviceCallSlim.CustomerZip);
+            constantValues.Add("Requested By", serviceCallSlim.Caller ?? string.Empty);
+            constantValues.Add("Request Received", string.IsNullOrEmpty(serviceCallSlim.CallDate) ? string.Empty : DateTime.Parse(serviceCallSlim.CallDate).ToString(TargetDateTimeFormat) ?? string.Empty);
+            constantValues.Add("Due", string.IsNullOrEmpty(serviceCallSlim.Duetime) ? string.Empty : DateTime.Parse(serviceCallSlim.Duetime).ToString(TargetDateTimeFormat) ?? string.Empty);
+            constantValues.Add("PO Number", serviceCallSlim.PoNumber ?? string.Empty);
+            constantValues.Add("Problem Description", serviceCallSlim.Description ?? string.Empty);
+            constantValues.Add("Sales Rep", serviceCallSlim.SalesRep ?? string.Empty);
+            constantValues.Add("Work Order", serviceCallSlim.WorkOrderNumber ?? string.Empty);
+            constantValues.Add("Call", serviceCallSlim.CallNumber_Code ?? string.Empty);
+            constantValues.Add("Technician", serviceCallSlim.TechnicianName ?? string.Empty);
+            constantValues.Add("Call Type", serviceCallSlim.CallType ?? string.Empty);
+            constantValues.Add("Equipment", serviceCallSlim.EquipmentNumber ?? string.Empty);
+            constantValues.Add("Serial", serviceCallSlim.SerialNumber ?? string.Empty);
+            constantValues.Add("Item", serviceCallSlim.Model ?? string.Empty);
+            constantValues.Add("Make", serviceCallSlim.Make + "/" + serviceCallSlim.Model);
+            constantValues.Add("Installed Location", serviceCallSlim.CustomerAddress + serviceCallSlim.CustomerCity + serviceCallSlim.CustomerState + "," + serviceCallSlim.CustomerZip);
+            constantValues.Add("Location Remarks", serviceCallSlim.Equipmentremarks ?? string.Empty);
+            constantValues.Add("Equipment contact", serviceCallSlim.ContactName ?? string.Empty);
+            constantValues.Add("ContractNumber", serviceCallSlim.ContractNumber ?? string.Empty);
+            constantValues.Add("Contact fax", serviceCallSlim.ContactFax ?? string.Empty);
+            constantValues.Add("Contact phone", serviceCallSlim.ContactPhone ?? string.Empty);
+            constantValues.Add("Labor Html", GetLaborHtml(serviceCallSlim.LaborsList));
+            constantValues.Add("Materials Html", GetMaterialHtml(serviceCallSlim.Parts));
+            constantValues.Add("Meter Readings", GetMeterReading(serviceCallSlim.Meters));
+            constantValues.Add("SigneeName", statusChangeModel.SigneeName ?? string.Empty);
+            constantValues.Add("SignTime", serviceCallSlim.SignatureDateTime.GetFormattedValue());
+            constantValues.Add("SignImage", string.IsNullOrEmpty(statusChangeModel.FileContentBase64) ? string.Empty : SignatureHtml);
+            constantValues.Add("Remarks", serviceCallSlim.CallNotes ?? string.Empty);
 
-            string HtmlContent = PRIVILIX.Common.PDFGenerator.GeneratePdf.ReplaceStringFromString(SCSummaryHtml, contantvalues);
+            string HtmlContent = PRIVILIX.Common.PDFGenerator.GeneratePdf.ReplaceStringFromString(SCSummaryHtml, constantValues);
             return HtmlContent;
         }
 
@@ -337,25 +337,25 @@ namespace AltaZo.Repository
         {
             string TargetDateFormat = "MM/dd/yyyy";
             string TargetTimeFormat = "HH:mm tt";
-            Dictionary<string, string> contantvalues = new Dictionary<string, string>();
+            Dictionary<string, string> constantValues = new Dictionary<string, string>();
             string LaborContent = string.Empty;
             if (LaborsList != null)
             {
                 foreach (var LaborItem in LaborsList)
                 {
                     string LaborHtml = ("<tr class='tbltrdtlValue'>\r\n                <td><P>%%Technician%%</P></td>\r\n                <td><P>%%Dispatch Date%%</P></td>\r\n                <td><P>%%Arrival Date%%</P></td>\r\n                <td><P>%%Departure Date%%</P></td>\r\n                <td><P>%%Travel%%</P></td>\r\n                <td><P>%%Standard%%</P></td>\r\n                <td><P>%%Overtime%%</P></td>\r\n                \r\n            </tr>\r\n            <tr class='tbltrdtlValue'>\r\n                <td><P>&nbsp;</P></td>\r\n                <td><P>%%Dispatch Time%%</P></td>\r\n                <td><P>%%Arrival Time%%</P></td>\r\n                <td><P>%%Departure Time%%</P></td>\r\n                <td><P>&nbsp;</P></td>\r\n                <td><P>&nbsp;</P></td>\r\n                <td><P>&nbsp;</P></td>\r\n            </tr>");
-                    contantvalues.Add("Technician", LaborItem.TechnicianName ?? string.Empty);
-                    contantvalues.Add("Dispatch Date", LaborItem.DispatchTime == null ? string.Empty : LaborItem.DispatchTime.Value.ToString(TargetDateFormat));
-                    contantvalues.Add("Dispatch Time", LaborItem.DispatchTime == null ? string.Empty : LaborItem.DispatchTime.Value.ToString(TargetTimeFormat));
-                    contantvalues.Add("Arrival Date", LaborItem.ArriveTime == null ? string.Empty : LaborItem.ArriveTime.Value.ToString(TargetDateFormat));
-                    contantvalues.Add("Arrival Time", LaborItem.ArriveTime == null ? string.Empty : LaborItem.ArriveTime.Value.ToString(TargetTimeFormat));
-                    contantvalues.Add("Departure Date", LaborItem.DepartureTime == null ? string.Empty : LaborItem.DepartureTime.Value.ToString(TargetDateFormat));
-                    contantvalues.Add("Departure Time", LaborItem.DepartureTime == null ? string.Empty : LaborItem.DepartureTime.Value.ToString(TargetTimeFormat));
-                    contantvalues.Add("Travel", LaborItem.TravelHours == null ? null : LaborItem.TravelHours.GetValueOrDefault().ToString("F"));
-                    contantvalues.Add("Standard", LaborItem.LaborHours == null ? null : LaborItem.LaborHours.GetValueOrDefault().ToString("F"));
-                    contantvalues.Add("Overtime", LaborItem.OvertimeHours == null ? null : LaborItem.OvertimeHours.GetValueOrDefault().ToString("F"));
-                    LaborContent = LaborContent + GeneratePdf.ReplaceStringFromString(LaborHtml, contantvalues);
-                    contantvalues = new Dictionary<string, string>();
+                    constantValues.Add("Technician", LaborItem.TechnicianName ?? string.Empty);
+                    constantValues.Add("Dispatch Date", LaborItem.DispatchTime == null ? string.Empty : LaborItem.DispatchTime.Value.ToString(TargetDateFormat));
+                    constantValues.Add("Dispatch Time", LaborItem.DispatchTime == null ? string.Empty : LaborItem.DispatchTime.Value.ToString(TargetTimeFormat));
+                    constantValues.Add("Arrival Date", LaborItem.ArriveTime == null ? string.Empty : LaborItem.ArriveTime.Value.ToString(TargetDateFormat));
+                    constantValues.Add("Arrival Time", LaborItem.ArriveTime == null ? string.Empty : LaborItem.ArriveTime.Value.ToString(TargetTimeFormat));
+                    constantValues.Add("Departure Date", LaborItem.DepartureTime == null ? string.Empty : LaborItem.DepartureTime.Value.ToString(TargetDateFormat));
+                    constantValues.Add("Departure Time", LaborItem.DepartureTime == null ? string.Empty : LaborItem.DepartureTime.Value.ToString(TargetTimeFormat));
+                    constantValues.Add("Travel", LaborItem.TravelHours == null ? null : LaborItem.TravelHours.GetValueOrDefault().ToString("F"));
+                    constantValues.Add("Standard", LaborItem.LaborHours == null ? null : LaborItem.LaborHours.GetValueOrDefault().ToString("F"));
+                    constantValues.Add("Overtime", LaborItem.OvertimeHours == null ? null : LaborItem.OvertimeHours.GetValueOrDefault().ToString("F"));
+                    LaborContent = LaborContent + GeneratePdf.ReplaceStringFromString(LaborHtml, constantValues);
+                    constantValues = new Dictionary<string, string>();
                 }
             }
 
@@ -369,7 +369,7 @@ namespace AltaZo.Repository
         /// <returns></returns>
         private string GetMaterialHtml(List<ServiceCallPart> Parts)
         {
-            Dictionary<string, string> contantvalues = new Dictionary<string, string>();
+            Dictionary<string, string> constantValues = new Dictionary<string, string>();
             string MaterialContent = string.Empty;
             if (Parts != null)
             {
@@ -377,11 +377,11 @@ namespace AltaZo.Repository
                 {
                     string MaterialHtml = ("<tr class='tbltrdtlValue'>\r\n                                        <td><P>%%Item%%</P></td>\r\n                                        <td><P>%%Description%%</P></td>\r\n                                        <td><P>&nbsp;</P></td>\r\n                                        <td><P>&nbsp;</P></td>\r\n                                        <td><P>&nbsp;</P></td>\r\n                                        <td><P>%%Quantity%%</P></td>\r\n                                        <td><P>&nbsp;</P></td>\r\n                                         <td><P>&nbsp;</P></td>\r\n                                    </tr>");
 
-                    contantvalues.Add("Item", PartItem.Item ?? string.Empty);
-                    contantvalues.Add("Description", PartItem.Description ?? string.Empty);
-                    contantvalues.Add("Quantity", PartItem.Quantity.ToString("F"));
-                    MaterialContent = MaterialContent + GeneratePdf.ReplaceStringFromString(MaterialHtml, contantvalues);
-                    contantvalues = new Dictionary<string, string>();
+                    constantValues.Add("Item", PartItem.Item ?? string.Empty);
+                    constantValues.Add("Description", PartItem.Description ?? string.Empty);
+                    constantValues.Add("Quantity", PartItem.Quantity.ToString("F"));
+                    MaterialContent = MaterialContent + GeneratePdf.ReplaceStringFromString(MaterialHtml, constantValues);
+                    constantValues = new Dictionary<string, string>();
                 }
             }
 
@@ -395,7 +395,7 @@ namespace AltaZo.Repository
         /// <returns></returns>
         private string GetMeterReading(List<ServiceCallMeter> Meters)
         {
-            Dictionary<string, string> contantvalues = new Dictionary<string, string>();
+            Dictionary<string, string> constantValues = new Dictionary<string, string>();
             string MeterReadingContent = string.Empty;
             if (Meters != null)
             {
@@ -403,12 +403,12 @@ namespace AltaZo.Repository
                 {
                     string MeterReadingHtml = ("<tr class='tbltrdtlValue'>\r\n                                <td><P>%%Meter%%</P></td>\r\n                                <td><P>%%Display%%</P></td>\r\n                                <td><P>&nbsp;</P></td>\r\n                                <td><P>%%Credits%%</P></td>\r\n                                <td colspan=2><P>%%Remarks%%</P></td>\r\n                                <td><P>&nbsp;</P></td>\r\n                                <td><P>&nbsp;</P></td>\r\n                            </tr>");
 
-                    contantvalues.Add("Meter", MeterItem.MeterType ?? string.Empty);
-                    contantvalues.Add("Display", MeterItem.Display == null ? null : MeterItem.Display.GetValueOrDefault().ToString("F"));
-                    contantvalues.Add("Credits", MeterItem.Credits == null ? null : MeterItem.Credits.GetValueOrDefault().ToString("F"));
-                    contantvalues.Add("Remarks", MeterItem.Remarks?.ToString());
-                    MeterReadingContent = MeterReadingContent + GeneratePdf.ReplaceStringFromString(MeterReadingHtml, contantvalues);
-                    contantvalues = new Dictionary<string, string>();
+                    constantValues.Add("Meter", MeterItem.MeterType ?? string.Empty);
+                    constantValues.Add("Display", MeterItem.Display == null ? null : MeterItem.Display.GetValueOrDefault().ToString("F"));
+                    constantValues.Add("Credits", MeterItem.Credits == null ? null : MeterItem.Credits.GetValueOrDefault().ToString("F"));
+                    constantValues.Add("Remarks", MeterItem.Remarks?.ToString());
+                    MeterReadingContent = MeterReadingContent + GeneratePdf.ReplaceStringFromString(MeterReadingHtml, constantValues);
+                    constantValues = new Dictionary<string, string>();
                 }
             }
 
