@@ -205,10 +205,10 @@ namespace AltaZo.Repository
             // The CASE in the query turns 0 into a match on every call's own EquipmentID, so 0
             // returns history for all equipment.
             strQuery = strQuery.Replace("@equimentId", EquipId.ToString());
-            var txt = _ent.Database.Connection;
+            var connection = _ent.Database.Connection;
             {
-                txt.Open();
-                var command = txt.CreateCommand();
+                connection.Open();
+                var command = connection.CreateCommand();
                 command.CommandText = strQuery;
                 var param = new System.Data.SqlClient.SqlParameter
                 {
@@ -303,14 +303,14 @@ namespace AltaZo.Repository
                     // transaction is ended only in finally, so it ends exactly once whether the
                     // call succeeds or fails.
                     transaction.CaptureException(e);
-                    txt.Close();
+                    connection.Close();
 
                     throw e;
                 }
                 finally
                 {
                     transaction.End();
-                    txt.Close();
+                    connection.Close();
                 }
             }
         }

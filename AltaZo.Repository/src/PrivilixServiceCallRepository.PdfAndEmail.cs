@@ -427,29 +427,29 @@ namespace AltaZo.Repository
 
             string sql1 = GetServiceCallsQuerySQL(null, null, null, equipmentId, null, true);
             sql1 = sql1 + "select * from #tblServiceCall order by DateReceived desc";
-            var command = _ent.Database.Connection;
+            var connection = _ent.Database.Connection;
             {
-                command.Open();
-                var comman = command.CreateCommand();
-                comman.CommandText = sql1;
+                connection.Open();
+                var command = connection.CreateCommand();
+                command.CommandText = sql1;
 
                 try
                 {
-                    using (var reader = comman.ExecuteReader())
+                    using (var reader = command.ExecuteReader())
                     {
                         serviceCallByEquipment = ((IObjectContextAdapter)_ent).ObjectContext.Translate<ServiceCall>(reader).ToList();
-                        command.Close();
+                        connection.Close();
                     }
 
                 }
                 catch (Exception ex)
                 {
-                    command.Close();
+                    connection.Close();
                     throw ex;
                 }
                 finally
                 {
-                    command.Close();
+                    connection.Close();
                 }
             }
             return serviceCallByEquipment;
@@ -470,29 +470,29 @@ namespace AltaZo.Repository
             List<ServiceCallSummary> serviceCallSummaryList = new List<ServiceCallSummary>();
 
             string sql = GetServiceCallsSummaryQuerySQL(technicianId, activeCodes, null, null, callId);
-            var command = _ent.Database.Connection;
+            var connection = _ent.Database.Connection;
             {
-                command.Open();
-                var comman = command.CreateCommand();
-                comman.CommandText = sql;
+                connection.Open();
+                var command = connection.CreateCommand();
+                command.CommandText = sql;
                 try
                 {
-                    using (var reader = comman.ExecuteReader())
+                    using (var reader = command.ExecuteReader())
                     {
                         serviceCallSummaryList = ((IObjectContextAdapter)_ent).ObjectContext.Translate<ServiceCallSummary>(reader).ToList();
-                        command.Close();
+                        connection.Close();
                     }
 
                 }
                 catch (Exception ex)
                 {
-                    command.Close();
+                    connection.Close();
                     transaction.CaptureException(ex);
                     throw ex;
                 }
                 finally
                 {
-                    command.Close();
+                    connection.Close();
                     transaction.End();
                 }
             }

@@ -162,10 +162,10 @@ namespace AltaZo.Repository
                 // to be replaced with column names before execution. Left as a literal, it would
                 // not sort by any column.
                 sqlquery = sqlquery.Replace("@serviceCallOrderBy",serviceCallOrderBy);
-                var result = _ent.Database.Connection;
+                var connection = _ent.Database.Connection;
                 {  
-                    result.Open();
-                    DbCommand cmd = result.CreateCommand();  
+                    connection.Open();
+                    DbCommand cmd = connection.CreateCommand();  
                     cmd.CommandText = sqlquery;
                     // This is a single round trip carrying many temp-table steps, so the timeout
                     // is raised to 120 seconds from the provider default.
@@ -253,7 +253,7 @@ namespace AltaZo.Repository
                             activityCodeDetails = null;
                             customerWarehouses = null;
                             unknownEquipments = null;  
-                            result.Close();
+                            connection.Close();
                             return serviceCallList;
                         }
                     } 
@@ -262,7 +262,7 @@ namespace AltaZo.Repository
                         // The exception is recorded on the APM transaction before being rethrown.
                         // "throw ex" resets the stack trace to this frame.
                         transaction.CaptureException(ex);
-                        result.Close();
+                        connection.Close();
                         throw ex;
                     }
                     finally
@@ -271,7 +271,7 @@ namespace AltaZo.Repository
                         // failure. Closing the shared context connection here means the context
                         // has to reopen it on its next use.
                         transaction.End();
-                        result.Close();
+                        connection.Close();
                         GC.Collect();
                     }
                 }
