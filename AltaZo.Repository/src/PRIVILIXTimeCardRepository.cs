@@ -931,13 +931,13 @@ namespace AltaZo.Repository
             {
 
 
-                var DleteQuery = @"   Delete From dbo.PRTimeCards where TimeCardID In (@prTimeCardIds) ";
+                var DeleteQuery = @"   Delete From dbo.PRTimeCards where TimeCardID In (@prTimeCardIds) ";
 
                 // Only tokens that parse as int are kept. For example, "12, x,15" becomes "12,15".
                 var safeTimeCardIds = String.Join(",", (prTimeCardIds ?? string.Empty).Split(',')
                     .Select(id => { int parsedId; return int.TryParse(id.Trim(), out parsedId) ? parsedId.ToString() : null; })
                     .Where(id => id != null));
-                DleteQuery = DleteQuery.Replace("@prTimeCardIds", safeTimeCardIds);
+                DeleteQuery = DeleteQuery.Replace("@prTimeCardIds", safeTimeCardIds);
 
 
                 DbConnection connection = _ent.Database.Connection;
@@ -948,7 +948,7 @@ namespace AltaZo.Repository
                     DbTransaction transaction = connection.BeginTransaction();
                     command.Connection = connection;
                     command.Transaction = transaction;
-                    command.CommandText = DleteQuery;
+                    command.CommandText = DeleteQuery;
 
                     try
                     {
