@@ -60,8 +60,7 @@ namespace AltaZo.Repository
 
             // Several contacts can share one sales rep. Only the first row comes back, and with no
             // ORDER BY that row is not fixed. The result is null when nothing matches.
-            var contact = _ent.Database.SqlQuery<Contact>(Query, techIdSqlParam).FirstOrDefault<Contact>();
-            return contact;
+            return _ent.Database.SqlQuery<Contact>(Query, techIdSqlParam).FirstOrDefault<Contact>();
 
         }
         public List<Contact> GetAllContacts()
@@ -76,8 +75,7 @@ namespace AltaZo.Repository
                  LEFT JOIN CMContactTypes t ON cuc.ContactTypeID = t.ContactTypeID 
                  LEFT JOIN ARCustomers cu ON cu.CustomerID = cuc.CustomerID ";
 
-            var contacts = _ent.Database.SqlQuery<Contact>(Query).ToList();
-            return contacts;
+            return _ent.Database.SqlQuery<Contact>(Query).ToList();
         }
         public List<AgentUnavailableHistory> GetAgentUnavailableHistories()
         {
@@ -95,8 +93,7 @@ namespace AltaZo.Repository
                               WHERE r.Active = 1 AND a.Active = 1 
                               ORDER BY a.PrefFullName";
 
-            var salesReps = _ent.Database.SqlQuery<SalesRep>(query).ToList();
-            return salesReps;
+            return _ent.Database.SqlQuery<SalesRep>(query).ToList();
         }
 
         public List<OdometersReportModel> GetOdometersFromEA(string technicianIds, DateTime startTime, DateTime endTime)

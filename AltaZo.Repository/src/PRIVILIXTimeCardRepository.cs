@@ -40,14 +40,12 @@ namespace AltaZo.Repository
 
         public List<TimeCardDay> GetTimeCardEntry(string entryDate, int techId)
         {
-            var result = new List<TimeCardDay>();
-            return result;
+            return new List<TimeCardDay>();
         }
 
         public ProcessingResult QuickAddTimeCard()
         {
-            var result = new ProcessingResult();
-            return result;
+            return new ProcessingResult();
         }
         /// <summary>
         /// Picks one of several fixed activity-code queries from `type`. When `activityCodeIds` is

@@ -464,8 +464,7 @@ namespace AltaZo.Repository
             // Only active, selectable note types that are not encrypted are returned.
             string query = @"Select * from SHNoteTypes 
                              where Active = 1 AND IsSelectable = 1 AND IsEncrypted = 0";
-            List<SCCallNoteType> scNoteTypes = _ent.Database.SqlQuery<SCCallNoteType>(query).ToList();
-            return scNoteTypes;
+            return _ent.Database.SqlQuery<SCCallNoteType>(query).ToList();
         }
 
         public ServiceCall ScheduleCall(int callId, DateTime scheduleTime)

@@ -329,8 +329,7 @@ namespace AltaZo.Repository
             constantValues.Add("SignImage", string.IsNullOrEmpty(statusChangeModel.FileContentBase64) ? string.Empty : SignatureHtml);
             constantValues.Add("Remarks", serviceCallSlim.CallNotes ?? string.Empty);
 
-            string HtmlContent = PRIVILIX.Common.PDFGenerator.GeneratePdf.ReplaceStringFromString(SCSummaryHtml, constantValues);
-            return HtmlContent;
+            return PRIVILIX.Common.PDFGenerator.GeneratePdf.ReplaceStringFromString(SCSummaryHtml, constantValues);
         }
 
         private string GetLaborHtml(List<Labor> LaborsList)

@@ -43,8 +43,7 @@ namespace AltaZo.Repository
             // Distinct compares ServiceCall instances, so whether it removes duplicate rows
             // depends on that type's equality. FirstOrDefault takes the newest by DateReceived
             // because of the order by above.
-            var finalResult = _ent.Database.SqlQuery<ServiceCall>(query).Distinct().ToList().FirstOrDefault();
-            return finalResult;
+            return _ent.Database.SqlQuery<ServiceCall>(query).Distinct().ToList().FirstOrDefault();
         }
 
         /// <summary>

@@ -282,9 +282,7 @@ namespace AltaZo.Repository
         /// </summary>
         public List<ServiceCallSlim> GetServiceCallsForGroup(List<int> technicianIds = null, List<int> activeCodes = null, List<int> holdcodes = null, int? equipmentId = null, int? filterByCallId = null, bool isShowAssistServiceCalls = true, int setTop = 0, bool isSortByCallOrder = false, List<int> lastUpdatedCallIds = null)
         {
-            var response = new RepositoryProtocol<List<ServiceCallSlim>>().Invoke(() => GetServiceCallsForGroup_V1(technicianIds, activeCodes, holdcodes, equipmentId, filterByCallId, isShowAssistServiceCalls, setTop, isSortByCallOrder, lastUpdatedCallIds));
-
-            return response;
+            return new RepositoryProtocol<List<ServiceCallSlim>>().Invoke(() => GetServiceCallsForGroup_V1(technicianIds, activeCodes, holdcodes, equipmentId, filterByCallId, isShowAssistServiceCalls, setTop, isSortByCallOrder, lastUpdatedCallIds));
         }
     }
 }
