@@ -11,50 +11,50 @@ namespace PRIVILIX.WSCommunication.Mappers
     public static class WsMapper
     {
         /// <summary>
-        /// Converts the ws equipement data to NC equipement.
+        /// Converts the ws equipment data to NC equipment.
         /// </summary>
-        /// <param name="wsEquipementData">The ws equipement data.</param>
+        /// <param name="wsEquipmentData">The ws equipment data.</param>
         /// <param name="companyId">The Id of company</param>
         /// <returns>PRIVILIX.Models.DataModels.Equipment.</returns>
-        public static Equipment ToNcEquipement(EquipmentData wsEquipementData, Guid companyId)
+        public static Equipment ToNcEquipement(EquipmentData wsEquipmentData, Guid companyId)
         {
             // Every wrapped field is read through an extension that dereferences it, so a missing
             // element in the service data throws a NullReferenceException instead of giving a
             // default.
-            var equipement = new Equipment
+            var equipment = new Equipment
                                  {
-                                     EquipmentNumber_ID = wsEquipementData.EquipmentNumber.GetId(),
-                                     EquipmentNumber_Code = wsEquipementData.EquipmentNumber.GetCode(),
-                                     ItemNumber_ID = wsEquipementData.ItemNumber.GetId(),
-                                     ItemNumber_Code = wsEquipementData.ItemNumber.GetCode(),
-                                     SerialNumber = wsEquipementData.SerialNumber.GetValue(),
-                                     CustomerNumber_ID = wsEquipementData.CustomerNumber.GetId(),
-                                     CustomerNumber_Code = wsEquipementData.CustomerNumber.GetCode(),
-                                     LocationNumber_ID = wsEquipementData.LocationNumber.GetId(),
-                                     LocationNumber_Code = wsEquipementData.LocationNumber.GetCode(),
-                                     Address = wsEquipementData.Address.GetValue(),
-                                     City = wsEquipementData.City.GetValue(),
-                                     State = wsEquipementData.State.GetValue(),
-                                     Zip = wsEquipementData.Zip.GetValue(),
-                                     Country = wsEquipementData.Country.GetValue(),
-                                     Location = wsEquipementData.Location.GetValue(),
-                                     TechnicianNumber_ID = wsEquipementData.TechnicianNumber.GetId(),
-                                     TechnicianNumber_Code = wsEquipementData.TechnicianNumber.GetCode(),
-                                     Remarks = wsEquipementData.Remarks.GetValue(),
-                                     Active = wsEquipementData.Active.GetValue(),
-                                     ModelNumber_ID = wsEquipementData.ModelNumber.GetId(),
-                                     ModelNumber_Code = wsEquipementData.ModelNumber.GetCode(),
-                                     ModelDescription = wsEquipementData.ModelDescription.GetValue(),
-                                     MakeNumber_ID = wsEquipementData.MakeNumber.GetId(),
-                                     MakeNumber_Code = wsEquipementData.MakeNumber.GetCode(),
-                                     MakeDescription = wsEquipementData.MakeDescription.GetValue(),
-                                     MACAddress = wsEquipementData.MACAddress.GetValue(),
-                                     IPAddress = wsEquipementData.IPAddress.GetValue(),
+                                     EquipmentNumber_ID = wsEquipmentData.EquipmentNumber.GetId(),
+                                     EquipmentNumber_Code = wsEquipmentData.EquipmentNumber.GetCode(),
+                                     ItemNumber_ID = wsEquipmentData.ItemNumber.GetId(),
+                                     ItemNumber_Code = wsEquipmentData.ItemNumber.GetCode(),
+                                     SerialNumber = wsEquipmentData.SerialNumber.GetValue(),
+                                     CustomerNumber_ID = wsEquipmentData.CustomerNumber.GetId(),
+                                     CustomerNumber_Code = wsEquipmentData.CustomerNumber.GetCode(),
+                                     LocationNumber_ID = wsEquipmentData.LocationNumber.GetId(),
+                                     LocationNumber_Code = wsEquipmentData.LocationNumber.GetCode(),
+                                     Address = wsEquipmentData.Address.GetValue(),
+                                     City = wsEquipmentData.City.GetValue(),
+                                     State = wsEquipmentData.State.GetValue(),
+                                     Zip = wsEquipmentData.Zip.GetValue(),
+                                     Country = wsEquipmentData.Country.GetValue(),
+                                     Location = wsEquipmentData.Location.GetValue(),
+                                     TechnicianNumber_ID = wsEquipmentData.TechnicianNumber.GetId(),
+                                     TechnicianNumber_Code = wsEquipmentData.TechnicianNumber.GetCode(),
+                                     Remarks = wsEquipmentData.Remarks.GetValue(),
+                                     Active = wsEquipmentData.Active.GetValue(),
+                                     ModelNumber_ID = wsEquipmentData.ModelNumber.GetId(),
+                                     ModelNumber_Code = wsEquipmentData.ModelNumber.GetCode(),
+                                     ModelDescription = wsEquipmentData.ModelDescription.GetValue(),
+                                     MakeNumber_ID = wsEquipmentData.MakeNumber.GetId(),
+                                     MakeNumber_Code = wsEquipmentData.MakeNumber.GetCode(),
+                                     MakeDescription = wsEquipmentData.MakeDescription.GetValue(),
+                                     MACAddress = wsEquipmentData.MACAddress.GetValue(),
+                                     IPAddress = wsEquipmentData.IPAddress.GetValue(),
                                      CompanyId = companyId,
                                  };
             // The company ID is not taken from the service data; the caller supplies it to tie the
             // record to one company.
-            return equipement;
+            return equipment;
         }
 
         /// <summary>
