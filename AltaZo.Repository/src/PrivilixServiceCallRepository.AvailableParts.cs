@@ -288,18 +288,18 @@ namespace AltaZo.Repository
                        .Translate<AvailableBins>(reader)
                        .ToList();
 
-                        List<AvailableBins> filterdBins = bins;
+                        List<AvailableBins> filteredBins = bins;
                         if (available)
                         {
-                            filterdBins = bins.Where(x => x.BinAvailableQty != 0).Distinct().ToList();
+                            filteredBins = bins.Where(x => x.BinAvailableQty != 0).Distinct().ToList();
                         }
 
                         otrRequest.ForEach(x =>
                         {
-                            x.Bins = filterdBins.Where(y => y.ItemId == x.ItemId && y.WarehouseId == x.WarehouseId).ToList();
+                            x.Bins = filteredBins.Where(y => y.ItemId == x.ItemId && y.WarehouseId == x.WarehouseId).ToList();
                         });
 
-                        filterdBins = null;
+                        filteredBins = null;
                         bins = null;
 
                         availablePartList = otrRequest;

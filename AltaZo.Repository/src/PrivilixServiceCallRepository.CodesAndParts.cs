@@ -67,11 +67,11 @@ namespace AltaZo.Repository
                 // The parameter name is spelled @ComapanyId here and in the SqlParameter below;
                 // both spellings must stay identical. The company id is echoed back as a column so
                 // each row carries the caller's company. It does not filter the rows.
-                string qury = "Select @ComapanyId as CompanyId, Active, Description, OnHoldCodeID, LastUpdate, OnHoldCode, TypeId, AllowTechAssign, AllowTechRelease " +
+                string query = "Select @ComapanyId as CompanyId, Active, Description, OnHoldCodeID, LastUpdate, OnHoldCode, TypeId, AllowTechAssign, AllowTechRelease " +
                                    " From ShOnHoldCodes";
                 // SqlQuery maps columns to HoldCode properties by name. Renaming a selected column
                 // or alias without renaming the property leaves that property at its default.
-                holdCodes = _ent.Database.SqlQuery<HoldCode>(qury, new SqlParameter()
+                holdCodes = _ent.Database.SqlQuery<HoldCode>(query, new SqlParameter()
                 {
                     ParameterName = "@ComapanyId",
                     Value = companyId,
@@ -141,7 +141,7 @@ namespace AltaZo.Repository
             // then items with a matching serial number are appended. The main query then keeps an
             // active item if a search column matches or its id is in #tempItems. The temp table is
             // dropped at the end of the batch.
-            string customeQuery = @"            
+            string customQuery = @"            
             select ItemId
             INTO #tempItems
             from ICItemVendorMfgNumbers WITH(NOLOCK)
@@ -165,7 +165,7 @@ namespace AltaZo.Repository
             List<AvailablePart> availableAllParts = new List<AvailablePart>();
             // A single @partCode parameter is supplied for the whole batch, including the
             // temp-table statements.
-            availableAllParts = _ent.Database.SqlQuery<AvailablePart>(customeQuery, new SqlParameter()
+            availableAllParts = _ent.Database.SqlQuery<AvailablePart>(customQuery, new SqlParameter()
             {
                 Value = partCode,
                 ParameterName = "@partCode",
@@ -205,7 +205,7 @@ namespace AltaZo.Repository
             // The technician join carries the @techId condition. Warehouse rows that do not belong
             // to that technician therefore yield 0 through the CASE, and the sum reflects only the
             // technician's own warehouse stock.
-            var customeQuery = @"Select SUM(ISNULL(dertbl.AvailableQty,0)) as AvailableQty,dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item
+            var customQuery = @"Select SUM(ISNULL(dertbl.AvailableQty,0)) as AvailableQty,dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item
 from(
 SELECT distinct(CASE WHEN tech.TechnicianID IS NULL THEN 0 ELSE itemWarehouses.OnHandQty - itemWarehouses.Allocated END) AS AvailableQty, items.DefaultPrice, items.Description, items.ItemID, items.Item
 FROM ICItems items
@@ -217,8 +217,8 @@ WHERE items.Active =1 and items.ItemID IN (QueryParamPlaceholder)
 GROUP BY dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item";
             // The item ids are written into the SQL text as a comma-separated list; only @techId
             // goes in as a parameter.
-            customeQuery = customeQuery.Replace("QueryParamPlaceholder", commaSeparatedParamList);
-            var technicianAvailableParts = _ent.Database.SqlQuery<AvailablePart>(customeQuery, new SqlParameter()
+            customQuery = customQuery.Replace("QueryParamPlaceholder", commaSeparatedParamList);
+            var technicianAvailableParts = _ent.Database.SqlQuery<AvailablePart>(customQuery, new SqlParameter()
             {
                 Value = techId,
                 ParameterName = "@techId",
@@ -250,7 +250,7 @@ GROUP BY dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item";
                 // This uses the same search and temp-table steps as the full-list query. The
                 // technician join has no technician condition, and DISTINCT is applied to the
                 // per-warehouse rows before summing.
-                string customeQuery = @"            
+                string customQuery = @"            
             select ItemId
             INTO #tempItems
             from ICItemVendorMfgNumbers WITH(NOLOCK)
@@ -274,7 +274,7 @@ GROUP BY dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item
 
 
 drop table #tempItems ";
-                availableAllParts = _ent.Database.SqlQuery<AvailablePart>(customeQuery, new SqlParameter()
+                availableAllParts = _ent.Database.SqlQuery<AvailablePart>(customQuery, new SqlParameter()
                 {
                     Value = partCode,
                     ParameterName = "@partCode",
@@ -304,7 +304,7 @@ drop table #tempItems ";
             // Stock is grouped per technician and bin for one item, and the current technician is
             // excluded. Warehouses with no technician appear with TechnicianID 0 and BinID 0. They
             // are excluded only when the current technician id is 0.
-            var customeQuery = @"
+            var customQuery = @"
 
 Select SUM(ISNULL(dertbl.AvailableQty,0)) as AvailableQty,dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item,ISNULL(dertbl.TechnicianID,0) as TechnicianID,ISNULL(dertbl.BinID,0) as BinID
 from(
@@ -320,7 +320,7 @@ GROUP BY dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item,dertbl
 ";
             // Size has no effect on the Int parameters. Both parameters must keep the names used
             // in the query text.
-            List<AvailablePartExtended> availableAllParts = _ent.Database.SqlQuery<AvailablePartExtended>(customeQuery, new SqlParameter()
+            List<AvailablePartExtended> availableAllParts = _ent.Database.SqlQuery<AvailablePartExtended>(customQuery, new SqlParameter()
             {
                 Value = itemId,
                 ParameterName = "@itemId",
@@ -352,7 +352,7 @@ GROUP BY dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item,dertbl
                 // This search is stricter than the others. An item must match on Item or
                 // Description and also have a manufacturer number containing the text. Both checks
                 // are substring matches, because the text is wrapped in '%' on both sides.
-                var customeQuery = @"select ItemId
+                var customQuery = @"select ItemId
 INTO #tempItems
 from ICItemVendorMfgNumbers WITH(NOLOCK)
 where MfgNumber LIKE  '%'+@partCode+'%'
@@ -372,7 +372,7 @@ GROUP BY dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item
 drop table #tempItems ";
                 // @partCode and @techId are both used inside the batch; the temp-table statement
                 // uses @partCode.
-                availableAllParts = _ent.Database.SqlQuery<AvailablePart>(customeQuery, new SqlParameter()
+                availableAllParts = _ent.Database.SqlQuery<AvailablePart>(customQuery, new SqlParameter()
                 {
                     Value = partCode,
                     ParameterName = "@partCode",

@@ -268,14 +268,14 @@ namespace AltaZo.Repository
                 var wsNotes = new SqlParameter { ParameterName = "@notes", SqlDbType = SqlDbType.VarChar, Value = (object)notes ?? DBNull.Value };
                 var wsCallTypeId = new SqlParameter { ParameterName = "@callTypeId", SqlDbType = SqlDbType.Int, Value = callTypeId };
                 var wsPriorityId = new SqlParameter { ParameterName = "@priorityId", SqlDbType = SqlDbType.Int, Value = priorityId };
-                var wsExtimatedTime = new SqlParameter { ParameterName = "@estDuration", SqlDbType = SqlDbType.Int, Value = estDuration };
+                var wsEstimatedTime = new SqlParameter { ParameterName = "@estDuration", SqlDbType = SqlDbType.Int, Value = estDuration };
                 var wsUser = new SqlParameter { ParameterName = "@user", SqlDbType = SqlDbType.VarChar, Value = user };
                 // The parameter list must match completeStr. @incompleteCodeId is passed only when
                 // that column appears in the SQL.
                 if (incompleteCodeId.HasValue)
                 {
                     var incompleteId = new SqlParameter { ParameterName = "@incompleteCodeId", SqlDbType = SqlDbType.Int, Value = incompleteCodeId };
-                    var ret = _ent.Database.SqlQuery<string>(sql, wsTechnicianId, wsCallId, wsDepartDateTime, wsNotes, wsCallTypeId, wsPriorityId, wsExtimatedTime, wsUser, incompleteId);
+                    var ret = _ent.Database.SqlQuery<string>(sql, wsTechnicianId, wsCallId, wsDepartDateTime, wsNotes, wsCallTypeId, wsPriorityId, wsEstimatedTime, wsUser, incompleteId);
                     if (ret != null)
                     {
                         // ToList forces execution here, so SQL errors surface inside this try
@@ -285,7 +285,7 @@ namespace AltaZo.Repository
                 }
                 else
                 {
-                    var ret = _ent.Database.SqlQuery<string>(sql, wsTechnicianId, wsCallId, wsDepartDateTime, wsNotes, wsCallTypeId, wsPriorityId, wsExtimatedTime, wsUser);
+                    var ret = _ent.Database.SqlQuery<string>(sql, wsTechnicianId, wsCallId, wsDepartDateTime, wsNotes, wsCallTypeId, wsPriorityId, wsEstimatedTime, wsUser);
                     if (ret != null)
                     {
                         repValue = ret.ToList().FirstOrDefault().ToString();

@@ -333,16 +333,16 @@ namespace AltaZo.Repository
                 switch (action)
                 {
                     case 2:
-                        decimal milage = 0;
+                        decimal mileage = 0;
                         if (odometer != null)
                         {
                             // Mileage is the end odometer minus BeginOdometer. If BeginOdometer is
                             // null the result becomes 0; for example, readings of 1250 and 1200
                             // give 50.
-                            milage = (odometer - laborTech.BeginOdometer).GetValueOrDefault();
+                            mileage = (odometer - laborTech.BeginOdometer).GetValueOrDefault();
                             _ent.Database.ExecuteSqlCommand(
                    "UPDATE SCQReportLabors SET EndOdometer = @1, Mileage = @2,ActivityCodeID=@3, LastUpdate=getdate() WHERE ReportLaborID = @0",
-                   new SqlParameter("@0", laborTech.ReportLaborID), new SqlParameter("@1", odometer), new SqlParameter("@2", milage), new SqlParameter("@3", activityCodeId ?? laborTech.ActivityCodeID));
+                   new SqlParameter("@0", laborTech.ReportLaborID), new SqlParameter("@1", odometer), new SqlParameter("@2", mileage), new SqlParameter("@3", activityCodeId ?? laborTech.ActivityCodeID));
                         }
                         _ent.RT_ArriveCall(user, callId, laborTech.ReportLaborID, dateTime, technicianId);
                         break;
@@ -360,13 +360,13 @@ namespace AltaZo.Repository
                                 ReCheckUserPartsInEautomate(usedPartUser);
                             }
                         }
-                        milage = 0;
+                        mileage = 0;
                         if (odometer != null)
                         {
-                            milage = (odometer - laborTech.BeginOdometer).GetValueOrDefault();
+                            mileage = (odometer - laborTech.BeginOdometer).GetValueOrDefault();
                             _ent.Database.ExecuteSqlCommand(
                    "UPDATE SCQReportLabors SET EndOdometer = @1, Mileage = @2,ActivityCodeID=@3, LastUpdate=getdate() WHERE ReportLaborID = @0",
-                   new SqlParameter("@0", laborTech.ReportLaborID), new SqlParameter("@1", odometer), new SqlParameter("@2", milage), new SqlParameter("@3", activityCodeId ?? laborTech.ActivityCodeID));
+                   new SqlParameter("@0", laborTech.ReportLaborID), new SqlParameter("@1", odometer), new SqlParameter("@2", mileage), new SqlParameter("@3", activityCodeId ?? laborTech.ActivityCodeID));
                         }
 
                         // The arrival and dispatch times supplied by the caller are shifted by the

@@ -30,7 +30,7 @@ namespace AltaZo.Repository
             // With no term, the placeholder becomes a self-comparison instead of a LIKE. A NULL
             // SerialNumber never equals itself, so such rows pass only through the other OR
             // branches.
-            string whereClaues = ((string.IsNullOrWhiteSpace(searchText) ? "[Extent1].SerialNumber = [Extent1].SerialNumber" : "[Extent1].SerialNumber LIKE '%' + @searchText + '%'" ));
+            string whereClause = ((string.IsNullOrWhiteSpace(searchText) ? "[Extent1].SerialNumber = [Extent1].SerialNumber" : "[Extent1].SerialNumber LIKE '%' + @searchText + '%'" ));
             // The row cap applies only to a blank search. A real term returns every match. TOP is
             // spliced in as text because it stands before the column list, where the query uses no
             // parameter.
@@ -213,11 +213,11 @@ namespace AltaZo.Repository
                    ) AS [Project1]  
                 --ORDER BY [Project1].[LastUpdate] ASC ";
 
-                // Both placeholders are replaced as plain text before execution. whereClaues may
+                // Both placeholders are replaced as plain text before execution. whereClause may
                 // itself contain @searchText, which is left alone here and bound as a real
                 // parameter below.
                 query = query.Replace("@takeTopIfNull", takeTopIfNull);
-                query = query.Replace("@serialNumber", whereClaues);
+                query = query.Replace("@serialNumber", whereClause);
 
 
                 // The connection comes from the Entity Framework context and is opened directly,

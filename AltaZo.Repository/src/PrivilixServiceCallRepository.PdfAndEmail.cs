@@ -36,7 +36,7 @@ namespace AltaZo.Repository
             {
                 serviceCallSlim.ServiceCall = servicecall;
                 List<Labor> LaborsList = GetServiceCallLaborsForPdf(servicecall.CallId);
-                List<Technician> Techniciaonlist = GetTechnicians(servicecall.CallId);
+                List<Technician> TechnicianList = GetTechnicians(servicecall.CallId);
                 int? SAgentId = _ent.SCQReports.FirstOrDefault(x => x.CallID == servicecall.CallId)?.SalesRepID;
                 if (SAgentId != null)
                 {
@@ -46,7 +46,7 @@ namespace AltaZo.Repository
 
                 foreach (var laboritem in LaborsList)
                 {
-                    Technician technician = Techniciaonlist.Where(x => x.Technician_ID == laboritem.TechnicianId).FirstOrDefault();
+                    Technician technician = TechnicianList.Where(x => x.Technician_ID == laboritem.TechnicianId).FirstOrDefault();
                     if (technician != null)
                     {
                         laboritem.TechnicianName = technician.FirstName + " " + technician.LastName;

@@ -232,13 +232,13 @@ namespace AltaZo.Repository
             // technicians.
             string technicianId = technicianIds != null && technicianIds.Count > 0 ? string.Join(", ", technicianIds.Select(item => item)) : "";
 
-            string techicianCondition = "";
+            string technicianCondition = "";
 
             // The condition ends in "and" because it is spliced directly before the status test
             // after "where". When it is empty, the WHERE clause starts with the status test.
             if (technicianIds != null && (technicianIds.Count > 0 && technicianIds[0] > 0))
             {
-                techicianCondition = "sccall.TechnicianID in (" + technicianId + ") and";
+                technicianCondition = "sccall.TechnicianID in (" + technicianId + ") and";
             }
 
             string unionCase = string.Empty;
@@ -273,7 +273,7 @@ namespace AltaZo.Repository
                 var resultLastUpdatedCallIds = string.Join(", ", lastUpdatedCallIds.Select(item => item));
                 lastUpdatedCallIdsCondition = " and sccall.CallID in (" + resultLastUpdatedCallIds + ") "; // This is for eAutomate to get the saved calls locally on-device
                 unionCase = ""; //we don't give the in process calls here, because it brings calls where ready for dispatch (all count EC)
-                techicianCondition = ""; //get the calls with technician agent, because reason call not in localDB is it could have been reassigned.
+                technicianCondition = ""; //get the calls with technician agent, because reason call not in localDB is it could have been reassigned.
             }
 
             string getTop = string.Empty;
@@ -458,7 +458,7 @@ namespace AltaZo.Repository
             // "@technicianIdsFilter" must be replaced before anything whose name it could overlap.
             // Every value spliced in is an int or a list of ints joined with ", ", which keeps the
             // SQL text numeric-only.
-            return query.Replace("@technicianIdsFilter", techicianCondition)
+            return query.Replace("@technicianIdsFilter", technicianCondition)
                         .Replace("@equimentId", equipmentId.ToString())
                         .Replace("activeCodesString", resultString)
                         .Replace("holdcodesString", globalCallsCondition)

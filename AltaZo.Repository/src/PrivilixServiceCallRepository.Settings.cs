@@ -361,10 +361,10 @@ namespace AltaZo.Repository
                     // The call is pointed back at header 1 before its header is deleted.
                     // GetDBFileHeader also treats 1 as no header.
                     _ent.Database.ExecuteSqlCommand("UPDATE SCCalls set DBFileHeaderID = 1 where CallID = @0", new SqlParameter("@0", CallId));
-                    var dbFileHeh = _ent.DBFileHeaders.FirstOrDefault(x => x.DBFileHeaderID == DbFileHeaderId);
-                    if (dbFileHeh != null)
+                    var dbFileHeader = _ent.DBFileHeaders.FirstOrDefault(x => x.DBFileHeaderID == DbFileHeaderId);
+                    if (dbFileHeader != null)
                     {
-                        _ent.DBFileHeaders.Remove(dbFileHeh);
+                        _ent.DBFileHeaders.Remove(dbFileHeader);
                     }
                 }
                 // The link, file and header removals are saved together here. Any failure is
@@ -450,7 +450,7 @@ namespace AltaZo.Repository
                 // was picked, so a placeholder row can refer to that model.
                 var _unknownModelNumberParam12 = new SqlParameter { ParameterName = "UnknownModelNumber", Value = (serviceCall.EquipmentId == 0 && serviceCall.ModelId > 0) ? "---" : string.Empty, SqlDbType = SqlDbType.VarChar, Size = 255 };
                 var unknownModelIDParam13 = new SqlParameter { ParameterName = "UnknownModelID", Value = serviceCall.EquipmentId == 0 ? serviceCall.ModelId : 0, SqlDbType = SqlDbType.Int };
-                var _unknownEquipCreatePram14 = new SqlParameter { ParameterName = "UnknownEquipCreate", Value = serviceCall.EquipmentId == 0 ? serviceCall.CreateEquipmentInvoice : false, SqlDbType = SqlDbType.Bit };
+                var _unknownEquipCreateParam14 = new SqlParameter { ParameterName = "UnknownEquipCreate", Value = serviceCall.EquipmentId == 0 ? serviceCall.CreateEquipmentInvoice : false, SqlDbType = SqlDbType.Bit };
                 var _workOrderIdparam15 = new SqlParameter { ParameterName = "WorkOrderID", Value = 0, SqlDbType = SqlDbType.Int };
                 var _workOrderNumberparam16 = new SqlParameter { ParameterName = "WorkOrderNumber", Value = string.Empty, SqlDbType = SqlDbType.VarChar, Size = 255 };
                 var _workOrderRemarksparam17 = new SqlParameter { ParameterName = "WorkOrderRemarks", Value = string.Empty, SqlDbType = SqlDbType.Text };
@@ -460,11 +460,11 @@ namespace AltaZo.Repository
                 var _callTypeParam = new SqlParameter { ParameterName = "CallTypeID", Value = callType != null ? callType.CallType_ID : 0, SqlDbType = SqlDbType.Int };
                 var _equipmentId = new SqlParameter { ParameterName = "EquipmentID", Value = serviceCall.EquipmentId > 0 ? serviceCall.EquipmentId : 0, SqlDbType = SqlDbType.Int };
                 var _itemId = new SqlParameter { ParameterName = "ItemID", Value = 0, SqlDbType = SqlDbType.Int };
-                var _technicinanID = new SqlParameter { ParameterName = "TechnicianID", Value = technician != null ? technician.Technician_ID : 0, SqlDbType = SqlDbType.Int };
+                var _technicianID = new SqlParameter { ParameterName = "TechnicianID", Value = technician != null ? technician.Technician_ID : 0, SqlDbType = SqlDbType.Int };
                 // The procedure returns the new call's key through the @CallID OUT parameter.
                 // FirstOrDefault forces the query to run, and the parameter value can only be read
                 // after that.
-                _ent.Database.SqlQuery<object>("exec dbo.[WebApp_SCInsertServiceCall] @UserID,@Description,@Caller,@BillCodeID,@CallDate,@CallNumber,@CallTypeID,@ContractID,@EquipmentID,@ItemID,@JobID,@LocationID,@PONumber,@TechnicianID,\r\n                            @UnknownDesc,@UnknownSN,@UnknownModelNumber,@UnknownModelID,@UnknownEquipCreate,@WorkOrderID,@WorkOrderNumber,@WorkOrderRemarks,@CallID OUT,@CallerContactID", _param1, _descparam2, _callerparam3, _billCodeparam4, _callDateParam, _callNumberparam5, _callTypeParam, _contractIdparam6, _equipmentId, _itemId, _jobIdparam7, _locationIdparam8, _poNumberparam9, _technicinanID, _unknownDescParam10, _unknownSNParam11, _unknownModelNumberParam12, unknownModelIDParam13, _unknownEquipCreatePram14, _workOrderIdparam15, _workOrderNumberparam16, _workOrderRemarksparam17, _callIdParam, _contactIdparam20).FirstOrDefault();
+                _ent.Database.SqlQuery<object>("exec dbo.[WebApp_SCInsertServiceCall] @UserID,@Description,@Caller,@BillCodeID,@CallDate,@CallNumber,@CallTypeID,@ContractID,@EquipmentID,@ItemID,@JobID,@LocationID,@PONumber,@TechnicianID,\r\n                            @UnknownDesc,@UnknownSN,@UnknownModelNumber,@UnknownModelID,@UnknownEquipCreate,@WorkOrderID,@WorkOrderNumber,@WorkOrderRemarks,@CallID OUT,@CallerContactID", _param1, _descparam2, _callerparam3, _billCodeparam4, _callDateParam, _callNumberparam5, _callTypeParam, _contractIdparam6, _equipmentId, _itemId, _jobIdparam7, _locationIdparam8, _poNumberparam9, _technicianID, _unknownDescParam10, _unknownSNParam11, _unknownModelNumberParam12, unknownModelIDParam13, _unknownEquipCreateParam14, _workOrderIdparam15, _workOrderNumberparam16, _workOrderRemarksparam17, _callIdParam, _contactIdparam20).FirstOrDefault();
                 // The cast throws if the procedure leaves @CallID null. The catch below rethrows,
                 // so the caller gets the exception instead of a zero id.
                 callId = (int)_callIdParam.Value;

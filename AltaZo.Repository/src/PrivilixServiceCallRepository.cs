@@ -521,10 +521,10 @@ namespace AltaZo.Repository {
                 if (requestPartItem.SerialNumber?.Length > 0) {
                     description = description + " Serial: " + requestPartItem.SerialNumber;
                 }
-                var sourceTechnican = _ent.SCTechnicians.FirstOrDefault(x => x.TechnicianID == requestPartItem.SourceTechnicianId);
-                var destinationTechnican = _ent.SCTechnicians.FirstOrDefault(x => x.TechnicianID == requestPartItem.DestinationTechnicianId);
-                if (sourceTechnican != null && destinationTechnican != null) {
-                    var sourceWarehouse = _ent.ICWarehouses.FirstOrDefault(x => x.WarehouseID == sourceTechnican.WarehouseID);
+                var sourceTechnician = _ent.SCTechnicians.FirstOrDefault(x => x.TechnicianID == requestPartItem.SourceTechnicianId);
+                var destinationTechnician = _ent.SCTechnicians.FirstOrDefault(x => x.TechnicianID == requestPartItem.DestinationTechnicianId);
+                if (sourceTechnician != null && destinationTechnician != null) {
+                    var sourceWarehouse = _ent.ICWarehouses.FirstOrDefault(x => x.WarehouseID == sourceTechnician.WarehouseID);
                     // Throws when the source technician's warehouse row is missing, and the
                     // exception is rethrown to the caller.
                     var branchId = sourceWarehouse.BranchID;
@@ -541,8 +541,8 @@ namespace AltaZo.Repository {
                     var transferOrder = new ICTransferOrder {
                         TONumber = nNumber,
                         BranchID = branchId,
-                        SourceWarehouseID = sourceTechnican.WarehouseID,
-                        DestWarehouseID = destinationTechnican.WarehouseID,
+                        SourceWarehouseID = sourceTechnician.WarehouseID,
+                        DestWarehouseID = destinationTechnician.WarehouseID,
                         Date = DateTime.Now,
                         Description = requestPartItem.Description ?? "",
                         ReqDate = DateTime.Now,
@@ -551,8 +551,8 @@ namespace AltaZo.Repository {
                         Remarks = description,
                         UpdatorID = "Tech2Me",
                         CreatorID = "Tech2Me",
-                        RTSourceTechnicianID = sourceTechnican.TechnicianID,
-                        RTDestTechnicianID = destinationTechnican.TechnicianID,
+                        RTSourceTechnicianID = sourceTechnician.TechnicianID,
+                        RTDestTechnicianID = destinationTechnician.TechnicianID,
                         ShipToAddress = "",
                         ShipToAttn = "",
                         ShipToCity = "",
@@ -573,9 +573,9 @@ namespace AltaZo.Repository {
                         UM = um,
                         CreateDate = DateTime.Now,
                         LastUpdate = DateTime.Now,
-                        WarehouseID = destinationTechnican.WarehouseID,
-                        BinID = destinationTechnican.BinID,
-                        SourceWarehouseID = sourceTechnican.WarehouseID,
+                        WarehouseID = destinationTechnician.WarehouseID,
+                        BinID = destinationTechnician.BinID,
+                        SourceWarehouseID = sourceTechnician.WarehouseID,
                         UpdatorID = "Tech2Me",
                         CreatorID = "Tech2Me",
                         SerialNumber = requestPartItem.SerialNumber,
