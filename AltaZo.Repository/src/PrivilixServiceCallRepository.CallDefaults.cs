@@ -229,15 +229,15 @@ namespace AltaZo.Repository
         {
             try
             {
-                var seCode = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "DefaultEquipSLACode");
-                if (seCode != null)
+                var slaCodeRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "DefaultEquipSLACode");
+                if (slaCodeRegValue != null)
                 {
                     var anyChange = false;
                     var aCoRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "AutoAssignTechToCall");
                     if (aCoRegValue == null)
                     {
-                        var KeyId = seCode.KeyID;
-                        var Type = seCode.Type;
+                        var KeyId = slaCodeRegValue.KeyID;
+                        var Type = slaCodeRegValue.Type;
                         if (KeyId != 0 && !string.IsNullOrEmpty(Type))
                         {
                             _ent.CoRegValues.Add(new CoRegValue()
@@ -257,18 +257,18 @@ namespace AltaZo.Repository
                     var uCoRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "UnassignedTech");
                     if (uCoRegValue == null)
                     {
-                        var KeyId = seCode.KeyID;
-                        var Type = seCode.Type;
+                        var KeyId = slaCodeRegValue.KeyID;
+                        var Type = slaCodeRegValue.Type;
                         if (KeyId != 0 && !string.IsNullOrEmpty(Type))
                         {
 
                             // Used only when no agent with number UA exists; otherwise that
                             // agent's ID is stored.
                             int agentId = 21;
-                            var ci = _ent.ShAgents.FirstOrDefault(x => x.AgentNumber.Trim() == "UA");
-                            if (ci != null)
+                            var unassignedAgent = _ent.ShAgents.FirstOrDefault(x => x.AgentNumber.Trim() == "UA");
+                            if (unassignedAgent != null)
                             {
-                                agentId = ci.AgentID;
+                                agentId = unassignedAgent.AgentID;
                             }
                             _ent.CoRegValues.Add(new CoRegValue()
                             {
@@ -287,8 +287,8 @@ namespace AltaZo.Repository
                     var eqParentFCoRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "SCCallUseParentForCustomer");
                     if (eqParentFCoRegValue == null)
                     {
-                        var KeyId = seCode.KeyID;
-                        var Type = seCode.Type;
+                        var KeyId = slaCodeRegValue.KeyID;
+                        var Type = slaCodeRegValue.Type;
                         if (KeyId != 0 && !string.IsNullOrEmpty(Type))
                         {
                             _ent.CoRegValues.Add(new CoRegValue()
@@ -308,8 +308,8 @@ namespace AltaZo.Repository
                     var bCoRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "UseEquipmentBillToVersusContractBillTo");
                     if (bCoRegValue == null)
                     {
-                        var KeyId = seCode.KeyID;
-                        var Type = seCode.Type;
+                        var KeyId = slaCodeRegValue.KeyID;
+                        var Type = slaCodeRegValue.Type;
                         if (KeyId != 0 && !string.IsNullOrEmpty(Type))
                         {
                             _ent.CoRegValues.Add(new CoRegValue()

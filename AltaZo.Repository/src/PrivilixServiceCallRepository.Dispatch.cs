@@ -108,8 +108,8 @@ namespace AltaZo.Repository
             decimal offSet = 0;
             try
             {
-                var seviceCallOffSet = "SELECT DATEPART(TZoffset, SYSDATETIMEOFFSET())";
-                var timeZoneOffset = _ent.Database.SqlQuery<int>(seviceCallOffSet);
+                var offsetQuery = "SELECT DATEPART(TZoffset, SYSDATETIMEOFFSET())";
+                var timeZoneOffset = _ent.Database.SqlQuery<int>(offsetQuery);
                 if (timeZoneOffset != null)
                 {
                     // If the query returns no row, FirstOrDefault yields 0, so the stored bias is
@@ -136,8 +136,8 @@ namespace AltaZo.Repository
             decimal offSet = 0;
             try
             {
-                var seviceCallOffSet = "SELECT DATEPART(TZoffset, SYSDATETIMEOFFSET())";
-                var timeZoneOffset = _ent.Database.SqlQuery<int>(seviceCallOffSet);
+                var offsetQuery = "SELECT DATEPART(TZoffset, SYSDATETIMEOFFSET())";
+                var timeZoneOffset = _ent.Database.SqlQuery<int>(offsetQuery);
                 if (timeZoneOffset != null)
                 {
                     offSet = Convert.ToDecimal(timeZoneOffset.ToList().FirstOrDefault()) / 60;

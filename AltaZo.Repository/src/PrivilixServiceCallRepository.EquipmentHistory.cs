@@ -28,8 +28,8 @@ namespace AltaZo.Repository
             // SQL list. Joining with ", " and splitting on ',' keeps the space, so the result is
             // '1',' 2',' 3',...,' 9'.
             List<int> activeCodes = new List<int> { 1, 2, 3, 4, 5, 6, 7, 8, 9};
-            string str1 = string.Join(", ", activeCodes.Select(item => item));
-            string[] items = str1.Split(',');
+            string joinedCodes = string.Join(", ", activeCodes.Select(item => item));
+            string[] items = joinedCodes.Split(',');
             var quotedString = string.Join(",", items.Select(s => "'" + s + "'"));
 
             string strQuery = @"Select

@@ -263,13 +263,13 @@ namespace AltaZo.Repository
             {
                 // Only the first line of the order with Picketed equal to 0 is changed. Lines
                 // already picked are left alone, and actionType is not read.
-                var trasferOrder = _ent.ICTransferOrderDetails.FirstOrDefault(x => x.TOID == iTOID && x.Picketed == 0);
-                if (trasferOrder != null)
+                var transferOrderDetail = _ent.ICTransferOrderDetails.FirstOrDefault(x => x.TOID == iTOID && x.Picketed == 0);
+                if (transferOrderDetail != null)
                 {
                     // The cancelled amount is the quantity not yet transferred. For example,
                     // quantity 5 with 2 transferred sets Canceled to 3. It overwrites any earlier
                     // cancelled value.
-                    trasferOrder.Canceled = trasferOrder.Quantity - trasferOrder.Transfered;
+                    transferOrderDetail.Canceled = transferOrderDetail.Quantity - transferOrderDetail.Transfered;
                     _ent.SaveChanges();
                 }
             }

@@ -136,7 +136,7 @@ namespace AltaZo.Repository
                                 ObjectParameter isReturnableParameter = new ObjectParameter("IsReturnable", typeof(bool)) { Value = DBNull.Value };
                                 // A blank or whitespace description is sent as null rather than an
                                 // empty string.
-                                string repartMessage = (part.Description == null || part.Description.Trim() == string.Empty) ? null : part.Description.Trim();
+                                string description = (part.Description == null || part.Description.Trim() == string.Empty) ? null : part.Description.Trim();
                                 part.PartsNotes = string.IsNullOrEmpty(part.PartsNotes) ? string.Empty : part.PartsNotes.Trim();
 
                                 this.logger.WriteInfoLog(new TextPublishData(string.Format("RT_CallMaterialInsert start :Itemid {0}, Quantity {1}", part.ItemId, part.Quantity)));
@@ -146,7 +146,7 @@ namespace AltaZo.Repository
                                 part.DeliveryMethodId = part.UsageStatusId == 2 ? part.DeliveryMethodId : 0;
                                 part.ReqDate = part.UsageStatusId == 2 ? part.ReqDate : null;
                                 // IsReturnable is an output parameter that starts as DBNull.
-                                this._ent.RT_CallMaterialInsert(callId, detid, part.ItemId, part.Quantity, binId, user, part.DeliveryMethodId, part.UsageStatusId, part.ReqDate, repartMessage, part.PartsNotes, serialNumber, null, null, null, null, null, null, null, null, null, null, null, null, null, 1, false, null, null, isReturnableParameter);
+                                this._ent.RT_CallMaterialInsert(callId, detid, part.ItemId, part.Quantity, binId, user, part.DeliveryMethodId, part.UsageStatusId, part.ReqDate, description, part.PartsNotes, serialNumber, null, null, null, null, null, null, null, null, null, null, null, null, null, 1, false, null, null, isReturnableParameter);
                                 // IsSaved and the submitted list are set only after the insert
                                 // returns, so the caller's list holds exactly the parts that
                                 // reached the database.

@@ -263,19 +263,19 @@ namespace AltaZo.Repository
             // passed in. The noteType check ignores letter case.
             if (noteDetailID > 0 && noteType.ToUpper() == "SC_NOTE")
             {
-                var noteTypeStaus = _ent.SCCallNoteDetails.Where(t => t.NoteDetailID == noteDetailID).Select(t => t.TypeID).FirstOrDefault();
+                var storedNoteTypeId = _ent.SCCallNoteDetails.Where(t => t.NoteDetailID == noteDetailID).Select(t => t.TypeID).FirstOrDefault();
                 // A missing detail row yields 0 here, so the passed noteTypeID is kept.
-                if (noteTypeStaus > 0)
+                if (storedNoteTypeId > 0)
                 {
-                    noteTypeID = noteTypeStaus;
+                    noteTypeID = storedNoteTypeId;
                 }
             }
             if (noteDetailID > 0 && noteType.ToUpper() == "WO_NOTE")
             {
-                var noteTypeStaus = _ent.SCWorkOrderNoteDetails.Where(t => t.NoteDetailID == noteDetailID).Select(t => t.TypeID).FirstOrDefault();
-                if (noteTypeStaus > 0)
+                var storedNoteTypeId = _ent.SCWorkOrderNoteDetails.Where(t => t.NoteDetailID == noteDetailID).Select(t => t.TypeID).FirstOrDefault();
+                if (storedNoteTypeId > 0)
                 {
-                    noteTypeID = noteTypeStaus;
+                    noteTypeID = storedNoteTypeId;
                 }
             }
             if (noteTypeID > 0)

@@ -537,9 +537,9 @@ namespace AltaZo.Repository {
 
                     // The order number comes from the shared "TO" register counter before anything
                     // is saved, so a failed save still consumes a number.
-                    string nNumber = GetRegCounter_Id("admin", "TO");
+                    string transferOrderNumber = GetRegCounter_Id("admin", "TO");
                     var transferOrder = new ICTransferOrder {
-                        TONumber = nNumber,
+                        TONumber = transferOrderNumber,
                         BranchID = branchId,
                         SourceWarehouseID = sourceTechnician.WarehouseID,
                         DestWarehouseID = destinationTechnician.WarehouseID,
