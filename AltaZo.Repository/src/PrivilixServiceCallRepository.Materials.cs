@@ -143,8 +143,8 @@ namespace AltaZo.Repository
 
                                 // Delivery method and request date are kept only for usage status
                                 // 2; other statuses send 0 and null.
-                                part.DeliveryMethodId = part.UsageStatusId == 2 ? part.DeliveryMethodId : 0;
-                                part.ReqDate = part.UsageStatusId == 2 ? part.ReqDate : null;
+                                part.DeliveryMethodId = part.UsageStatusId == (int)EmBaseStatus.Requested ? part.DeliveryMethodId : 0;
+                                part.ReqDate = part.UsageStatusId == (int)EmBaseStatus.Requested ? part.ReqDate : null;
                                 // IsReturnable is an output parameter that starts as DBNull.
                                 this._ent.RT_CallMaterialInsert(callId, detid, part.ItemId, part.Quantity, binId, user, part.DeliveryMethodId, part.UsageStatusId, part.ReqDate, description, part.PartsNotes, serialNumber, null, null, null, null, null, null, null, null, null, null, null, null, null, 1, false, null, null, isReturnableParameter);
                                 // IsSaved and the submitted list are set only after the insert
