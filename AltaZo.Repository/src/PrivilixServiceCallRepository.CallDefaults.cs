@@ -362,7 +362,7 @@ namespace AltaZo.Repository
             }
             else
             {
-                // Step 2 : If the IC option was not enable, the we need to check the inventory 
+                // Step 2 : If AutoAssignTechToCall is not on, the technician comes from the equipment, or else from its customer
                 var equipment = _ent.SCEquipments.Where(x => x.EquipmentID == equipmentId).FirstOrDefault();
                 if (equipment != null)
                 {
