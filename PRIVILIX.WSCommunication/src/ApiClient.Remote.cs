@@ -28,9 +28,9 @@ namespace PRIVILIX.WSCommunication
         public static HttpResponseMessage GetCanonDetails(Equipment equipment, Technician technician, string callNumber)
         {
             var environmentCode = AppSettings.GetEnvironmentCode().ToUpperInvariant();
-            var enviromentType = environmentCode.StartsWith("DEV") || environmentCode.StartsWith("QC") ? EnviromentType.Beta : EnviromentType.Production;
+            var environmentType = environmentCode.StartsWith("DEV") || environmentCode.StartsWith("QC") ? EnviromentType.Beta : EnviromentType.Production;
             var result = CanonRssClient.GetCanonDetails(AppSettings.GetAppSettingFromDB("DealerNumber", AppSettings.GetAppSettingFromConfig("DealerNumber", string.Empty)),
-                enviromentType, equipment.MakeNumber_Code, equipment.SerialNumber, technician.FirstName, technician.LastName,
+                environmentType, equipment.MakeNumber_Code, equipment.SerialNumber, technician.FirstName, technician.LastName,
                 technician.Technician_Code, technician.Email, callNumber).Result;
             return result.HasError
                 ? Response(result.StatusCode, result.ErrorMessage)
