@@ -200,7 +200,7 @@ namespace AltaZo.Repository
                     // FirstOrDefault forces the query to execute, because SqlQuery is deferred and
                     // would never run the procedure without it. The returned value is ignored.
                     _ent.Database.SqlQuery<object>("exec IC_PostTransfer @vs_ID",
-                        new SqlParameter { ParameterName = "@vs_ID", Value = (int)TransferID, SqlDbType = SqlDbType.Int }).FirstOrDefault();
+                        new SqlParameter { ParameterName = "@vs_ID", Value = TransferID, SqlDbType = SqlDbType.Int }).FirstOrDefault();
 
                     result.Result = "OK";
                     result.HasError = false;

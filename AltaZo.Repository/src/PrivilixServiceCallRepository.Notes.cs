@@ -105,7 +105,7 @@ namespace AltaZo.Repository
                 DateTime ModifiedDate = AdjustDateTime(serviceCallNotes.CallID, dateUpdated ?? DateTime.UtcNow);
                 // A missing call, or a work-order ID of 0, leaves woId at 0 and skips the
                 // container lookup. In that case NoteID keeps whatever value the caller sent.
-                woId = _ent.SCCalls.Where(t => t.CallID == serviceCallNotes.CallID).Select(t => (int)t.WorkOrderID).FirstOrDefault();
+                woId = _ent.SCCalls.Where(t => t.CallID == serviceCallNotes.CallID).Select(t => t.WorkOrderID).FirstOrDefault();
                 if (woId != 0)
                 {
                     serviceCallNotes.NoteID = _ent.SCWorkOrders.Where(t => t.WorkOrderID == woId).Select(t => (int?)t.NoteID).FirstOrDefault();
