@@ -218,15 +218,13 @@ GROUP BY dertbl.DefaultPrice,dertbl.Description,dertbl.ItemID,dertbl.Item";
             // The item ids are written into the SQL text as a comma-separated list; only @techId
             // goes in as a parameter.
             customQuery = customQuery.Replace("QueryParamPlaceholder", commaSeparatedParamList);
-            var technicianAvailableParts = _ent.Database.SqlQuery<AvailablePart>(customQuery, new SqlParameter()
+            return _ent.Database.SqlQuery<AvailablePart>(customQuery, new SqlParameter()
             {
                 Value = techId,
                 ParameterName = "@techId",
                 SqlDbType = System.Data.SqlDbType.Int,
                 
             }).ToList();
-
-            return technicianAvailableParts;
         }
 
         public List<AvailablePart> GetOnlyTechWarehouseParts(string partCode, bool available)

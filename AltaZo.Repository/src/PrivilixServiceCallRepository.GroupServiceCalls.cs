@@ -284,14 +284,13 @@ namespace AltaZo.Repository
                             order by @OrderBy          
 ";
 
-            string _sqlTableFunction = _sqlQuery.Replace("@technicianIdsFilter", technicianIdsFilter)
+            return _sqlQuery.Replace("@technicianIdsFilter", technicianIdsFilter)
                 .Replace("@equimentId", equipmentId.ToString())
                 .Replace("activeCodesString", activeTypecodesString)
                 .Replace("holdcodesString", holdcodesString)
                 .Replace("@filterByCallId", filterByCallId.ToString())
                 .Replace("@GetTop", getTop)
                 .Replace("@OrderBy", orderBy);
-            return _sqlTableFunction;
         }
 
 

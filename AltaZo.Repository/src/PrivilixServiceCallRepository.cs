@@ -45,11 +45,9 @@ namespace AltaZo.Repository {
         }
 
         public List<int> GetAssistantCallIds(int techId) {
-            var serviceCallIds = _ent.SCCallTechnicians
+            return _ent.SCCallTechnicians
                 .Where(x => x.TechnicianID == techId && x.Assist == true)
                 .Select(x => x.CallID).ToList();
-
-            return serviceCallIds;
         }
 
         public List<ServiceCall> GetServiceCallsUpdates(DateTime lastUpdate, List<int> activeCodes = null, int? equipmentId = default(int?), bool? fromSync = false) {
