@@ -323,7 +323,7 @@ namespace AltaZo.Repository
             constantValues.Add("Contact phone", serviceCallSlim.ContactPhone ?? string.Empty);
             constantValues.Add("Labor Html", GetLaborHtml(serviceCallSlim.LaborsList));
             constantValues.Add("Materials Html", GetMaterialHtml(serviceCallSlim.Parts));
-            constantValues.Add("Meter Readings", GetMeterReading(serviceCallSlim.Meters));
+            constantValues.Add("Meter Readings", GetMeterReadingHtml(serviceCallSlim.Meters));
             constantValues.Add("SigneeName", statusChangeModel.SigneeName ?? string.Empty);
             constantValues.Add("SignTime", serviceCallSlim.SignatureDateTime.GetFormattedValue());
             constantValues.Add("SignImage", string.IsNullOrEmpty(statusChangeModel.FileContentBase64) ? string.Empty : SignatureHtml);
@@ -392,7 +392,7 @@ namespace AltaZo.Repository
         /// </summary>
         /// <param name="Meters"></param>
         /// <returns></returns>
-        private string GetMeterReading(List<ServiceCallMeter> Meters)
+        private string GetMeterReadingHtml(List<ServiceCallMeter> Meters)
         {
             Dictionary<string, string> constantValues = new Dictionary<string, string>();
             string MeterReadingContent = string.Empty;
