@@ -229,15 +229,15 @@ namespace AltaZo.Repository
         {
             try
             {
-                var seCode = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "DefaultEquipSLACode");
-                if (seCode != null)
+                var slaCodeRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "DefaultEquipSLACode");
+                if (slaCodeRegValue != null)
                 {
                     var anyChange = false;
                     var aCoRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "AutoAssignTechToCall");
                     if (aCoRegValue == null)
                     {
-                        var KeyId = seCode.KeyID;
-                        var Type = seCode.Type;
+                        var KeyId = slaCodeRegValue.KeyID;
+                        var Type = slaCodeRegValue.Type;
                         if (KeyId != 0 && !string.IsNullOrEmpty(Type))
                         {
                             _ent.CoRegValues.Add(new CoRegValue()
@@ -257,18 +257,18 @@ namespace AltaZo.Repository
                     var uCoRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "UnassignedTech");
                     if (uCoRegValue == null)
                     {
-                        var KeyId = seCode.KeyID;
-                        var Type = seCode.Type;
+                        var KeyId = slaCodeRegValue.KeyID;
+                        var Type = slaCodeRegValue.Type;
                         if (KeyId != 0 && !string.IsNullOrEmpty(Type))
                         {
 
                             // Used only when no agent with number UA exists; otherwise that
                             // agent's ID is stored.
                             int agentId = 21;
-                            var ci = _ent.ShAgents.FirstOrDefault(x => x.AgentNumber.Trim() == "UA");
-                            if (ci != null)
+                            var unassignedAgent = _ent.ShAgents.FirstOrDefault(x => x.AgentNumber.Trim() == "UA");
+                            if (unassignedAgent != null)
                             {
-                                agentId = ci.AgentID;
+                                agentId = unassignedAgent.AgentID;
                             }
                             _ent.CoRegValues.Add(new CoRegValue()
                             {
@@ -287,8 +287,8 @@ namespace AltaZo.Repository
                     var eqParentFCoRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "SCCallUseParentForCustomer");
                     if (eqParentFCoRegValue == null)
                     {
-                        var KeyId = seCode.KeyID;
-                        var Type = seCode.Type;
+                        var KeyId = slaCodeRegValue.KeyID;
+                        var Type = slaCodeRegValue.Type;
                         if (KeyId != 0 && !string.IsNullOrEmpty(Type))
                         {
                             _ent.CoRegValues.Add(new CoRegValue()
@@ -308,8 +308,8 @@ namespace AltaZo.Repository
                     var bCoRegValue = _ent.CoRegValues.FirstOrDefault(x => x.Name.Trim() == "UseEquipmentBillToVersusContractBillTo");
                     if (bCoRegValue == null)
                     {
-                        var KeyId = seCode.KeyID;
-                        var Type = seCode.Type;
+                        var KeyId = slaCodeRegValue.KeyID;
+                        var Type = slaCodeRegValue.Type;
                         if (KeyId != 0 && !string.IsNullOrEmpty(Type))
                         {
                             _ent.CoRegValues.Add(new CoRegValue()
@@ -362,7 +362,7 @@ namespace AltaZo.Repository
             }
             else
             {
-                // Step 2 : If the IC option was not enable, the we need to check the inventory 
+                // Step 2 : If AutoAssignTechToCall is not on, the technician comes from the equipment, or else from its customer
                 var equipment = _ent.SCEquipments.Where(x => x.EquipmentID == equipmentId).FirstOrDefault();
                 if (equipment != null)
                 {

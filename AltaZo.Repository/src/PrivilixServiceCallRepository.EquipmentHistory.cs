@@ -28,8 +28,8 @@ namespace AltaZo.Repository
             // SQL list. Joining with ", " and splitting on ',' keeps the space, so the result is
             // '1',' 2',' 3',...,' 9'.
             List<int> activeCodes = new List<int> { 1, 2, 3, 4, 5, 6, 7, 8, 9};
-            string str1 = string.Join(", ", activeCodes.Select(item => item));
-            string[] items = str1.Split(',');
+            string joinedCodes = string.Join(", ", activeCodes.Select(item => item));
+            string[] items = joinedCodes.Split(',');
             var quotedString = string.Join(",", items.Select(s => "'" + s + "'"));
 
             string strQuery = @"Select
@@ -205,10 +205,10 @@ namespace AltaZo.Repository
             // The CASE in the query turns 0 into a match on every call's own EquipmentID, so 0
             // returns history for all equipment.
             strQuery = strQuery.Replace("@equimentId", EquipId.ToString());
-            var txt = _ent.Database.Connection;
+            var connection = _ent.Database.Connection;
             {
-                txt.Open();
-                var command = txt.CreateCommand();
+                connection.Open();
+                var command = connection.CreateCommand();
                 command.CommandText = strQuery;
                 var param = new System.Data.SqlClient.SqlParameter
                 {
@@ -303,14 +303,14 @@ namespace AltaZo.Repository
                     // transaction is ended only in finally, so it ends exactly once whether the
                     // call succeeds or fails.
                     transaction.CaptureException(e);
-                    txt.Close();
+                    connection.Close();
 
                     throw e;
                 }
                 finally
                 {
                     transaction.End();
-                    txt.Close();
+                    connection.Close();
                 }
             }
         }

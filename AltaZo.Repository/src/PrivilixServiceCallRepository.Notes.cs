@@ -105,7 +105,7 @@ namespace AltaZo.Repository
                 DateTime ModifiedDate = AdjustDateTime(serviceCallNotes.CallID, dateUpdated ?? DateTime.UtcNow);
                 // A missing call, or a work-order ID of 0, leaves woId at 0 and skips the
                 // container lookup. In that case NoteID keeps whatever value the caller sent.
-                woId = _ent.SCCalls.Where(t => t.CallID == serviceCallNotes.CallID).Select(t => (int)t.WorkOrderID).FirstOrDefault();
+                woId = _ent.SCCalls.Where(t => t.CallID == serviceCallNotes.CallID).Select(t => t.WorkOrderID).FirstOrDefault();
                 if (woId != 0)
                 {
                     serviceCallNotes.NoteID = _ent.SCWorkOrders.Where(t => t.WorkOrderID == woId).Select(t => (int?)t.NoteID).FirstOrDefault();
@@ -263,19 +263,19 @@ namespace AltaZo.Repository
             // passed in. The noteType check ignores letter case.
             if (noteDetailID > 0 && noteType.ToUpper() == "SC_NOTE")
             {
-                var noteTypeStaus = _ent.SCCallNoteDetails.Where(t => t.NoteDetailID == noteDetailID).Select(t => t.TypeID).FirstOrDefault();
+                var storedNoteTypeId = _ent.SCCallNoteDetails.Where(t => t.NoteDetailID == noteDetailID).Select(t => t.TypeID).FirstOrDefault();
                 // A missing detail row yields 0 here, so the passed noteTypeID is kept.
-                if (noteTypeStaus > 0)
+                if (storedNoteTypeId > 0)
                 {
-                    noteTypeID = noteTypeStaus;
+                    noteTypeID = storedNoteTypeId;
                 }
             }
             if (noteDetailID > 0 && noteType.ToUpper() == "WO_NOTE")
             {
-                var noteTypeStaus = _ent.SCWorkOrderNoteDetails.Where(t => t.NoteDetailID == noteDetailID).Select(t => t.TypeID).FirstOrDefault();
-                if (noteTypeStaus > 0)
+                var storedNoteTypeId = _ent.SCWorkOrderNoteDetails.Where(t => t.NoteDetailID == noteDetailID).Select(t => t.TypeID).FirstOrDefault();
+                if (storedNoteTypeId > 0)
                 {
-                    noteTypeID = noteTypeStaus;
+                    noteTypeID = storedNoteTypeId;
                 }
             }
             if (noteTypeID > 0)
