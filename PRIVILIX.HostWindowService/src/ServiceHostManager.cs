@@ -226,9 +226,9 @@ namespace PRIVILIX.HostWindowService
                 // empty port rather than the raw text.
                 if (!int.TryParse(signalRPort, out signalRPortNumber))
                     signalRPort = string.Empty;
-                string directoryPath, assemplyGuid;
+                string directoryPath, assemblyGuid;
                 // The returned GUID is the appid for both netsh bindings.
-                GetCertificatePath(out certPath, out assemplyGuid, out directoryPath);
+                GetCertificatePath(out certPath, out assemblyGuid, out directoryPath);
                 // MachineKeySet keeps the private key in the machine key container instead of the
                 // running account's profile.
                 var certificate = new X509Certificate2(certPath, certificatePassword, X509KeyStorageFlags.MachineKeySet);
@@ -275,7 +275,7 @@ namespace PRIVILIX.HostWindowService
                         bindPortToCertificate.StartInfo.FileName = directoryPath;
                         // The triple braces emit one literal pair around the GUID, e.g.
                         // appid={xxxxxxxx-...}. hostnameport is host:port, e.g. myhost:8443.
-                        bindPortToCertificate.StartInfo.Arguments = string.Format("http add sslcert hostnameport={0}:{1} certstorename={2} certhash={3} appid={{{4}}}", hostName, port, certificateStore, certificate.Thumbprint, assemplyGuid);
+                        bindPortToCertificate.StartInfo.Arguments = string.Format("http add sslcert hostnameport={0}:{1} certstorename={2} certhash={3} appid={{{4}}}", hostName, port, certificateStore, certificate.Thumbprint, assemblyGuid);
 
                         bindPortToCertificate.Start();
 
@@ -313,7 +313,7 @@ namespace PRIVILIX.HostWindowService
 
                         signalRbindings.StartInfo.FileName = directoryPath;
                         // Same store, thumbprint and appid as the API port. Only the port differs.
-                        signalRbindings.StartInfo.Arguments = string.Format("http add sslcert hostnameport={0}:{1} certstorename={2} certhash={3} appid={{{4}}}", hostName, signalRPort, certificateStore, certificate.Thumbprint, assemplyGuid);
+                        signalRbindings.StartInfo.Arguments = string.Format("http add sslcert hostnameport={0}:{1} certstorename={2} certhash={3} appid={{{4}}}", hostName, signalRPort, certificateStore, certificate.Thumbprint, assemblyGuid);
 
                         signalRbindings.Start();
 
@@ -487,11 +487,11 @@ namespace PRIVILIX.HostWindowService
         /// netsh is looked up in System32, then the WinSxS path, then the Exe folder beside the
         /// assembly. The last path is returned even if no file exists there.
         /// </summary>
-        public static void GetCertificatePath(out string certPath, out string assemplyGuid, out string directoryPath)
+        public static void GetCertificatePath(out string certPath, out string assemblyGuid, out string directoryPath)
         {
             var CurrentAssembly = Assembly.GetExecutingAssembly();
             var guidAttribute = (GuidAttribute)CurrentAssembly.GetCustomAttributes(typeof(GuidAttribute), true)[0];
-            assemplyGuid = guidAttribute.Value;
+            assemblyGuid = guidAttribute.Value;
             string applicationPath = Path.GetDirectoryName(CurrentAssembly.Location);
             if (File.Exists(@"C:\Windows\System32\netsh.exe"))
             {
@@ -567,7 +567,7 @@ namespace PRIVILIX.HostWindowService
         /// lowercase, since only the output is lowercased. Stderr text, if any, replaces stdout
         /// before the search.
         /// </summary>
-        public static string GetCertificateStore(string directoryPath, string CertifciateHash, string storeToSearch)
+        public static string GetCertificateStore(string directoryPath, string certificateHash, string storeToSearch)
         {
             string output = string.Empty;
 
@@ -597,7 +597,7 @@ namespace PRIVILIX.HostWindowService
             string certStore = string.Empty;
             try
             {
-                if (output.ToLower().Contains(CertifciateHash))
+                if (output.ToLower().Contains(certificateHash))
                 {
                     certStore = storeToSearch;
                 }
