@@ -65,7 +65,7 @@ namespace PRIVILIX.HostWindowService
                 ContractDescription cd = ContractDescription.GetContract(service);
 
                 //representing http binding made to be used for json serializaiton
-                var basicHttpBinding = new WebHttpBinding
+                var webHttpBinding = new WebHttpBinding
                 {
                     CrossDomainScriptAccessEnabled = true,
                     MaxReceivedMessageSize = int.MaxValue,
@@ -81,14 +81,14 @@ namespace PRIVILIX.HostWindowService
                     {
                         Mode = WebHttpSecurityMode.Transport
                     };
-                    basicHttpBinding.Security = webHttpSecurity;
-                    basicHttpBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
+                    webHttpBinding.Security = webHttpSecurity;
+                    webHttpBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
                 }
 
                 // Step 2 Bind the contract and the implementation together by creating a service endpoint.
                 var serviceEndpoint = new ServiceEndpoint(
                     cd,
-                    basicHttpBinding,
+                    webHttpBinding,
                     new EndpointAddress(url));
 
                 //This will serve the PrivilixBase over Http to be used in Json serialization.
