@@ -13,6 +13,7 @@ using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.BusinessObjects;
 using PRIVILIX.Business.ServerSide;
 using PRIVILIX.Business.SignalR;
+using PRIVILIX.Common;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Data;
@@ -247,7 +248,7 @@ namespace PRIVILIX.HostWindowService
                 // NOTFOUND means the API port shows no binding or one with a different thumbprint.
                 // Both old bindings are removed first because netsh add does not overwrite an
                 // existing hostnameport entry.
-                if (portBindStatus == "NOTFOUND")
+                if (portBindStatus == CommonConstant.NOTFOUND)
                 {
                     //remove the existing certificate binding from the port number
                     RemoveCertificate(directoryPath, port.ToString(), hostName);
@@ -258,7 +259,7 @@ namespace PRIVILIX.HostWindowService
                 }
                 // FOUND is the only status that skips binding. An empty status comes from an
                 // exception in the status check, and that also rebinds.
-                if (portBindStatus == "NOTFOUND" || portBindStatus == "NOT_BIND" || portBindStatus == "ERROR" || portBindStatus == "")
+                if (portBindStatus == CommonConstant.NOTFOUND || portBindStatus == CommonConstant.NOT_BIND || portBindStatus == CommonConstant.ERROR || portBindStatus == "")
                 {
                     // Passed lowercased because GetCertificateStore compares it against lowercased
                     // certutil output.
@@ -446,17 +447,17 @@ namespace PRIVILIX.HostWindowService
                         bool isThumbPrintSame = output.Contains(certificate.Thumbprint.ToString().ToLower());
                         if (!isPortBind)//Imported Certificate is not bind to port
                         {
-                            portBindStatus = "NOT_BIND";
+                            portBindStatus = CommonConstant.NOT_BIND;
                             logger.WriteInfoLog(new TextPublishData("Copied Certificate PFX file is " + portBindStatus + " with PRIVILIX.MobileTechHost Service. Certificate File Thumbprint : " + certificate.Thumbprint));
                         }
                         else if (!isThumbPrintSame)//Imported New PFX Certificate is is not found for PRIVILIX.MobileTechHost Service.
                         {
-                            portBindStatus = "NOTFOUND";
+                            portBindStatus = CommonConstant.NOTFOUND;
                             logger.WriteInfoLog(new TextPublishData("New Certificate PFX file is found that will be rebind with PRIVILIX.MobileTechHost Service. Certificate File Thumbprint : " + certificate.Thumbprint));
                         }
                         else//Imported Certificate is already bind to port
                         {
-                            portBindStatus = "FOUND";
+                            portBindStatus = CommonConstant.FOUND;
                             logger.WriteInfoLog(new TextPublishData("Copied Certificate PFX file is already bind with PRIVILIX.MobileTechHost Service. Certificate File Thumbprint : " + certificate.Thumbprint));
                         }
                     }
@@ -464,7 +465,7 @@ namespace PRIVILIX.HostWindowService
                     {
                         // Output made only of line breaks counts as NOTFOUND, which also triggers
                         // removal of the old bindings.
-                        portBindStatus = "NOTFOUND";
+                        portBindStatus = CommonConstant.NOTFOUND;
                     }
                 }
                 while (!isPortInUse.StandardError.EndOfStream)
@@ -472,7 +473,7 @@ namespace PRIVILIX.HostWindowService
                     output = isPortInUse.StandardError.ReadToEnd();
                     logger.WriteInfoLog(new TextPublishData("Error in reading certificate available on PC : " + output + ", Thumbprint : " + certificate.Thumbprint));
                     // Any stderr text overrides the status decided from stdout.
-                    portBindStatus = "ERROR";
+                    portBindStatus = CommonConstant.ERROR;
                 }
                 isPortInUse.WaitForExit(10);
             }
