@@ -281,7 +281,7 @@ namespace PRIVILIX.HostWindowService
                         break;
                     }
                 }
-                wWrapper = new WindowWrapper((IntPtr)windowHandle);
+                wWrapper = new WindowWrapper(windowHandle);
             }
             catch (Exception ex)
             {
