@@ -531,15 +531,13 @@ namespace PRIVILIX.HostWindowService
                 string previousTargetdir = PreviousInstallPathFrom_Registry();
 
                 string folderpath = targetdir + "BackupConfig" + "\\";
-                // Here newfilePath is the config in the previous folder, and oldfilePath is the
-                // config in targetdir.
-                string newfilePath = previousTargetdir + configFileName + ".exe.config";
-                string oldfilePath = targetdir + configFileName + ".exe.config";
+                string oldfilePath = previousTargetdir + configFileName + ".exe.config";
+                string newfilePath = targetdir + configFileName + ".exe.config";
                 string setupConfig_filePath = targetdir + "app.config";
 
                 pWriter.WriteLine(string.Format("Commit - Service Commit started at {0}", DateTime.Now));
                 pWriter.WriteLine(string.Format("Commit - Setup config file path at {0} :", DateTime.Now) + setupConfig_filePath);
-                pWriter.WriteLine(string.Format("Commit - New config file path at {0} :", DateTime.Now) + oldfilePath);
+                pWriter.WriteLine(string.Format("Commit - New config file path at {0} :", DateTime.Now) + newfilePath);
 
                 //If ReplaceConfig flag not set true
                 if (!IsReplaceConfig)
@@ -550,13 +548,13 @@ namespace PRIVILIX.HostWindowService
                     File.Delete(setupConfig_filePath);
                     if (File.Exists(this.temp_filePath))
                     {
-                        File.Copy(this.temp_filePath, oldfilePath, true);
+                        File.Copy(this.temp_filePath, newfilePath, true);
                         pWriter.WriteLine(string.Format("Commit - config copy from temp to working folder at {0}", DateTime.Now));
                     }
                 }
                 else if (IsRegistryExist())
                 {
-                    if (File.Exists(oldfilePath))
+                    if (File.Exists(newfilePath))
                     {
                         if (!Directory.Exists(folderpath))
                         {
@@ -583,12 +581,12 @@ namespace PRIVILIX.HostWindowService
 
                         // The previous folder's config is preferred; the temp copy saved by
                         // Install is used when that file is gone.
-                        File.Copy(File.Exists(newfilePath) ? newfilePath : this.temp_filePath, folderpath + $"{configFileName}.exe.config", true);
+                        File.Copy(File.Exists(oldfilePath) ? oldfilePath : this.temp_filePath, folderpath + $"{configFileName}.exe.config", true);
 
                         pWriter.WriteLine(string.Format("Commit - config copied in backup folder at {0}", DateTime.Now));
                     }
 
-                    File.Copy(setupConfig_filePath, oldfilePath, true);
+                    File.Copy(setupConfig_filePath, newfilePath, true);
                 }
 
                 pWriter.WriteLine(string.Format("Commit - service base commit started at {0}", DateTime.Now));
