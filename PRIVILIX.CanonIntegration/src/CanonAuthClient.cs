@@ -48,9 +48,9 @@ namespace PRIVILIX.CanonIntegration
                     var response = new HttpResponseMessage();
 
                     response = await client.PostAsync(_AuthUri.PathAndQuery, authBody).ConfigureAwait(false);
-                    var resposeString = await response.Content.ReadAsStringAsync();
+                    var responseString = await response.Content.ReadAsStringAsync();
 
-                    var messageContent = new StringContent(MassageResponse(resposeString), Encoding.UTF8, "application/json");
+                    var messageContent = new StringContent(MassageResponse(responseString), Encoding.UTF8, "application/json");
 
                     return new Tuple<HttpStatusCode, StringContent>(response.StatusCode, messageContent);
                 }
