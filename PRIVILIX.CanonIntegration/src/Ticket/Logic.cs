@@ -64,9 +64,9 @@ namespace PRIVILIX.CanonIntegration.Ticket
                     // Encoded ampersands in the stored secret are turned back into '&' before the
                     // Basic header is built.
                     var secret = ids.DealerGatewayAuthSecret.Replace("&amp;", "&");
-                    var encryptAuthHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, secret);
+                    var authHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, secret);
 
-                    client.DefaultRequestHeaders.Add("Authorization", encryptAuthHeader);
+                    client.DefaultRequestHeaders.Add("Authorization", authHeader);
                     client.BaseAddress = BaseAddress("https", ids.DealerGatewayHost);
 
                     var response = new HttpResponseMessage();
@@ -98,9 +98,9 @@ namespace PRIVILIX.CanonIntegration.Ticket
 
                 using (var client = new System.Net.Http.HttpClient())
                 {
-                    var encryptAuthHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, ids.DealerGatewayAuthSecret);
+                    var authHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, ids.DealerGatewayAuthSecret);
 
-                    client.DefaultRequestHeaders.Add("Authorization", encryptAuthHeader);
+                    client.DefaultRequestHeaders.Add("Authorization", authHeader);
                     client.BaseAddress = BaseAddress("https", ids.DealerGatewayHost);
 
                     var response = await client.GetAsync(ids.DealerGatewayAccountPath);
@@ -159,9 +159,9 @@ namespace PRIVILIX.CanonIntegration.Ticket
                 using (var client = new System.Net.Http.HttpClient())
                 {
                     var secret = ids.DealerGatewayAuthSecret.Replace("&amp;", "&");
-                    var encryptAuthHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, secret);
+                    var authHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, secret);
 
-                    client.DefaultRequestHeaders.Add("Authorization", encryptAuthHeader);
+                    client.DefaultRequestHeaders.Add("Authorization", authHeader);
                     client.BaseAddress = BaseAddress("https", ids.DealerGatewayHost);
 
                     var response = new HttpResponseMessage();
