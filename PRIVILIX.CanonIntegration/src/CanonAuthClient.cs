@@ -66,11 +66,11 @@ namespace PRIVILIX.CanonIntegration
         /// Blank names are ignored. NameValueCollection.Add appends, so adding one name twice makes
         /// Get return both values joined by a comma.
         /// </summary>
-        public void AddAuthFactor(string n, string v)
+        public void AddAuthFactor(string name, string value)
         {
-            if (!string.IsNullOrWhiteSpace(n))
+            if (!string.IsNullOrWhiteSpace(name))
             {
-                _Factors.Add(n, v);
+                _Factors.Add(name, value);
             }
         }
 
@@ -146,20 +146,20 @@ namespace PRIVILIX.CanonIntegration
         /// </summary>
         private System.Net.Http.StringContent MakeAuthBody()
         {
-            AuthRequestFormat arf = new AuthRequestFormat();
+            AuthRequestFormat authRequest = new AuthRequestFormat();
 
-            arf.device_id = _Factors.Get(FactorSerialNumber);
-            arf.dealership = _Factors.Get(FactorDealerNumber);
-            Technician u = new Technician();
-            u.moniker = _Factors.Get(FactorTechNamePreferred);
+            authRequest.device_id = _Factors.Get(FactorSerialNumber);
+            authRequest.dealership = _Factors.Get(FactorDealerNumber);
+            Technician technician = new Technician();
+            technician.moniker = _Factors.Get(FactorTechNamePreferred);
 
-            u.agentNumber = _Factors.Get(FactorTechNumber);
+            technician.agentNumber = _Factors.Get(FactorTechNumber);
 
-            u.email = _Factors.Get(FactorTechEmailAddress);
-            arf.technician = u;
-            arf.service_ticket = _Factors.Get(FactorTicketUrl) ?? "";
+            technician.email = _Factors.Get(FactorTechEmailAddress);
+            authRequest.technician = technician;
+            authRequest.service_ticket = _Factors.Get(FactorTicketUrl) ?? "";
 
-            return new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(arf),
+            return new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(authRequest),
                     System.Text.Encoding.UTF8,
                     "application/json");
         }
@@ -179,8 +179,8 @@ namespace PRIVILIX.CanonIntegration
             {
                 authToken = GetToken(jsonObjectString);
 
-                var crsp = new CanonAuthResponse();
-                crsp.token = new UriBuilder
+                var authResponse = new CanonAuthResponse();
+                authResponse.token = new UriBuilder
                 {
                     Path = _Factors.Get(FactorAppPath),
                     Query = _Factors.Get(FactorAppQuery),
@@ -188,7 +188,7 @@ namespace PRIVILIX.CanonIntegration
                     Host = _AuthUri.Host
                 }.Uri?.ToString() + authToken;
 
-                return Newtonsoft.Json.JsonConvert.SerializeObject(crsp, Newtonsoft.Json.Formatting.Indented);
+                return Newtonsoft.Json.JsonConvert.SerializeObject(authResponse, Newtonsoft.Json.Formatting.Indented);
             };
 
             CanonAuthResponse canonResponse = Newtonsoft.Json.JsonConvert
