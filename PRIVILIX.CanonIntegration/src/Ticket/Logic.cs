@@ -167,9 +167,7 @@ namespace PRIVILIX.CanonIntegration.Ticket
                     var response = new HttpResponseMessage();
                     // The absolute ticketUri takes the place of the base address for this request.
                     var postResponseMessage = await client.PostAsync(ticketUri, new StringContent(ticketNumber)).ConfigureAwait(false);
-                    var ticketLocation = GetTicketLocation(postResponseMessage);
-
-                    return ticketLocation;
+                    return GetTicketLocation(postResponseMessage);
                 }
             }
             catch (Exception ex)
