@@ -45,9 +45,7 @@ namespace PRIVILIX.CanonIntegration
                     client.BaseAddress = BaseAddress(_AuthUri.Scheme, _AuthUri.Host);
                     client.DefaultRequestHeaders.Add("Authorization", authHeader);
 
-                    var response = new HttpResponseMessage();
-
-                    response = await client.PostAsync(_AuthUri.PathAndQuery, authBody).ConfigureAwait(false);
+                    var response = await client.PostAsync(_AuthUri.PathAndQuery, authBody).ConfigureAwait(false);
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     var messageContent = new StringContent(MassageResponse(responseString), Encoding.UTF8, "application/json");

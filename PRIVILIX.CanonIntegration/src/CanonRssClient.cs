@@ -180,9 +180,7 @@ namespace PRIVILIX.CanonIntegration
                 using (var client = new HttpClient())
                 {
                     client.BaseAddress = new Uri(url);
-                    var response = new HttpResponseMessage();
-
-                    response = await client.GetAsync(url).ConfigureAwait(false);
+                    var response = await client.GetAsync(url).ConfigureAwait(false);
 
                     var byteFile = await response.Content.ReadAsByteArrayAsync();
 

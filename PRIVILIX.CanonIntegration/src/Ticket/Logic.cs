@@ -69,7 +69,6 @@ namespace PRIVILIX.CanonIntegration.Ticket
                     client.DefaultRequestHeaders.Add("Authorization", authHeader);
                     client.BaseAddress = BaseAddress("https", ids.DealerGatewayHost);
 
-                    var response = new HttpResponseMessage();
                     var reg = Registrations(await (await client.GetAsync(ids.DealerGatewayAccountPath).ConfigureAwait(false)).Content.ReadAsStringAsync());
 
                     return GetTicketRegistration(reg);
@@ -164,7 +163,6 @@ namespace PRIVILIX.CanonIntegration.Ticket
                     client.DefaultRequestHeaders.Add("Authorization", authHeader);
                     client.BaseAddress = BaseAddress("https", ids.DealerGatewayHost);
 
-                    var response = new HttpResponseMessage();
                     // The absolute ticketUri takes the place of the base address for this request.
                     var postResponseMessage = await client.PostAsync(ticketUri, new StringContent(ticketNumber)).ConfigureAwait(false);
                     return GetTicketLocation(postResponseMessage);
