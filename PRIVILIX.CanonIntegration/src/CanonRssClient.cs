@@ -100,7 +100,7 @@ namespace PRIVILIX.CanonIntegration
                     canonResponse.StatusCode = authRes.Item1;
                 }
 
-                return await Task.FromResult(canonResponse);
+                return canonResponse;
             }
             catch (Exception ex)
             {
