@@ -125,11 +125,11 @@ namespace PRIVILIX.CareARIntegration {
 			public string CareARHost_Mobile;
 			public string careARLogoBase64;
 			public CareARSettings(string dealerNumber, EnviromentType enviromentType, string callNumber, string applicationType, string techFirstName, string techLastName, string technicianId, string callBackURL, bool isMobileDevice, string careArAuthToken, string email, string phone) {
-				string type = "US";
-				string ifCallBack = string.Empty;
-				string callBackQueryUrl = string.Empty;
-				string iOSURL = string.Empty;
-				string iOSURLParam = string.Empty;
+				string region = "US";
+				string mobileCallBackLabel = string.Empty;
+				string mobileCallBackUrl = string.Empty;
+				string desktopCallBackLabel = string.Empty;
+				string desktopCallBackUrl = string.Empty;
 				string iOSAppName = string.Empty;
 				string iOSRelName = string.Empty;
 				string iOSVerNumber = string.Empty;
@@ -157,10 +157,10 @@ namespace PRIVILIX.CareARIntegration {
 					// Both forms are built from the callback, its '&' and '=' percent-encoded twice
 					// for the nested mobile link and once for the desktop query. With no callback,
 					// neither query gets callback parameters.
-					callBackQueryUrl = $"callbackUrl%3D{callBackURL.Replace("&", "%2526").Replace("=", "%253D")}%26";
-					ifCallBack = $"callbackLabel%3D{applicationType}%26";
-					iOSURLParam = $"&callbackUrl={callBackURL.Replace("&", "%26").Replace("=", "%3D")}";
-					iOSURL = $"&callbackLabel={applicationType}";
+					mobileCallBackUrl = $"callbackUrl%3D{callBackURL.Replace("&", "%2526").Replace("=", "%253D")}%26";
+					mobileCallBackLabel = $"callbackLabel%3D{applicationType}%26";
+					desktopCallBackUrl = $"&callbackUrl={callBackURL.Replace("&", "%26").Replace("=", "%3D")}";
+					desktopCallBackLabel = $"&callbackLabel={applicationType}";
 				} else {
 					callBackURL = string.Empty;
 				}
@@ -171,15 +171,15 @@ namespace PRIVILIX.CareARIntegration {
 				string assistParam = Base64AssistEncode("", "", "");
 				string refId = $@"{callNumber}";
 				if (enviromentType == EnviromentType.Production) {
-					careARQueryParameters = $"authToken={authToken}&iVer={iVer}&iName={iName}&iParam={iParam}&type={iOSAppName}&region={type}{iOSURLParam}{iOSURL}&refId={refId}&assist={assistParam}";
+					careARQueryParameters = $"authToken={authToken}&iVer={iVer}&iName={iName}&iParam={iParam}&type={iOSAppName}&region={region}{desktopCallBackUrl}{desktopCallBackLabel}&refId={refId}&assist={assistParam}";
 					// Each encoded pair ends in %26, so the optional callback pieces can sit
 					// between region and refId.
-					careARQueryParameters_Mobile = $"authToken%3D{authToken}%26iVer%3D{iVer}%26iName%3D{iName}%26iParam%3D{iParam}%26type%3D{iOSAppName}%26region%3D{type}%26{callBackQueryUrl}{ifCallBack}refId%3D{refId}%26assist%3D{assistParam}&apn={iOSRelName}&isi={iOSVerNumber}&ibi={iOSPropName}";
+					careARQueryParameters_Mobile = $"authToken%3D{authToken}%26iVer%3D{iVer}%26iName%3D{iName}%26iParam%3D{iParam}%26type%3D{iOSAppName}%26region%3D{region}%26{mobileCallBackUrl}{mobileCallBackLabel}refId%3D{refId}%26assist%3D{assistParam}&apn={iOSRelName}&isi={iOSVerNumber}&ibi={iOSPropName}";
 					CareARHost = "carear.app/#/s/dl.htm";
 					CareARHost_Mobile = "https://carear.page.link/?link=https://carear.page.link/?";
 				} else {
-					careARQueryParameters = $"authToken={authToken}&iVer={iVer}&iName={iName}&iParam={iParam}&type={iOSAppName}&region={type}{iOSURLParam}{iOSURL}&refId={refId}&assist={assistParam}";
-					careARQueryParameters_Mobile = $"authToken%3D{authToken}%26iVer%3D{iVer}%26iName%3D{iName}%26iParam%3D{iParam}%26type%3D{iOSAppName}%26region%3D{type}%26{callBackQueryUrl}{ifCallBack}refId%3D{refId}%26assist%3D{assistParam}&apn={iOSRelName}&isi={iOSVerNumber}&ibi={iOSPropName}";
+					careARQueryParameters = $"authToken={authToken}&iVer={iVer}&iName={iName}&iParam={iParam}&type={iOSAppName}&region={region}{desktopCallBackUrl}{desktopCallBackLabel}&refId={refId}&assist={assistParam}";
+					careARQueryParameters_Mobile = $"authToken%3D{authToken}%26iVer%3D{iVer}%26iName%3D{iName}%26iParam%3D{iParam}%26type%3D{iOSAppName}%26region%3D{region}%26{mobileCallBackUrl}{mobileCallBackLabel}refId%3D{refId}%26assist%3D{assistParam}&apn={iOSRelName}&isi={iOSVerNumber}&ibi={iOSPropName}";
 					CareARHost = "carear-beta.web.app/#/s/dl.htm";
 					CareARHost_Mobile = "https://carearbeta.page.link/?link=https://carearbeta.page.link/?";
 				}
