@@ -131,26 +131,26 @@ namespace PRIVILIX.CareARIntegration {
 				string desktopCallBackLabel = string.Empty;
 				string desktopCallBackUrl = string.Empty;
 				string iOSAppName = string.Empty;
-				string iOSRelName = string.Empty;
-				string iOSVerNumber = string.Empty;
-				string iOSPropName = string.Empty;
+				string androidPackageName = string.Empty;
+				string appStoreId = string.Empty;
+				string iosBundleId = string.Empty;
 				DealerNumber = dealerNumber;
 				if (enviromentType == EnviromentType.Production) {
 					authToken = "YOUR_PRODUCTION_AUTH_TOKEN";
 					iVer = "1";
 					iName = "WEBAPI";
 					iOSAppName = "assist";
-					iOSRelName = "io.CareAR.connect";
-					iOSVerNumber = "1468965844";
-					iOSPropName = "io.carear.CareConnect";
+					androidPackageName = "io.CareAR.connect";
+					appStoreId = "1468965844";
+					iosBundleId = "io.carear.CareConnect";
 				} else {
 					authToken = "YOUR_BETA_AUTH_TOKEN";
 					iVer = "1";
 					iName = "WEBAPI";
 					iOSAppName = "assist";
-					iOSRelName = "io.CareAR.connect";
-					iOSVerNumber = "1468965844";
-					iOSPropName = "io.carear.CareConnect";
+					androidPackageName = "io.CareAR.connect";
+					appStoreId = "1468965844";
+					iosBundleId = "io.carear.CareConnect";
 				}
 
 				if (!string.IsNullOrEmpty(callBackURL)) {
@@ -174,12 +174,12 @@ namespace PRIVILIX.CareARIntegration {
 					careARQueryParameters = $"authToken={authToken}&iVer={iVer}&iName={iName}&iParam={iParam}&type={iOSAppName}&region={region}{desktopCallBackUrl}{desktopCallBackLabel}&refId={refId}&assist={assistParam}";
 					// Each encoded pair ends in %26, so the optional callback pieces can sit
 					// between region and refId.
-					careARQueryParameters_Mobile = $"authToken%3D{authToken}%26iVer%3D{iVer}%26iName%3D{iName}%26iParam%3D{iParam}%26type%3D{iOSAppName}%26region%3D{region}%26{mobileCallBackUrl}{mobileCallBackLabel}refId%3D{refId}%26assist%3D{assistParam}&apn={iOSRelName}&isi={iOSVerNumber}&ibi={iOSPropName}";
+					careARQueryParameters_Mobile = $"authToken%3D{authToken}%26iVer%3D{iVer}%26iName%3D{iName}%26iParam%3D{iParam}%26type%3D{iOSAppName}%26region%3D{region}%26{mobileCallBackUrl}{mobileCallBackLabel}refId%3D{refId}%26assist%3D{assistParam}&apn={androidPackageName}&isi={appStoreId}&ibi={iosBundleId}";
 					CareARHost = "carear.app/#/s/dl.htm";
 					CareARHost_Mobile = "https://carear.page.link/?link=https://carear.page.link/?";
 				} else {
 					careARQueryParameters = $"authToken={authToken}&iVer={iVer}&iName={iName}&iParam={iParam}&type={iOSAppName}&region={region}{desktopCallBackUrl}{desktopCallBackLabel}&refId={refId}&assist={assistParam}";
-					careARQueryParameters_Mobile = $"authToken%3D{authToken}%26iVer%3D{iVer}%26iName%3D{iName}%26iParam%3D{iParam}%26type%3D{iOSAppName}%26region%3D{region}%26{mobileCallBackUrl}{mobileCallBackLabel}refId%3D{refId}%26assist%3D{assistParam}&apn={iOSRelName}&isi={iOSVerNumber}&ibi={iOSPropName}";
+					careARQueryParameters_Mobile = $"authToken%3D{authToken}%26iVer%3D{iVer}%26iName%3D{iName}%26iParam%3D{iParam}%26type%3D{iOSAppName}%26region%3D{region}%26{mobileCallBackUrl}{mobileCallBackLabel}refId%3D{refId}%26assist%3D{assistParam}&apn={androidPackageName}&isi={appStoreId}&ibi={iosBundleId}";
 					CareARHost = "carear-beta.web.app/#/s/dl.htm";
 					CareARHost_Mobile = "https://carearbeta.page.link/?link=https://carearbeta.page.link/?";
 				}
