@@ -189,10 +189,9 @@ namespace PRIVILIX.CareARIntegration {
 			}
 
 			private static string ConvertToBase64String(System.Drawing.Bitmap careAR_Icon) {
-				System.Drawing.Bitmap bitmap = careAR_Icon;
 				var ms = new MemoryStream();
 				// taking bitmap which is loaded from resource file
-				bitmap.Save(ms, ImageFormat.Png);
+				careAR_Icon.Save(ms, ImageFormat.Png);
 				return System.Convert.ToBase64String(ms.ToArray());
 			}
 
