@@ -360,9 +360,9 @@ namespace PriviLix.MobileTechHost.config_Test
             {
                 if (ConfigSettings.GPSTrackerServiceBaseAddress != null)
                 {
-                    Uri gsptrackerUri = new Uri(ConfigSettings.GPSTrackerServiceBaseAddress);
-                    string sHostName = gsptrackerUri.Host;
-                    int iPort = gsptrackerUri.Port;
+                    Uri gpsTrackerUri = new Uri(ConfigSettings.GPSTrackerServiceBaseAddress);
+                    string sHostName = gpsTrackerUri.Host;
+                    int iPort = gpsTrackerUri.Port;
 
                     IsPortOpen(sHostName, iPort, new TimeSpan(0, 1, 0), ref model);
                 }
