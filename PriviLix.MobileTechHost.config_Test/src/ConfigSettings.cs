@@ -24,7 +24,7 @@ namespace PriviLix.MobileTechHost.config_Test
         public static string GPSTrackerServiceBaseAddress;
         public static string ConfigTestMode;
         public static string PrivilixHostBaseAddress;
-        public static string EAutoamteDBConnectionString;
+        public static string EAutomateDBConnectionString;
         public static string MobileTechDBConnectionString;
         public static string SignalRAddress;
         public static string LicenseURL;
@@ -97,7 +97,7 @@ namespace PriviLix.MobileTechHost.config_Test
                         // and the check below always holds.
                         ConfigTestMode = System.Configuration.ConfigurationManager.AppSettings["ConfigTestMode"] != null ? System.Configuration.ConfigurationManager.AppSettings["ConfigTestMode"].ToLower().Trim() : string.Empty;
                         PrivilixHostBaseAddress = GetAppSettingFromConfig(configObj, "WCF_BaseAddress");
-                        EAutoamteDBConnectionString = GetConnectionStringFromConfig(configObj, "CoDradaTiaEntities");
+                        EAutomateDBConnectionString = GetConnectionStringFromConfig(configObj, "CoDradaTiaEntities");
                         MobileTechDBConnectionString = GetConnectionStringFromConfig(configObj, "PrivilixEntities");
                         // GetAppSettingFromConfig defaults to "", so a missing key yields false
                         // and not a null error.

@@ -306,7 +306,7 @@ namespace PriviLix.MobileTechHost.config_Test
             // provider part, so that part is extracted first. For example, from
             // "metadata=...;provider=System.Data.SqlClient;provider connection string=\"Data
             // Source=.;Initial Catalog=EA\"", only the quoted part is kept.
-            var finalConnectionString = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder(ConfigSettings.EAutoamteDBConnectionString).ProviderConnectionString;
+            var finalConnectionString = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder(ConfigSettings.EAutomateDBConnectionString).ProviderConnectionString;
 
             model.TestName = Resources.TestName_EA;
             CheckDatabaseConnection(finalConnectionString, ref model);

@@ -64,7 +64,7 @@ namespace PRIVILIX.Tests.ConfigChecker
                     ConfigSettings.Esnvendorid = args[1];
                     return Row(ConfigValidator.IsValidESNAddress());
                 case "EAutomateDb":
-                    ConfigSettings.EAutoamteDBConnectionString = args[0];
+                    ConfigSettings.EAutomateDBConnectionString = args[0];
                     return Row(ConfigValidator.IsValidEAutomateDBConnection());
                 case "MobileTechDb":
                     ConfigSettings.MobileTechDBConnectionString = args[0];
