@@ -662,17 +662,17 @@ namespace PriviLix.MobileTechHost.config_Test
                         model.TestErrorDescription += "\n Self URL : (Ticket Url is empty)";
                     }
                     var canonAuthClient = new PRIVILIX.CanonIntegration.CanonAuthClient(authUrl, ConfigSettings.CanonRssApiKey, ConfigSettings.CanonRssApiSecret);
-                    canonAuthClient.AddAuthFactor("serialNumber", "85747658697");
-                    canonAuthClient.AddAuthFactor("dealerNumber", ConfigSettings.LicenseAccount);
-                    canonAuthClient.AddAuthFactor("techNamePreferred", "Sam Tester");
-                    canonAuthClient.AddAuthFactor("techNumber", "ST00");
-                    canonAuthClient.AddAuthFactor("techEmailAddress", "demotech@example.com");
-                    canonAuthClient.AddAuthFactor("appPath", ConfigSettings.CanonRssPath);
-                    canonAuthClient.AddAuthFactor("appQuery", ConfigSettings.CanonRssQuery);
+                    canonAuthClient.AddAuthFactor(PRIVILIX.CanonIntegration.CanonAuthClient.FactorSerialNumber, "85747658697");
+                    canonAuthClient.AddAuthFactor(PRIVILIX.CanonIntegration.CanonAuthClient.FactorDealerNumber, ConfigSettings.LicenseAccount);
+                    canonAuthClient.AddAuthFactor(PRIVILIX.CanonIntegration.CanonAuthClient.FactorTechNamePreferred, "Sam Tester");
+                    canonAuthClient.AddAuthFactor(PRIVILIX.CanonIntegration.CanonAuthClient.FactorTechNumber, "ST00");
+                    canonAuthClient.AddAuthFactor(PRIVILIX.CanonIntegration.CanonAuthClient.FactorTechEmailAddress, "demotech@example.com");
+                    canonAuthClient.AddAuthFactor(PRIVILIX.CanonIntegration.CanonAuthClient.FactorAppPath, ConfigSettings.CanonRssPath);
+                    canonAuthClient.AddAuthFactor(PRIVILIX.CanonIntegration.CanonAuthClient.FactorAppQuery, ConfigSettings.CanonRssQuery);
                     // ticketUrl is sent as an auth factor only when one was obtained.
                     if (!string.IsNullOrEmpty(ticketUrl))
                     {
-                        canonAuthClient.AddAuthFactor("ticketUrl", ticketUrl);
+                        canonAuthClient.AddAuthFactor(PRIVILIX.CanonIntegration.CanonAuthClient.FactorTicketUrl, ticketUrl);
                     }
 
                     var authResult = canonAuthClient.Authorize();
