@@ -44,16 +44,16 @@ namespace PriviLix.MobileTechHost.config_Test
                 return app.Run();
             }
         }
-        private static TestUI.TestModel returnValue1 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue2 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue3 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue4 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue5 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue6 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue7 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue8 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue9 = new TestUI.TestModel();
-        private static TestUI.TestModel returnValue10 = new TestUI.TestModel();
+        private static TestUI.TestModel hostUrlResult = new TestUI.TestModel();
+        private static TestUI.TestModel licenseResult = new TestUI.TestModel();
+        private static TestUI.TestModel eAutomateDBResult = new TestUI.TestModel();
+        private static TestUI.TestModel certificateResult = new TestUI.TestModel();
+        private static TestUI.TestModel signalRResult = new TestUI.TestModel();
+        private static TestUI.TestModel mobileTechDBResult = new TestUI.TestModel();
+        private static TestUI.TestModel companySetupResult = new TestUI.TestModel();
+        private static TestUI.TestModel esnResult = new TestUI.TestModel();
+        private static TestUI.TestModel pipResult = new TestUI.TestModel();
+        private static TestUI.TestModel canonResult = new TestUI.TestModel();
 
         /// <summary>
         /// Levels are cumulative: "advance" runs all three blocks, so it prints three lines, and a
@@ -64,27 +64,27 @@ namespace PriviLix.MobileTechHost.config_Test
         {
             if (ConfigSettings.ConfigTestMode == "basic" || ConfigSettings.ConfigTestMode == "intermediate" || ConfigSettings.ConfigTestMode == "advance")
             {
-                returnValue1 = ConfigValidator.IsValidPriviLixHostUrl();
-                returnValue2 = ConfigValidator.IsValidLicenseAddress();
-                returnValue3 = ConfigValidator.IsValidEAutomateDBConnection();
-                returnValue4 = ConfigValidator.IsValidCertificate();
-                returnValue5 = ConfigValidator.IsValidSignalRAddress();
-                returnValue6 = ConfigValidator.IsValidMobileTechDBConnection();
-                returnValue7 = ConfigValidator.IsCompanySetupConfiguredCorrectly();
+                hostUrlResult = ConfigValidator.IsValidPriviLixHostUrl();
+                licenseResult = ConfigValidator.IsValidLicenseAddress();
+                eAutomateDBResult = ConfigValidator.IsValidEAutomateDBConnection();
+                certificateResult = ConfigValidator.IsValidCertificate();
+                signalRResult = ConfigValidator.IsValidSignalRAddress();
+                mobileTechDBResult = ConfigValidator.IsValidMobileTechDBConnection();
+                companySetupResult = ConfigValidator.IsCompanySetupConfiguredCorrectly();
                 // IsTestSuccess is nullable; .Value throws if a validator leaves it unset.
-                Result(returnValue1.IsTestSuccess.Value && returnValue2.IsTestSuccess.Value && returnValue3.IsTestSuccess.Value && returnValue4.IsTestSuccess.Value && returnValue5.IsTestSuccess.Value && returnValue6.IsTestSuccess.Value && returnValue7.IsTestSuccess.Value);
+                Result(hostUrlResult.IsTestSuccess.Value && licenseResult.IsTestSuccess.Value && eAutomateDBResult.IsTestSuccess.Value && certificateResult.IsTestSuccess.Value && signalRResult.IsTestSuccess.Value && mobileTechDBResult.IsTestSuccess.Value && companySetupResult.IsTestSuccess.Value);
             }
             if (ConfigSettings.ConfigTestMode == "intermediate" || ConfigSettings.ConfigTestMode == "advance")
             {
-                returnValue8 = ConfigValidator.IsValidESNAddress();
-                returnValue9 = ConfigValidator.IsValidPIPAddress();
-                // Reuses results 1 to 7 from the basic block, so those checks are not run twice.
-                Result(returnValue1.IsTestSuccess.Value && returnValue2.IsTestSuccess.Value && returnValue3.IsTestSuccess.Value && returnValue4.IsTestSuccess.Value && returnValue5.IsTestSuccess.Value && returnValue6.IsTestSuccess.Value && returnValue7.IsTestSuccess.Value && returnValue8.IsTestSuccess.Value && returnValue9.IsTestSuccess.Value);
+                esnResult = ConfigValidator.IsValidESNAddress();
+                pipResult = ConfigValidator.IsValidPIPAddress();
+                // Reuses the seven results of the basic block, so those checks are not run twice.
+                Result(hostUrlResult.IsTestSuccess.Value && licenseResult.IsTestSuccess.Value && eAutomateDBResult.IsTestSuccess.Value && certificateResult.IsTestSuccess.Value && signalRResult.IsTestSuccess.Value && mobileTechDBResult.IsTestSuccess.Value && companySetupResult.IsTestSuccess.Value && esnResult.IsTestSuccess.Value && pipResult.IsTestSuccess.Value);
             }
             if (ConfigSettings.ConfigTestMode == "advance")
             {
-                returnValue10 = ConfigValidator.IsValidCanonAddressAsync();
-                Result(returnValue1.IsTestSuccess.Value && returnValue2.IsTestSuccess.Value && returnValue3.IsTestSuccess.Value && returnValue4.IsTestSuccess.Value && returnValue5.IsTestSuccess.Value && returnValue6.IsTestSuccess.Value && returnValue7.IsTestSuccess.Value && returnValue8.IsTestSuccess.Value && returnValue9.IsTestSuccess.Value && returnValue10.IsTestSuccess.Value);
+                canonResult = ConfigValidator.IsValidCanonAddressAsync();
+                Result(hostUrlResult.IsTestSuccess.Value && licenseResult.IsTestSuccess.Value && eAutomateDBResult.IsTestSuccess.Value && certificateResult.IsTestSuccess.Value && signalRResult.IsTestSuccess.Value && mobileTechDBResult.IsTestSuccess.Value && companySetupResult.IsTestSuccess.Value && esnResult.IsTestSuccess.Value && pipResult.IsTestSuccess.Value && canonResult.IsTestSuccess.Value);
             }
             return 0;
         }
