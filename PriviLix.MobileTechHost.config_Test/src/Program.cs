@@ -129,9 +129,9 @@ namespace PriviLix.MobileTechHost.config_Test
 
                 if (!string.IsNullOrEmpty(connString))
                 {
-                    SqlConnectionStringBuilder builder1 = new SqlConnectionStringBuilder(connString);
-                    var dataSource = builder1.InitialCatalog;
-                    if (!string.IsNullOrEmpty(dataSource))
+                    SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(connString);
+                    var databaseName = builder.InitialCatalog;
+                    if (!string.IsNullOrEmpty(databaseName))
                     {
 
                         using (SqlConnection con = new SqlConnection(connString))
