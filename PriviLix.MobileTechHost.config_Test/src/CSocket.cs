@@ -9,7 +9,7 @@ namespace PriviLix.MobileTechHost.config_Test
         /// Each instance owns one IPv4 TCP socket. Accept replaces it in the new instance with the
         /// socket the listener returned.
         /// </summary>
-        private System.Net.Sockets.Socket _this = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork,
+        private System.Net.Sockets.Socket _socket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork,
                               System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
         
         public System.Net.IPAddress GetHostIP(string sHostName)
@@ -36,17 +36,17 @@ namespace PriviLix.MobileTechHost.config_Test
         public void BlockConnectTo(string sHostName, int iPort)
         {
             System.Net.IPEndPoint ep = new System.Net.IPEndPoint(GetHostIP(sHostName),  iPort);
-            _this.Connect(ep);
+            _socket.Connect(ep);
 
         }
         public void ConnectTo(string sHostName, int iPort, int timeout)
         {
-            _this.Blocking = false;
+            _socket.Blocking = false;
             System.Net.IPEndPoint ep = new System.Net.IPEndPoint(GetHostIP(sHostName), iPort);
             try
             {
 
-                _this.Connect(ep);
+                _socket.Connect(ep);
                 return;
             }
             catch (System.Net.Sockets.SocketException ex)
@@ -56,7 +56,7 @@ namespace PriviLix.MobileTechHost.config_Test
                 if (ex.ErrorCode == 10035)
                 { // WSAEWOULDBLOCK 
                     // we are using non-blocking socket, so that this is "normal"
-                    if (_this.Poll(timeout * 1000, System.Net.Sockets.SelectMode.SelectWrite))
+                    if (_socket.Poll(timeout * 1000, System.Net.Sockets.SelectMode.SelectWrite))
                     { //so we have to check if it's connected (see MSDN)
                         return;
                     }
@@ -77,7 +77,7 @@ namespace PriviLix.MobileTechHost.config_Test
             {
                 // Blocking is restored on every path, including success and timeout, so later
                 // Receive and Send calls block again.
-                _this.Blocking = true;
+                _socket.Blocking = true;
             }
         }
         public bool Connected
@@ -85,9 +85,9 @@ namespace PriviLix.MobileTechHost.config_Test
             get
             {
                 // This is how you can determine whether a socket is still connected.
-                bool blockingState = _this.Poll(10, System.Net.Sockets.SelectMode.SelectRead);
-                bool remoteDisconnected = _this.Available > 0;
-                return (_this.Connected && (blockingState == remoteDisconnected));
+                bool blockingState = _socket.Poll(10, System.Net.Sockets.SelectMode.SelectRead);
+                bool remoteDisconnected = _socket.Available > 0;
+                return (_socket.Connected && (blockingState == remoteDisconnected));
 
             }
         }
@@ -98,8 +98,8 @@ namespace PriviLix.MobileTechHost.config_Test
         public void ListenOn(int iPort)
         {
             System.Net.IPEndPoint ep = new System.Net.IPEndPoint(System.Net.IPAddress.Any, iPort);
-            _this.Bind(ep);
-            _this.Listen(100);
+            _socket.Bind(ep);
+            _socket.Listen(100);
 
         }
         /// <summary>
@@ -108,42 +108,42 @@ namespace PriviLix.MobileTechHost.config_Test
         /// </summary>
         public bool Pending()
         {
-            return _this.Poll(10, System.Net.Sockets.SelectMode.SelectRead);
+            return _socket.Poll(10, System.Net.Sockets.SelectMode.SelectRead);
         }
         public CSocket Accept()
         {
             CSocket s = new CSocket();
-            s._this = _this.Accept();
+            s._socket = _socket.Accept();
             return s;
         }
         public System.Net.IPEndPoint RemoteEndPoint
         {
             get
             {
-                return (System.Net.IPEndPoint)_this.RemoteEndPoint;
+                return (System.Net.IPEndPoint)_socket.RemoteEndPoint;
             }
         }
         public System.Net.IPEndPoint LocalEndPoint
         {
             get
             {
-                return (System.Net.IPEndPoint)_this.LocalEndPoint;
+                return (System.Net.IPEndPoint)_socket.LocalEndPoint;
             }
 
         }
         public void Close()
         {
-            if (_this.Connected)
+            if (_socket.Connected)
             {
-                _this.Shutdown(System.Net.Sockets.SocketShutdown.Both);
+                _socket.Shutdown(System.Net.Sockets.SocketShutdown.Both);
             }
             // Close(1) gives queued data one second to be sent before the socket is released.
             // Shutdown is called first only if the socket is connected.
-            _this.Close(1);
+            _socket.Close(1);
         }
         public int Read(System.Byte[] buffer, int offset, int size)
         {
-            return _this.Receive(buffer, offset, size, System.Net.Sockets.SocketFlags.None);
+            return _socket.Receive(buffer, offset, size, System.Net.Sockets.SocketFlags.None);
         }
         /// <summary>
         /// The default wait is 100 ms, the read is ASCII, and the buffer is 512 bytes.
@@ -173,12 +173,12 @@ namespace PriviLix.MobileTechHost.config_Test
             // The buffer is iSize long, so bufsize is not used. Each Receive asks only for the
             // bytes still missing.
             buffer = new byte[iSize];
-            while (iSize > 0 && (_this.Available > 0 || iTotalWait < iMSMaxWait))
+            while (iSize > 0 && (_socket.Available > 0 || iTotalWait < iMSMaxWait))
             {
 
-                if (_this.Available > 0)
+                if (_socket.Available > 0)
                 {
-                    numRead = _this.Receive(buffer, 0, iSize, System.Net.Sockets.SocketFlags.None);
+                    numRead = _socket.Receive(buffer, 0, iSize, System.Net.Sockets.SocketFlags.None);
                     // A multi-byte character split across two reads is decoded separately in each
                     // part.
                     string msg = enc.GetString(buffer, 0, numRead);
@@ -205,12 +205,12 @@ namespace PriviLix.MobileTechHost.config_Test
             string buf = "";
 
             buffer = new byte[bufsize];
-            while (_this.Available > 0 || iTotalWait < iMSMaxWait)
+            while (_socket.Available > 0 || iTotalWait < iMSMaxWait)
             {
 
-                if (_this.Available > 0)
+                if (_socket.Available > 0)
                 {
-                    numRead = _this.Receive(buffer, 0, buffer.Length, System.Net.Sockets.SocketFlags.None);
+                    numRead = _socket.Receive(buffer, 0, buffer.Length, System.Net.Sockets.SocketFlags.None);
                     string msg = enc.GetString(buffer, 0, numRead);
                     buf = buf + msg;
                     // The search covers the whole text read so far, so a sequence split across two
@@ -234,12 +234,12 @@ namespace PriviLix.MobileTechHost.config_Test
         {
             get
             {
-                return _this.Available;
+                return _socket.Available;
             }
         }
         public int Write(System.Byte[] buffer, int offset, int size)
         {
-            return _this.Send(buffer, offset, size, System.Net.Sockets.SocketFlags.None);
+            return _socket.Send(buffer, offset, size, System.Net.Sockets.SocketFlags.None);
         }
 
     }
