@@ -51,9 +51,9 @@ namespace PriviLix.MobileTechHost.config_Test
             }
             catch (System.Net.Sockets.SocketException ex)
             {
-                // ErrorCode 10035 is the Winsock code the non-blocking Connect raises while the
+                // WouldBlock (Winsock code 10035) is the error the non-blocking Connect raises while the
                 // connection is still in progress. Every other socket error is rethrown unchanged.
-                if (ex.ErrorCode == 10035)
+                if (ex.SocketErrorCode == System.Net.Sockets.SocketError.WouldBlock)
                 { // WSAEWOULDBLOCK 
                     // we are using non-blocking socket, so that this is "normal"
                     if (_socket.Poll(timeout * 1000, System.Net.Sockets.SelectMode.SelectWrite))
