@@ -118,185 +118,185 @@ namespace ConfigGenerator
                     }
                     if (args.Length - 1 >= (int)enumConfig.apiAuthInfo_user)
                     {
-                        string cnfigValue = args[(int)enumConfig.apiAuthInfo_user].AdjustString();
-                        apiAuthInfo_user = cnfigValue;
-                        ConsoleWriteLine("\tapiAuthInfo_user\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" apiAuthInfo_user : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.apiAuthInfo_user].AdjustString();
+                        apiAuthInfo_user = configValue;
+                        ConsoleWriteLine("\tapiAuthInfo_user\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" apiAuthInfo_user : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.apiAuthInfo_password)
                     {
-                        string cnfigValue = args[(int)enumConfig.apiAuthInfo_password].AdjustString();
-                        apiAuthInfo_password = cnfigValue;
-                        ConsoleWriteLine("\tapiAuthInfo_password\t : " + cnfigValue);
+                        string configValue = args[(int)enumConfig.apiAuthInfo_password].AdjustString();
+                        apiAuthInfo_password = configValue;
+                        ConsoleWriteLine("\tapiAuthInfo_password\t : " + configValue);
                         // Secrets are written to the log masked. The console line receives the
                         // real value, but ConsoleWriteLine discards it.
                         logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" apiAuthInfo_password : ******"));
                     }
                     if (args.Length - 1 >= (int)enumConfig.apiAuthInfo_company)
                     {
-                        string cnfigValue = args[(int)enumConfig.apiAuthInfo_company].AdjustString();
-                        apiAuthInfo_company = cnfigValue;
-                        ConsoleWriteLine("\tapiAuthInfo_company\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" apiAuthInfo_company : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.apiAuthInfo_company].AdjustString();
+                        apiAuthInfo_company = configValue;
+                        ConsoleWriteLine("\tapiAuthInfo_company\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" apiAuthInfo_company : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.apiAuthInfo_version)
                     {
-                        string cnfigValue = args[(int)enumConfig.apiAuthInfo_version].AdjustString();
-                        apiAuthInfo_version = cnfigValue;
-                        ConsoleWriteLine("\tapiAuthInfo_version\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" apiAuthInfo_version : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.apiAuthInfo_version].AdjustString();
+                        apiAuthInfo_version = configValue;
+                        ConsoleWriteLine("\tapiAuthInfo_version\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" apiAuthInfo_version : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.MT_DataSource)
                     {
-                        string cnfigValue = args[(int)enumConfig.MT_DataSource].AdjustString();
-                        MT_DataSource = cnfigValue;
-                        ConsoleWriteLine("\tMT_DataSource\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" MT_DataSource : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.MT_DataSource].AdjustString();
+                        MT_DataSource = configValue;
+                        ConsoleWriteLine("\tMT_DataSource\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" MT_DataSource : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.MT_Database)
                     {
-                        string cnfigValue = args[(int)enumConfig.MT_Database].AdjustString();
-                        MT_Database = cnfigValue;
-                        ConsoleWriteLine("\tMT_Database\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" MT_Database : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.MT_Database].AdjustString();
+                        MT_Database = configValue;
+                        ConsoleWriteLine("\tMT_Database\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" MT_Database : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.MT_userid)
                     {
-                        string cnfigValue = args[(int)enumConfig.MT_userid].AdjustString();
-                        MT_userid = cnfigValue;
-                        ConsoleWriteLine("\tMT_userid\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" MT_userid : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.MT_userid].AdjustString();
+                        MT_userid = configValue;
+                        ConsoleWriteLine("\tMT_userid\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" MT_userid : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.MT_password)
                     {
-                        string cnfigValue = args[(int)enumConfig.MT_password].AdjustString();
-                        MT_password = cnfigValue;
-                        ConsoleWriteLine("\tMT_password\t : " + cnfigValue);
+                        string configValue = args[(int)enumConfig.MT_password].AdjustString();
+                        MT_password = configValue;
+                        ConsoleWriteLine("\tMT_password\t : " + configValue);
                         logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" MT_password : ******"));
                     }
                     if (args.Length - 1 >= (int)enumConfig.EA_datasource)
                     {
-                        string cnfigValue = args[(int)enumConfig.EA_datasource].AdjustString();
-                        EA_datasource = cnfigValue;
-                        ConsoleWriteLine("\tEA_datasource\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EA_datasource : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.EA_datasource].AdjustString();
+                        EA_datasource = configValue;
+                        ConsoleWriteLine("\tEA_datasource\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EA_datasource : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.EA_database)
                     {
-                        string cnfigValue = args[(int)enumConfig.EA_database].AdjustString();
-                        EA_database = cnfigValue;
-                        ConsoleWriteLine("\tEA_database\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EA_database : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.EA_database].AdjustString();
+                        EA_database = configValue;
+                        ConsoleWriteLine("\tEA_database\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EA_database : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.EA_userid)
                     {
-                        string cnfigValue = args[(int)enumConfig.EA_userid].AdjustString();
-                        EA_userid = cnfigValue;
-                        ConsoleWriteLine("\tEA_userid\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EA_userid : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.EA_userid].AdjustString();
+                        EA_userid = configValue;
+                        ConsoleWriteLine("\tEA_userid\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EA_userid : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.EA_password)
                     {
-                        string cnfigValue = args[(int)enumConfig.EA_password].AdjustString();
-                        EA_password = cnfigValue;
-                        ConsoleWriteLine("\tEA_password\t : " + cnfigValue);
+                        string configValue = args[(int)enumConfig.EA_password].AdjustString();
+                        EA_password = configValue;
+                        ConsoleWriteLine("\tEA_password\t : " + configValue);
                         logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EA_password : ******"));
                     }
                     if (args.Length - 1 >= (int)enumConfig.EnvironmentCode)
                     {
-                        string cnfigValue = args[(int)enumConfig.EnvironmentCode].AdjustString();
+                        string configValue = args[(int)enumConfig.EnvironmentCode].AdjustString();
                         // An empty argument keeps the "US" default, because this code selects the
                         // resource default and names the application setting row.
-                        if (!string.IsNullOrEmpty(cnfigValue))
+                        if (!string.IsNullOrEmpty(configValue))
                         {
-                            EnvironmentCode = cnfigValue;
-                            ConsoleWriteLine("\tEnvironmentCode\t : " + cnfigValue);
+                            EnvironmentCode = configValue;
+                            ConsoleWriteLine("\tEnvironmentCode\t : " + configValue);
                         }
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EnvironmentCode : " + cnfigValue));
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" EnvironmentCode : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.WCF_BaseAddress)
                     {
-                        string cnfigValue = args[(int)enumConfig.WCF_BaseAddress].AdjustString();
-                        WCF_BaseAddress = cnfigValue;
-                        ConsoleWriteLine("\tWCF_BaseAddress\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" WCF_BaseAddress : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.WCF_BaseAddress].AdjustString();
+                        WCF_BaseAddress = configValue;
+                        ConsoleWriteLine("\tWCF_BaseAddress\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" WCF_BaseAddress : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.CertificateFilePath)
                     {
-                        string cnfigValue = args[(int)enumConfig.CertificateFilePath].AdjustString();
-                        CertificateFilePath = cnfigValue;
-                        ConsoleWriteLine("\tCertificateFilePath\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" CertificateFilePath : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.CertificateFilePath].AdjustString();
+                        CertificateFilePath = configValue;
+                        ConsoleWriteLine("\tCertificateFilePath\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" CertificateFilePath : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.CertificatePassword)
                     {
-                        string cnfigValue = args[(int)enumConfig.CertificatePassword].AdjustString();
-                        CertificatePassword = cnfigValue;
-                        ConsoleWriteLine("\tCertificatePassword\t : " + cnfigValue);
+                        string configValue = args[(int)enumConfig.CertificatePassword].AdjustString();
+                        CertificatePassword = configValue;
+                        ConsoleWriteLine("\tCertificatePassword\t : " + configValue);
                         logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" CertificatePassword : ******"));
                     }
                     if (args.Length - 1 >= (int)enumConfig.SignalRPort)
                     {
-                        string cnfigValue = args[(int)enumConfig.SignalRPort].AdjustString();
-                        SignalRPort = cnfigValue;
-                        ConsoleWriteLine("\tSignalRPort\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" SignalRPort : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.SignalRPort].AdjustString();
+                        SignalRPort = configValue;
+                        ConsoleWriteLine("\tSignalRPort\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" SignalRPort : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.PRIVILIXLicenseAccount)
                     {
-                        string cnfigValue = args[(int)enumConfig.PRIVILIXLicenseAccount].AdjustString();
-                        PRIVILIXLicenseAccount = cnfigValue;
-                        ConsoleWriteLine("\tPRIVILIXLicenseAccount\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" PRIVILIXLicenseAccount : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.PRIVILIXLicenseAccount].AdjustString();
+                        PRIVILIXLicenseAccount = configValue;
+                        ConsoleWriteLine("\tPRIVILIXLicenseAccount\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" PRIVILIXLicenseAccount : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.esndealerid)
                     {
-                        string cnfigValue = args[(int)enumConfig.esndealerid].AdjustString();
-                        esndealerid = cnfigValue;
-                        ConsoleWriteLine("\tesndealerid\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esndealerid : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.esndealerid].AdjustString();
+                        esndealerid = configValue;
+                        ConsoleWriteLine("\tesndealerid\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esndealerid : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.esnpgmid)
                     {
-                        string cnfigValue = args[(int)enumConfig.esnpgmid].AdjustString();
-                        esnpgmid = cnfigValue;
-                        ConsoleWriteLine("\tesnpgmid\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esnpgmid : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.esnpgmid].AdjustString();
+                        esnpgmid = configValue;
+                        ConsoleWriteLine("\tesnpgmid\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esnpgmid : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.esnuserid)
                     {
-                        string cnfigValue = args[(int)enumConfig.esnuserid].AdjustString();
-                        esnuserid = cnfigValue;
-                        ConsoleWriteLine("\tesnuserid\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esnuserid : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.esnuserid].AdjustString();
+                        esnuserid = configValue;
+                        ConsoleWriteLine("\tesnuserid\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esnuserid : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.esnpassword)
                     {
-                        string cnfigValue = args[(int)enumConfig.esnpassword].AdjustString();
-                        esnpassword = cnfigValue;
-                        ConsoleWriteLine("\tesnpassword\t : " + cnfigValue);
+                        string configValue = args[(int)enumConfig.esnpassword].AdjustString();
+                        esnpassword = configValue;
+                        ConsoleWriteLine("\tesnpassword\t : " + configValue);
                         logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esnpassword : ******"));
                     }
                     if (args.Length - 1 >= (int)enumConfig.esndbinstance)
                     {
-                        string cnfigValue = args[(int)enumConfig.esndbinstance].AdjustString();
-                        esndbinstance = cnfigValue;
-                        ConsoleWriteLine("\tesndbinstance\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esndbinstance : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.esndbinstance].AdjustString();
+                        esndbinstance = configValue;
+                        ConsoleWriteLine("\tesndbinstance\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" esndbinstance : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.IsSecureHosting)
                     {
-                        string cnfigValue = args[(int)enumConfig.IsSecureHosting].AdjustString();
-                        IsSecureHosting = cnfigValue;
-                        ConsoleWriteLine("\tIsSecureHosting\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" IsSecureHosting : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.IsSecureHosting].AdjustString();
+                        IsSecureHosting = configValue;
+                        ConsoleWriteLine("\tIsSecureHosting\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" IsSecureHosting : " + configValue));
                     }
                     if (args.Length - 1 >= (int)enumConfig.PIPUrl)
                     {
-                        string cnfigValue = args[(int)enumConfig.PIPUrl].AdjustString();
-                        PIPUrl = cnfigValue;
-                        ConsoleWriteLine("\tPIPUrl\t : " + cnfigValue);
-                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" PIPUrl : " + cnfigValue));
+                        string configValue = args[(int)enumConfig.PIPUrl].AdjustString();
+                        PIPUrl = configValue;
+                        ConsoleWriteLine("\tPIPUrl\t : " + configValue);
+                        logger.WriteErrorLog(new PRIVILIX.Common.Logger.LogDataType.TextPublishData(" PIPUrl : " + configValue));
                     }
                     // The database is queried only when all four connection values are present.
                     // Otherwise ESNUrl comes from the resource default and whatever setting XML is
