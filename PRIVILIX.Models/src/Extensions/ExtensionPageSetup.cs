@@ -70,7 +70,7 @@ namespace PRIVILIX.Models.Extensions
 
                 // Only sizes 1 to 99 pass, since 100 is rejected. The "greater than 100" note is
                 // appended only when pageSize is at least 100.
-                if (pageSize <= 0 || pageSetupPaginationTotalRows > 2147483647 || pageSize >= 100)
+                if (pageSize <= 0 || pageSetupPaginationTotalRows > int.MaxValue || pageSize >= 100)
                 {
                     var viewRows100Error = ", (pageSize cannot be greater than 100) ";
                     if (pageSize < 100) { viewRows100Error = String.Empty; }
@@ -87,7 +87,7 @@ namespace PRIVILIX.Models.Extensions
 
                 // pageNumber must be positive and pageNumber times pageSize must fit in an int.
                 // For example, 50 per page at page 50,000,000 gives 2.5 billion and is rejected.
-                if (pageNumber <= 0 || pageSetupPaginationPageNumber > 2147483647)
+                if (pageNumber <= 0 || pageSetupPaginationPageNumber > int.MaxValue)
                 {
                     var exGetPageSetupPageNumber = new Exception(String.Format(ResourceErrorCodes.StatusCode_5092,
                         "pageNumber", pageNumber));
