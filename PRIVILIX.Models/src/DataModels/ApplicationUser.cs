@@ -45,8 +45,7 @@ namespace PRIVILIX.Models.DataModels
         /// </summary>
         public async Task<System.Security.Claims.ClaimsIdentity> GenerateUserIdentityAsync(UserManager<ApplicationUser> manager, string authenticationType)
         {
-            var userIdentity = await manager.CreateIdentityAsync(this, authenticationType);
-            return userIdentity;
+            return await manager.CreateIdentityAsync(this, authenticationType);
         }
     }
 
