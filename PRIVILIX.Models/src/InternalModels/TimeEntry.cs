@@ -165,8 +165,8 @@ namespace PRIVILIX.Models.InternalModels
 
 				if(TimeOut != null && TimeIn != null)
 				{
-					double temp = ((TimeOut.Value - TimeIn.Value).TotalHours);
-					return Math.Round(temp, 6);
+					double hours = ((TimeOut.Value - TimeIn.Value).TotalHours);
+					return Math.Round(hours, 6);
 				}
 
 				return 0;
