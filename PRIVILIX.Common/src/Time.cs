@@ -61,7 +61,7 @@ namespace PRIVILIX.Common
         /// Reads a date/time string keeping the offset it carries (UTC when it has none, as the
         /// device sends its times).
         /// </summary>
-        public static DateTimeOffset ConvertToDateTimeOfffSet(this string dateTime)
+        public static DateTimeOffset ConvertToDateTimeOffset(this string dateTime)
         {
             return DateTimeOffset.Parse(dateTime, null, DateTimeStyles.AssumeUniversal);
         }
@@ -69,7 +69,7 @@ namespace PRIVILIX.Common
         /// <summary>
         /// The same wall-clock time with a zero offset: 10:15+05:30 gives 10:15+00:00.
         /// </summary>
-        public static DateTimeOffset ConvertToDateTimeWithZeroOfffSet(DateTime dateTime)
+        public static DateTimeOffset ConvertToDateTimeWithZeroOffset(DateTime dateTime)
         {
             return new DateTimeOffset(DateTime.SpecifyKind(dateTime, DateTimeKind.Unspecified), TimeSpan.Zero);
         }
@@ -77,9 +77,9 @@ namespace PRIVILIX.Common
         /// <summary>
         /// The same wall-clock time, without seconds, with a zero offset.
         /// </summary>
-        public static DateTimeOffset ConvertToDateTimeWithZeroOfffSetTruncateSeconds(this DateTimeOffset dateTime)
+        public static DateTimeOffset ConvertToDateTimeWithZeroOffsetTruncateSeconds(this DateTimeOffset dateTime)
         {
-            return ConvertToDateTimeWithZeroOfffSet(TruncateSeconds(dateTime.DateTime));
+            return ConvertToDateTimeWithZeroOffset(TruncateSeconds(dateTime.DateTime));
         }
 
         /// <summary>

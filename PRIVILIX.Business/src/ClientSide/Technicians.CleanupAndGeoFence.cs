@@ -213,7 +213,7 @@ namespace PRIVILIX.Business.ClientSide
                     ApplicationSetting geoFenceLimit = _iApplicationSettingRepository.Table.Where(x => x.Name.ToLower() == "geofencelimit").FirstOrDefault();
                     
                         if (dispatchDate.HasValue)
-                            scPos.DispatchDate = dispatchDate.Value.GetFormattedDateTimeValue().ConvertToDateTimeOfffSet();
+                            scPos.DispatchDate = dispatchDate.Value.GetFormattedDateTimeValue().ConvertToDateTimeOffset();
 
                         if (arriveDate.HasValue)
                     {
@@ -221,7 +221,7 @@ namespace PRIVILIX.Business.ClientSide
                         // unset, so only the date is sent on.
                         if (isOnlyDateUpdateForArrive)
                         {
-                            scPos.ArrivalDate = arriveDate.Value.GetFormattedDateTimeValue().ConvertToDateTimeOfffSet();
+                            scPos.ArrivalDate = arriveDate.Value.GetFormattedDateTimeValue().ConvertToDateTimeOffset();
                         }
                         else
                         {
@@ -229,7 +229,7 @@ namespace PRIVILIX.Business.ClientSide
                             // against a distance in metres. The setting name is matched
                             // case-insensitively.
                             scPos.ArriveInsideGeofence = GetInsideOutsideGeoFence(Invoice?.EquipmentLatitude, Invoice?.EquipmentLongitude, latitude, longitude, geoFenceLimit != null ? geoFenceLimit.Value : "152.5");
-                            scPos.ArrivalDate = arriveDate.Value.GetFormattedDateTimeValue().ConvertToDateTimeOfffSet();
+                            scPos.ArrivalDate = arriveDate.Value.GetFormattedDateTimeValue().ConvertToDateTimeOffset();
                             scPos.ArriveLatitude = latitude;
                             scPos.ArriveLongitude = longitude;
                         }
@@ -241,7 +241,7 @@ namespace PRIVILIX.Business.ClientSide
                         // When both dates are given in one call, both points are therefore the
                         // same.
                         scPos.DepartureInsideGeofence = GetInsideOutsideGeoFence(Invoice?.EquipmentLatitude, Invoice?.EquipmentLongitude, latitude, longitude, geoFenceLimit != null ? geoFenceLimit.Value : "152.5");
-                        scPos.DepartureDate = departureDate.Value.GetFormattedDateTimeValue().ConvertToDateTimeOfffSet();
+                        scPos.DepartureDate = departureDate.Value.GetFormattedDateTimeValue().ConvertToDateTimeOffset();
                         scPos.DepartureLatitude = latitude;
                         scPos.DepartureLongitude = longitude;
                     }

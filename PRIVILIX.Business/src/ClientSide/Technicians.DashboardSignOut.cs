@@ -173,7 +173,7 @@ namespace PRIVILIX.Business.ClientSide
 
                         foreach (var openEntry in openEntrylist)
                         {
-                            DateTimeOffset datetimeIn = Time.ConvertToDateTimeOfffSet(openEntry.DateTimeInString).AddSeconds(1);
+                            DateTimeOffset datetimeIn = Time.ConvertToDateTimeOffset(openEntry.DateTimeInString).AddSeconds(1);
                             var techShiftDetailsOpenList = _iTechnicianShiftDetailsRepository.Table.Where(c => c.Timestamp > datetimeIn && c.ShiftId == techShift.Id && (c.State == (int)ShiftState.FineFinishedJob || c.State == (int)ShiftState.Break || c.State == (int)ShiftState.Lunch || c.State == (int)ShiftState.Other || c.State == (int)ShiftState.StandBy || c.State == (int)ShiftState.StartDrive)).ToList();
                             if (techShiftDetailsOpenList.Count > 0)
                             {

@@ -129,7 +129,7 @@ namespace PRIVILIX.Business.ClientSide
                             ShiftId = shiftObject.Id,
                             State = (int)ShiftState.LunchOut,
                             Timestamp =
-                                Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(
+                                Time.ConvertToDateTimeWithZeroOffsetTruncateSeconds(
                                     shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>()).AddSeconds(1),
                             Altitude = shiftDetailsModel?.Location?.Altitude,
                             Speed = shiftDetailsModel?.Location?.Speed,
@@ -299,7 +299,7 @@ namespace PRIVILIX.Business.ClientSide
                             ShiftId = shiftObject.Id,
                             State = (int)ShiftState.Break,
                             Timestamp =
-                                Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(
+                                Time.ConvertToDateTimeWithZeroOffsetTruncateSeconds(
                                     shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>()).AddSeconds(59),
                             Altitude = shiftDetailsModel?.Location?.Altitude,
                             Speed = shiftDetailsModel?.Location?.Speed,

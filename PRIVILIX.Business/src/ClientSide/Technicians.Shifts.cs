@@ -272,7 +272,7 @@ namespace PRIVILIX.Business.ClientSide
                             Reason = shiftDetailsModel?.Reason ?? "",
                             ShiftId = shiftObject.Id,
                             State = (int)ShiftState.BrakeOut,
-                            Timestamp = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>()).AddSeconds(1),
+                            Timestamp = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOffsetTruncateSeconds(shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>()).AddSeconds(1),
                             Altitude = shiftDetailsModel?.Location?.Altitude,
                             Speed = shiftDetailsModel?.Location?.Speed,
                             Longitude = shiftDetailsModel?.Location?.Longitude,

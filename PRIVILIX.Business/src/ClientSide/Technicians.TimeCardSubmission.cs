@@ -357,7 +357,7 @@ namespace PRIVILIX.Business.ClientSide
                             Reason = shiftDetailsModel?.Reason,
                             ShiftId = shiftObject.Id,
                             State = (int)ShiftState.Lunch,
-                            Timestamp = shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>().ConvertToDateTimeWithZeroOfffSetTruncateSeconds().AddSeconds(59),
+                            Timestamp = shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>().ConvertToDateTimeWithZeroOffsetTruncateSeconds().AddSeconds(59),
                             Altitude = shiftDetailsModel?.Location?.Altitude,
                             Speed = shiftDetailsModel?.Location?.Speed,
                             Longitude = shiftDetailsModel?.Location?.Longitude,
@@ -455,7 +455,7 @@ namespace PRIVILIX.Business.ClientSide
 
             try
             {
-                timeToInsert = shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>().ConvertToDateTimeWithZeroOfffSetTruncateSeconds().AddSeconds(secondToBeAdd);
+                timeToInsert = shiftDetailsModel.Timestamp.ToGetDateTimeUTC<DateTimeOffset>().ConvertToDateTimeWithZeroOffsetTruncateSeconds().AddSeconds(secondToBeAdd);
                 if (_iTechnicianShiftDetailsRepository.Table.Where(a => a.ShiftId == shiftObject.Id && a.State == state
                 && ((a.Timestamp == timeToInsert))).FirstOrDefault() != null)
                 {

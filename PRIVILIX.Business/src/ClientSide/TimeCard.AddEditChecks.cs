@@ -32,8 +32,8 @@ namespace PRIVILIX.Business.ClientSide
             if (!string.IsNullOrEmpty(timeEntry.DateTimeInString) && !string.IsNullOrEmpty(timeEntry.DateTimeOutString))
             {          
 
-                var timeIn = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeInString);
-                var timeOut = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeOutString);
+                var timeIn = Time.ConvertToDateTimeOffset(timeEntry.DateTimeInString);
+                var timeOut = Time.ConvertToDateTimeOffset(timeEntry.DateTimeOutString);
 
                 // The lookup is capped at the current UTC time, so submitted records stamped in
                 // the future are ignored here.
@@ -235,12 +235,12 @@ namespace PRIVILIX.Business.ClientSide
             technicianShiftDetail.Action = Time.GetTimeInAndTimeOutAction(timeEntry.TimeInState);
             technicianShiftDetail.Reason = timeEntry.Description;
             technicianShiftDetail.State = timeEntry.TimeInState;
-            technicianShiftDetail.Timestamp = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeInString);
+            technicianShiftDetail.Timestamp = Time.ConvertToDateTimeOffset(timeEntry.DateTimeInString);
             if (technicianShiftDetail.State == 9)
             {
                 // For state 9 the time is moved to the last second of its minute with a zero
                 // offset. For example, 10:15:42 becomes 10:15:59.
-                technicianShiftDetail.Timestamp = Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(technicianShiftDetail.Timestamp).AddSeconds(59);
+                technicianShiftDetail.Timestamp = Time.ConvertToDateTimeWithZeroOffsetTruncateSeconds(technicianShiftDetail.Timestamp).AddSeconds(59);
             }
             technicianShiftDetail.Altitude = null;
             technicianShiftDetail.Speed = null;

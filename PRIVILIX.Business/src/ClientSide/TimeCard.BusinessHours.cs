@@ -25,8 +25,8 @@ namespace PRIVILIX.Business.ClientSide
         {
             TechnicianShift technicianShift = null;
             TimeSpan offSet = TimeSpan.FromHours(timeEntry.Offset);
-            DateTimeOffset shiftsStartAndEndDateTime = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeInString);
-            DateTimeOffset actualShiftEndDateTime = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeOutString);
+            DateTimeOffset shiftsStartAndEndDateTime = Time.ConvertToDateTimeOffset(timeEntry.DateTimeInString);
+            DateTimeOffset actualShiftEndDateTime = Time.ConvertToDateTimeOffset(timeEntry.DateTimeOutString);
             DateTime shiftStartDate = Time.TruncateTime(shiftsStartAndEndDateTime);
             int dayOfshiftStartDt = shiftStartDate.Day;
             int monthOfshiftStartDt = shiftStartDate.Month;
@@ -51,8 +51,8 @@ namespace PRIVILIX.Business.ClientSide
 
             if (dayOfshiftStartDt == dayOftechDt && monthOfshiftStartDt == monthOftechDt && yearOfshiftStartDt == yearOftechDt)
             {
-                DateTimeOffset shiftsStartDateTimeMilliseconds = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeInString).AddMilliseconds(-100);
-                DateTimeOffset shiftsEndDateTimeMilliseconds = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeOutString).AddMilliseconds(100);
+                DateTimeOffset shiftsStartDateTimeMilliseconds = Time.ConvertToDateTimeOffset(timeEntry.DateTimeInString).AddMilliseconds(-100);
+                DateTimeOffset shiftsEndDateTimeMilliseconds = Time.ConvertToDateTimeOffset(timeEntry.DateTimeOutString).AddMilliseconds(100);
 
             }
             try
@@ -122,7 +122,7 @@ namespace PRIVILIX.Business.ClientSide
                                     {
                                         Guid[] shiftDetailsIds = { timeEntry.TimeInShiftDetailId.Value, timeEntry.TimeOutShiftDetailId.Value };
                                         int count = 2;
-                                        DateTimeOffset shiftsStartDateTime = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeInString);
+                                        DateTimeOffset shiftsStartDateTime = Time.ConvertToDateTimeOffset(timeEntry.DateTimeInString);
 
                                         int dayOfshiftStartDt = shiftsStartDateTime.Day;
                                         int monthOfshiftStartDt = shiftsStartDateTime.Month;

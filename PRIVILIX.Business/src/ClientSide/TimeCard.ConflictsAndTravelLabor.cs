@@ -350,11 +350,11 @@ namespace PRIVILIX.Business.ClientSide
                         DateTime? futureTimeCardTravelLaborEndDateTime = null;
                         if (!string.IsNullOrEmpty(travelLaborEntry.DateTimeInString))
                         {
-                            futureTimeCardTravelLaborStartDateTime = Time.ConvertToDateTimeOfffSet(travelLaborEntry.DateTimeInString).DateTime;
+                            futureTimeCardTravelLaborStartDateTime = Time.ConvertToDateTimeOffset(travelLaborEntry.DateTimeInString).DateTime;
                         }
                         if (!string.IsNullOrEmpty(travelLaborEntry.DateTimeOutString))
                         {
-                            futureTimeCardTravelLaborEndDateTime = Time.ConvertToDateTimeOfffSet(travelLaborEntry.DateTimeOutString).DateTime;
+                            futureTimeCardTravelLaborEndDateTime = Time.ConvertToDateTimeOffset(travelLaborEntry.DateTimeOutString).DateTime;
                         }
                         var EntryStartDateTimeGMT = Time.TruncateSeconds(entryStartDateTimeGMT);
                         var EntryEndDateTimeGMT = Time.TruncateSeconds(entryEndDateTimeGMT);

@@ -57,13 +57,13 @@ namespace PRIVILIX.Business.ClientSide
                         // The string value wins over the TimeIn already on the entry. It is
                         // shifted by the negated dbOffSet, so with dbOffSet 5 a 10:00 input
                         // becomes AdjustDateTime(-5, 10:00).
-                        offsetTimeVariable = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(item.DateTimeInString);
+                        offsetTimeVariable = PRIVILIX.Common.Time.ConvertToDateTimeOffset(item.DateTimeInString);
                         item.TimeIn = AdjustDateTime(decimal.MinusOne * dbOffSet, offsetTimeVariable.DateTime);
                     }
 
                     if (!string.IsNullOrEmpty(item.DateTimeOutString))
                     {
-                        offsetTimeVariable = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(item.DateTimeOutString);
+                        offsetTimeVariable = PRIVILIX.Common.Time.ConvertToDateTimeOffset(item.DateTimeOutString);
                         item.TimeOut = AdjustDateTime(decimal.MinusOne * dbOffSet, offsetTimeVariable.DateTime);
                     }
 
@@ -76,8 +76,8 @@ namespace PRIVILIX.Business.ClientSide
                         ClockInShiftDetailId = item.ClockInShiftDetailId ?? item.ClockInShiftDetailId,
                         ClockOutShiftDetailId = item.ClockOutShiftDetailId ?? item.ClockOutShiftDetailId,
                         Source = item.Source,
-                        TimeIn = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOfffSet(item.TimeIn.Value),
-                        TimeOut = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOfffSet(item.TimeOut.Value),
+                        TimeIn = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOffset(item.TimeIn.Value),
+                        TimeOut = PRIVILIX.Common.Time.ConvertToDateTimeWithZeroOffset(item.TimeOut.Value),
                         ActivityCodeID = item.ActivityCodeID,
                         TimeCardId = pr_timeCardId,
                         ReportLaborID = item.ReportLaborID,
@@ -318,12 +318,12 @@ namespace PRIVILIX.Business.ClientSide
                         DateTime? entryTimeOut = null;
                         if (!string.IsNullOrEmpty(entry.DateTimeInString))
                         {
-                            var timeVar = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(entry.DateTimeInString);
+                            var timeVar = PRIVILIX.Common.Time.ConvertToDateTimeOffset(entry.DateTimeInString);
                             entryTimeIn = timeVar.DateTime;
                         }
                         if (!string.IsNullOrEmpty(entry.DateTimeOutString))
                         {
-                            var timeVar = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(entry.DateTimeOutString);
+                            var timeVar = PRIVILIX.Common.Time.ConvertToDateTimeOffset(entry.DateTimeOutString);
                             entryTimeOut = timeVar.DateTime;
                         }
 

@@ -117,7 +117,7 @@ namespace PRIVILIX.Business.ClientSide
                     if (totalShiftDetailList.ElementAt(0).State == activityEndId)
                     {
 
-                        DateTimeOffset entryStartLocalTime = PRIVILIX.Common.Time.ConvertToDateTimeOfffSet(timeCardClock.DateTimeInString);
+                        DateTimeOffset entryStartLocalTime = PRIVILIX.Common.Time.ConvertToDateTimeOffset(timeCardClock.DateTimeInString);
                         TechnicianShiftDetail shiftDatail = GetPreviouseTimeInDate(techId, entryStartLocalTime, activityStartId);
 
                         TimeTechnicianShiftDetail shiftDetailObj = new TimeTechnicianShiftDetail

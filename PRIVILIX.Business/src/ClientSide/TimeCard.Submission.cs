@@ -24,12 +24,12 @@ namespace PRIVILIX.Business.ClientSide
             technicianShiftDetail.Action = Time.GetTimeInAndTimeOutAction(timeEntry.TimeOutState);
             technicianShiftDetail.Reason = timeEntry.Description;
             technicianShiftDetail.State = timeEntry.TimeOutState;
-            technicianShiftDetail.Timestamp = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeOutString);
+            technicianShiftDetail.Timestamp = Time.ConvertToDateTimeOffset(timeEntry.DateTimeOutString);
             //Conditionally adding 1 second to time Out Datetime
             //Truncate sec and add 1 sec to differentiate the record between the signout work activity and sign out.
             if (technicianShiftDetail.State == 10)
             {
-                technicianShiftDetail.Timestamp = Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(technicianShiftDetail.Timestamp).AddSeconds(1);
+                technicianShiftDetail.Timestamp = Time.ConvertToDateTimeWithZeroOffsetTruncateSeconds(technicianShiftDetail.Timestamp).AddSeconds(1);
             }
 
             // Latest state-9 row of the same shift, read before the insert. Its TimeCardStatus is
@@ -159,8 +159,8 @@ namespace PRIVILIX.Business.ClientSide
                             {
                                 DateTimeOffset timestamp = DateTimeOffset.Parse(shiftDetailsModel.Timestamp);
                                 var deviceUTCTime = timestamp.ToUniversalTime();
-                                var entriesIn = Time.ConvertToDateTimeOfffSet(entries.DateTimeInString);
-                                var entriesOut = Time.ConvertToDateTimeOfffSet(entries.DateTimeOutString);
+                                var entriesIn = Time.ConvertToDateTimeOffset(entries.DateTimeInString);
+                                var entriesOut = Time.ConvertToDateTimeOffset(entries.DateTimeOutString);
                                 // The duration uses the DateTime parts and ignores offsets. For
                                 // example, 08:00+02:00 to 09:30+02:00 gives 1.5 hours.
                                 var diff = (entriesOut.DateTime - entriesIn.DateTime);

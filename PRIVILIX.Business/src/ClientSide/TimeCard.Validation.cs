@@ -193,7 +193,7 @@ namespace PRIVILIX.Business.ClientSide
 
                             if (getRecentRecord != null)
                             {
-                                DateTimeOffset endTime = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeOutString);
+                                DateTimeOffset endTime = Time.ConvertToDateTimeOffset(timeEntry.DateTimeOutString);
                                 if (endTime < getRecentRecord.Timestamp)
                                 {
                                     ReturnErrorMessage = ReturnErrorMessage.Append(string.Format(ResourceErrorCodes.StatusCode_5087));
@@ -281,8 +281,8 @@ namespace PRIVILIX.Business.ClientSide
                         // seconds are added, so 10:42:17 becomes 10:42:59. The duplicate lookup
                         // must rebuild exactly that stored value.
                         var timeInMiliSecond = 59;
-                        var timeInFirstPart = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeInString);
-                        var timeToInsertIn = Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(timeInFirstPart).AddSeconds(timeInMiliSecond);
+                        var timeInFirstPart = Time.ConvertToDateTimeOffset(timeEntry.DateTimeInString);
+                        var timeToInsertIn = Time.ConvertToDateTimeWithZeroOffsetTruncateSeconds(timeInFirstPart).AddSeconds(timeInMiliSecond);
 
                         var checkAir = _iTechnicianShiftDetailsRepository.Table.Where(a => a.ShiftId == timeEntry.ShiftId && a.State == timeEntry.TimeInState && a.Timestamp == timeToInsertIn).FirstOrDefault();
                         if (checkAir != null)
@@ -297,8 +297,8 @@ namespace PRIVILIX.Business.ClientSide
                         // 10:42:01. This must match the value the save path writes, or the
                         // duplicate check below never finds the existing row.
                         var timeOutMiliSecond = 1;
-                        var timeOutFirstPart = Time.ConvertToDateTimeOfffSet(timeEntry.DateTimeOutString);
-                        var timeToInsertOut = Time.ConvertToDateTimeWithZeroOfffSetTruncateSeconds(timeOutFirstPart).AddSeconds(timeOutMiliSecond);
+                        var timeOutFirstPart = Time.ConvertToDateTimeOffset(timeEntry.DateTimeOutString);
+                        var timeToInsertOut = Time.ConvertToDateTimeWithZeroOffsetTruncateSeconds(timeOutFirstPart).AddSeconds(timeOutMiliSecond);
 
                         var checkAir = _iTechnicianShiftDetailsRepository.Table.Where(a => a.ShiftId == timeEntry.ShiftId && a.State == timeEntry.TimeOutState && a.Timestamp == timeToInsertOut).FirstOrDefault();
                         if (checkAir != null)
@@ -507,8 +507,8 @@ namespace PRIVILIX.Business.ClientSide
 
                 if (getCurrentClockIn != null)
                 {
-                    DateTimeOffset physicalDateTimeIn = Time.ConvertToDateTimeOfffSet(DateTimeInString);
-                    DateTimeOffset physicalDateTimeOut = Time.ConvertToDateTimeOfffSet(DateTimeOutString);
+                    DateTimeOffset physicalDateTimeIn = Time.ConvertToDateTimeOffset(DateTimeInString);
+                    DateTimeOffset physicalDateTimeOut = Time.ConvertToDateTimeOffset(DateTimeOutString);
 
                     if (getCurrentClockIn.Value > physicalDateTimeIn)
                     {

@@ -329,7 +329,7 @@ namespace PRIVILIX.Business.ClientSide
 													activityCodeId = activityCodeId == 0 ? timeEntry.ActivityCodeID : activityCodeId;
 													if (shiftDetail != null)
 													{
-														shiftDetail.Timestamp = timeEntry.DateTimeInString.ConvertToDateTimeOfffSet();
+														shiftDetail.Timestamp = timeEntry.DateTimeInString.ConvertToDateTimeOffset();
 														shiftDetail.ActivityCodeId = activityCodeId;
 														shiftDetail.Offset = timeEntry.Offset;
 														shiftDetail.Action = timeEntry.TimeInState > 0 ? timeEntry.TimeInState.GetTimeInAndTimeOutAction() : shiftDetail.Action;
@@ -386,7 +386,7 @@ namespace PRIVILIX.Business.ClientSide
 													activityCodeId = activityCodeId == 0 ? timeEntry.ActivityCodeID : activityCodeId;
 													if (shifDetailOut != null)
 													{
-														shifDetailOut.Timestamp = timeEntry.DateTimeOutString.ConvertToDateTimeOfffSet();
+														shifDetailOut.Timestamp = timeEntry.DateTimeOutString.ConvertToDateTimeOffset();
 														// When no TimeOutState is sent, the action falls
 														// back to shiftDetail, which is the time-in detail,
 														// not this out detail. If that detail was set to
@@ -429,7 +429,7 @@ namespace PRIVILIX.Business.ClientSide
 																// becomes 10:15:59, and the last linked detail
 																// counts as recent if it is within one minute before
 																// that.
-																var currentTime = (timeEntry.DateTimeOutString.ConvertToDateTimeOfffSet()).ConvertToDateTimeWithZeroOfffSetTruncateSeconds().AddSeconds(59);
+																var currentTime = (timeEntry.DateTimeOutString.ConvertToDateTimeOffset()).ConvertToDateTimeWithZeroOffsetTruncateSeconds().AddSeconds(59);
 
 																// 0.0166667 hours is one minute, so this is a
 																// one-minute window, not a count of seconds.
