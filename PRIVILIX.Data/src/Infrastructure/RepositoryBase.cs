@@ -29,8 +29,8 @@ namespace PRIVILIX.Data.Infrastructure
         #region Protected Fields
 
         /// <summary>
-        /// This is the entity name used in all db operations.
-        /// It is assigned in ApplicationDbContext along with the entity type.
+        /// The table name of the entity, which DeleteAll truncates.
+        /// Each repository assigns it on first use of its EntitySetName.
         /// </summary>
         protected string BaseEntitySetName;
 
@@ -283,7 +283,7 @@ namespace PRIVILIX.Data.Infrastructure
         /// <summary>
         /// Add a list of new entities in one go.
         /// </summary>
-        /// <param name="entites">The entities to add.</param>
+        /// <param name="entities">The entities to add.</param>
         public void InsertBatch(List<T> entities)
         {
             // Only DbEntityValidationException is translated; database errors such as key
