@@ -45,12 +45,10 @@ namespace PRIVILIX.CanonIntegration
                     client.BaseAddress = BaseAddress(_AuthUri.Scheme, _AuthUri.Host);
                     client.DefaultRequestHeaders.Add("Authorization", authHeader);
 
-                    var response = new HttpResponseMessage();
+                    var response = await client.PostAsync(_AuthUri.PathAndQuery, authBody).ConfigureAwait(false);
+                    var responseString = await response.Content.ReadAsStringAsync();
 
-                    response = await client.PostAsync(_AuthUri.PathAndQuery, authBody).ConfigureAwait(false);
-                    var resposeString = await response.Content.ReadAsStringAsync();
-
-                    var messageContent = new StringContent(MassageResponse(resposeString), Encoding.UTF8, "application/json");
+                    var messageContent = new StringContent(MassageResponse(responseString), Encoding.UTF8, "application/json");
 
                     return new Tuple<HttpStatusCode, StringContent>(response.StatusCode, messageContent);
                 }
@@ -66,11 +64,11 @@ namespace PRIVILIX.CanonIntegration
         /// Blank names are ignored. NameValueCollection.Add appends, so adding one name twice makes
         /// Get return both values joined by a comma.
         /// </summary>
-        public void AddAuthFactor(string n, string v)
+        public void AddAuthFactor(string name, string value)
         {
-            if (!string.IsNullOrWhiteSpace(n))
+            if (!string.IsNullOrWhiteSpace(name))
             {
-                _Factors.Add(n, v);
+                _Factors.Add(name, value);
             }
         }
 
@@ -146,20 +144,20 @@ namespace PRIVILIX.CanonIntegration
         /// </summary>
         private System.Net.Http.StringContent MakeAuthBody()
         {
-            AuthRequestFormat arf = new AuthRequestFormat();
+            AuthRequestFormat authRequest = new AuthRequestFormat();
 
-            arf.device_id = _Factors.Get(FactorSerialNumber);
-            arf.dealership = _Factors.Get(FactorDealerNumber);
-            Technician u = new Technician();
-            u.moniker = _Factors.Get(FactorTechNamePreferred);
+            authRequest.device_id = _Factors.Get(FactorSerialNumber);
+            authRequest.dealership = _Factors.Get(FactorDealerNumber);
+            Technician technician = new Technician();
+            technician.moniker = _Factors.Get(FactorTechNamePreferred);
 
-            u.agentNumber = _Factors.Get(FactorTechNumber);
+            technician.agentNumber = _Factors.Get(FactorTechNumber);
 
-            u.email = _Factors.Get(FactorTechEmailAddress);
-            arf.technician = u;
-            arf.service_ticket = _Factors.Get(FactorTicketUrl) ?? "";
+            technician.email = _Factors.Get(FactorTechEmailAddress);
+            authRequest.technician = technician;
+            authRequest.service_ticket = _Factors.Get(FactorTicketUrl) ?? "";
 
-            return new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(arf),
+            return new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(authRequest),
                     System.Text.Encoding.UTF8,
                     "application/json");
         }
@@ -179,8 +177,8 @@ namespace PRIVILIX.CanonIntegration
             {
                 authToken = GetToken(jsonObjectString);
 
-                var crsp = new CanonAuthResponse();
-                crsp.token = new UriBuilder
+                var authResponse = new CanonAuthResponse();
+                authResponse.token = new UriBuilder
                 {
                     Path = _Factors.Get(FactorAppPath),
                     Query = _Factors.Get(FactorAppQuery),
@@ -188,7 +186,7 @@ namespace PRIVILIX.CanonIntegration
                     Host = _AuthUri.Host
                 }.Uri?.ToString() + authToken;
 
-                return Newtonsoft.Json.JsonConvert.SerializeObject(crsp, Newtonsoft.Json.Formatting.Indented);
+                return Newtonsoft.Json.JsonConvert.SerializeObject(authResponse, Newtonsoft.Json.Formatting.Indented);
             };
 
             CanonAuthResponse canonResponse = Newtonsoft.Json.JsonConvert

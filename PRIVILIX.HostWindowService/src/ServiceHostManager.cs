@@ -13,6 +13,7 @@ using PRIVILIX.Business.Auth;
 using PRIVILIX.Business.BusinessObjects;
 using PRIVILIX.Business.ServerSide;
 using PRIVILIX.Business.SignalR;
+using PRIVILIX.Common;
 using PRIVILIX.Common.Logger;
 using PRIVILIX.Common.Logger.LogDataType;
 using PRIVILIX.Data;
@@ -65,7 +66,7 @@ namespace PRIVILIX.HostWindowService
                 ContractDescription cd = ContractDescription.GetContract(service);
 
                 //representing http binding made to be used for json serializaiton
-                var basicHttpBinding = new WebHttpBinding
+                var webHttpBinding = new WebHttpBinding
                 {
                     CrossDomainScriptAccessEnabled = true,
                     MaxReceivedMessageSize = int.MaxValue,
@@ -81,14 +82,14 @@ namespace PRIVILIX.HostWindowService
                     {
                         Mode = WebHttpSecurityMode.Transport
                     };
-                    basicHttpBinding.Security = webHttpSecurity;
-                    basicHttpBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
+                    webHttpBinding.Security = webHttpSecurity;
+                    webHttpBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
                 }
 
                 // Step 2 Bind the contract and the implementation together by creating a service endpoint.
                 var serviceEndpoint = new ServiceEndpoint(
                     cd,
-                    basicHttpBinding,
+                    webHttpBinding,
                     new EndpointAddress(url));
 
                 //This will serve the PrivilixBase over Http to be used in Json serialization.
@@ -226,9 +227,9 @@ namespace PRIVILIX.HostWindowService
                 // empty port rather than the raw text.
                 if (!int.TryParse(signalRPort, out signalRPortNumber))
                     signalRPort = string.Empty;
-                string directoryPath, assemplyGuid;
+                string directoryPath, assemblyGuid;
                 // The returned GUID is the appid for both netsh bindings.
-                GetCertificatePath(out certPath, out assemplyGuid, out directoryPath);
+                GetCertificatePath(out certPath, out assemblyGuid, out directoryPath);
                 // MachineKeySet keeps the private key in the machine key container instead of the
                 // running account's profile.
                 var certificate = new X509Certificate2(certPath, certificatePassword, X509KeyStorageFlags.MachineKeySet);
@@ -247,7 +248,7 @@ namespace PRIVILIX.HostWindowService
                 // NOTFOUND means the API port shows no binding or one with a different thumbprint.
                 // Both old bindings are removed first because netsh add does not overwrite an
                 // existing hostnameport entry.
-                if (portBindStatus == "NOTFOUND")
+                if (portBindStatus == CommonConstant.NOTFOUND)
                 {
                     //remove the existing certificate binding from the port number
                     RemoveCertificate(directoryPath, port.ToString(), hostName);
@@ -258,7 +259,7 @@ namespace PRIVILIX.HostWindowService
                 }
                 // FOUND is the only status that skips binding. An empty status comes from an
                 // exception in the status check, and that also rebinds.
-                if (portBindStatus == "NOTFOUND" || portBindStatus == "NOT_BIND" || portBindStatus == "ERROR" || portBindStatus == "")
+                if (portBindStatus == CommonConstant.NOTFOUND || portBindStatus == CommonConstant.NOT_BIND || portBindStatus == CommonConstant.ERROR || portBindStatus == "")
                 {
                     // Passed lowercased because GetCertificateStore compares it against lowercased
                     // certutil output.
@@ -275,7 +276,7 @@ namespace PRIVILIX.HostWindowService
                         bindPortToCertificate.StartInfo.FileName = directoryPath;
                         // The triple braces emit one literal pair around the GUID, e.g.
                         // appid={xxxxxxxx-...}. hostnameport is host:port, e.g. myhost:8443.
-                        bindPortToCertificate.StartInfo.Arguments = string.Format("http add sslcert hostnameport={0}:{1} certstorename={2} certhash={3} appid={{{4}}}", hostName, port, certificateStore, certificate.Thumbprint, assemplyGuid);
+                        bindPortToCertificate.StartInfo.Arguments = string.Format("http add sslcert hostnameport={0}:{1} certstorename={2} certhash={3} appid={{{4}}}", hostName, port, certificateStore, certificate.Thumbprint, assemblyGuid);
 
                         bindPortToCertificate.Start();
 
@@ -313,7 +314,7 @@ namespace PRIVILIX.HostWindowService
 
                         signalRbindings.StartInfo.FileName = directoryPath;
                         // Same store, thumbprint and appid as the API port. Only the port differs.
-                        signalRbindings.StartInfo.Arguments = string.Format("http add sslcert hostnameport={0}:{1} certstorename={2} certhash={3} appid={{{4}}}", hostName, signalRPort, certificateStore, certificate.Thumbprint, assemplyGuid);
+                        signalRbindings.StartInfo.Arguments = string.Format("http add sslcert hostnameport={0}:{1} certstorename={2} certhash={3} appid={{{4}}}", hostName, signalRPort, certificateStore, certificate.Thumbprint, assemblyGuid);
 
                         signalRbindings.Start();
 
@@ -446,17 +447,17 @@ namespace PRIVILIX.HostWindowService
                         bool isThumbPrintSame = output.Contains(certificate.Thumbprint.ToString().ToLower());
                         if (!isPortBind)//Imported Certificate is not bind to port
                         {
-                            portBindStatus = "NOT_BIND";
+                            portBindStatus = CommonConstant.NOT_BIND;
                             logger.WriteInfoLog(new TextPublishData("Copied Certificate PFX file is " + portBindStatus + " with PRIVILIX.MobileTechHost Service. Certificate File Thumbprint : " + certificate.Thumbprint));
                         }
                         else if (!isThumbPrintSame)//Imported New PFX Certificate is is not found for PRIVILIX.MobileTechHost Service.
                         {
-                            portBindStatus = "NOTFOUND";
+                            portBindStatus = CommonConstant.NOTFOUND;
                             logger.WriteInfoLog(new TextPublishData("New Certificate PFX file is found that will be rebind with PRIVILIX.MobileTechHost Service. Certificate File Thumbprint : " + certificate.Thumbprint));
                         }
                         else//Imported Certificate is already bind to port
                         {
-                            portBindStatus = "FOUND";
+                            portBindStatus = CommonConstant.FOUND;
                             logger.WriteInfoLog(new TextPublishData("Copied Certificate PFX file is already bind with PRIVILIX.MobileTechHost Service. Certificate File Thumbprint : " + certificate.Thumbprint));
                         }
                     }
@@ -464,7 +465,7 @@ namespace PRIVILIX.HostWindowService
                     {
                         // Output made only of line breaks counts as NOTFOUND, which also triggers
                         // removal of the old bindings.
-                        portBindStatus = "NOTFOUND";
+                        portBindStatus = CommonConstant.NOTFOUND;
                     }
                 }
                 while (!isPortInUse.StandardError.EndOfStream)
@@ -472,7 +473,7 @@ namespace PRIVILIX.HostWindowService
                     output = isPortInUse.StandardError.ReadToEnd();
                     logger.WriteInfoLog(new TextPublishData("Error in reading certificate available on PC : " + output + ", Thumbprint : " + certificate.Thumbprint));
                     // Any stderr text overrides the status decided from stdout.
-                    portBindStatus = "ERROR";
+                    portBindStatus = CommonConstant.ERROR;
                 }
                 isPortInUse.WaitForExit(10);
             }
@@ -487,11 +488,11 @@ namespace PRIVILIX.HostWindowService
         /// netsh is looked up in System32, then the WinSxS path, then the Exe folder beside the
         /// assembly. The last path is returned even if no file exists there.
         /// </summary>
-        public static void GetCertificatePath(out string certPath, out string assemplyGuid, out string directoryPath)
+        public static void GetCertificatePath(out string certPath, out string assemblyGuid, out string directoryPath)
         {
             var CurrentAssembly = Assembly.GetExecutingAssembly();
             var guidAttribute = (GuidAttribute)CurrentAssembly.GetCustomAttributes(typeof(GuidAttribute), true)[0];
-            assemplyGuid = guidAttribute.Value;
+            assemblyGuid = guidAttribute.Value;
             string applicationPath = Path.GetDirectoryName(CurrentAssembly.Location);
             if (File.Exists(@"C:\Windows\System32\netsh.exe"))
             {
@@ -567,7 +568,7 @@ namespace PRIVILIX.HostWindowService
         /// lowercase, since only the output is lowercased. Stderr text, if any, replaces stdout
         /// before the search.
         /// </summary>
-        public static string GetCertificateStore(string directoryPath, string CertifciateHash, string storeToSearch)
+        public static string GetCertificateStore(string directoryPath, string certificateHash, string storeToSearch)
         {
             string output = string.Empty;
 
@@ -597,7 +598,7 @@ namespace PRIVILIX.HostWindowService
             string certStore = string.Empty;
             try
             {
-                if (output.ToLower().Contains(CertifciateHash))
+                if (output.ToLower().Contains(certificateHash))
                 {
                     certStore = storeToSearch;
                 }

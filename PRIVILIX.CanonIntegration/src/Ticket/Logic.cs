@@ -64,12 +64,11 @@ namespace PRIVILIX.CanonIntegration.Ticket
                     // Encoded ampersands in the stored secret are turned back into '&' before the
                     // Basic header is built.
                     var secret = ids.DealerGatewayAuthSecret.Replace("&amp;", "&");
-                    var encryptAuthHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, secret);
+                    var authHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, secret);
 
-                    client.DefaultRequestHeaders.Add("Authorization", encryptAuthHeader);
+                    client.DefaultRequestHeaders.Add("Authorization", authHeader);
                     client.BaseAddress = BaseAddress("https", ids.DealerGatewayHost);
 
-                    var response = new HttpResponseMessage();
                     var reg = Registrations(await (await client.GetAsync(ids.DealerGatewayAccountPath).ConfigureAwait(false)).Content.ReadAsStringAsync());
 
                     return GetTicketRegistration(reg);
@@ -98,9 +97,9 @@ namespace PRIVILIX.CanonIntegration.Ticket
 
                 using (var client = new System.Net.Http.HttpClient())
                 {
-                    var encryptAuthHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, ids.DealerGatewayAuthSecret);
+                    var authHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, ids.DealerGatewayAuthSecret);
 
-                    client.DefaultRequestHeaders.Add("Authorization", encryptAuthHeader);
+                    client.DefaultRequestHeaders.Add("Authorization", authHeader);
                     client.BaseAddress = BaseAddress("https", ids.DealerGatewayHost);
 
                     var response = await client.GetAsync(ids.DealerGatewayAccountPath);
@@ -159,17 +158,14 @@ namespace PRIVILIX.CanonIntegration.Ticket
                 using (var client = new System.Net.Http.HttpClient())
                 {
                     var secret = ids.DealerGatewayAuthSecret.Replace("&amp;", "&");
-                    var encryptAuthHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, secret);
+                    var authHeader = new HttpBasicClient().ConstructHeader(ids.DealerGatewayAuthKey, secret);
 
-                    client.DefaultRequestHeaders.Add("Authorization", encryptAuthHeader);
+                    client.DefaultRequestHeaders.Add("Authorization", authHeader);
                     client.BaseAddress = BaseAddress("https", ids.DealerGatewayHost);
 
-                    var response = new HttpResponseMessage();
                     // The absolute ticketUri takes the place of the base address for this request.
                     var postResponseMessage = await client.PostAsync(ticketUri, new StringContent(ticketNumber)).ConfigureAwait(false);
-                    var ticketLocation = GetTicketLocation(postResponseMessage);
-
-                    return ticketLocation;
+                    return GetTicketLocation(postResponseMessage);
                 }
             }
             catch (Exception ex)
