@@ -20,7 +20,10 @@ namespace PRIVILIX.Tests.SignalR
 
         public void Opening(DbConnection connection, DbConnectionInterceptionContext interceptionContext)
         {
-            Attempts.Enqueue(DateTime.UtcNow);
+            // Only the token provider's look-ups count: a push that an earlier test started may
+            // still be retrying the database in the background.
+            if (Environment.StackTrace.Contains(nameof(ApplicationOAuthBearerAuthenticationProvider)))
+                Attempts.Enqueue(DateTime.UtcNow);
             interceptionContext.Exception = new InvalidOperationException("No database in tests.");
         }
 
