@@ -9,9 +9,11 @@ namespace PRIVILIX.Data
     {
         public PRILENOConfiguration()
         {
-            // Retries commands on transient SQL Server faults before giving up.
-            SetExecutionStrategy("System.Data.SqlClient", () =>
-                                    new System.Data.Entity.SqlServer.SqlAzureExecutionStrategy());
+            // Retries commands on transient SQL Server faults before giving up, except inside a
+            // transaction begun through PrivilixEntities, which a retrying strategy refuses.
+            SetExecutionStrategy("System.Data.SqlClient", () => PrivilixEntities.InTransaction
+                                    ? (System.Data.Entity.Infrastructure.IDbExecutionStrategy)new System.Data.Entity.Infrastructure.DefaultExecutionStrategy()
+                                    : new System.Data.Entity.SqlServer.SqlAzureExecutionStrategy());
         }
     }
 }

@@ -9,6 +9,7 @@ using System.Data.Entity.Infrastructure;
 using System.Data.Entity.ModelConfiguration;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Remoting.Messaging;
 
 namespace PRIVILIX.Data
 {
@@ -55,13 +56,23 @@ namespace PRIVILIX.Data
         }
 
         /// <summary>
-        /// EF6 retrying execution strategies do not allow user-started transactions, so this call
-        /// can fail while the SQL Azure strategy is active.
+        /// EF6 retrying execution strategies do not allow user-started transactions, so the
+        /// transaction is kept in the call context, and PRILENOConfiguration gives the plain
+        /// strategy while it is open (see InTransaction).
         /// </summary>
         public System.Data.Entity.DbContextTransaction BeginTransaction()
         {
-            return Database.BeginTransaction();
+            var transaction = Database.BeginTransaction();
+            CallContext.LogicalSetData(nameof(BeginTransaction), transaction);
+            return transaction;
         }
+
+        /// <summary>
+        /// True while the last transaction begun in this call flow is neither committed, rolled
+        /// back nor disposed (its store transaction then loses its connection).
+        /// </summary>
+        internal static bool InTransaction =>
+            (CallContext.LogicalGetData(nameof(BeginTransaction)) as System.Data.Entity.DbContextTransaction)?.UnderlyingTransaction.Connection != null;
 
         /// <summary>
         /// Builds the model once per context type; EF caches the result, so later changes to the
