@@ -190,8 +190,10 @@ namespace PRIVILIX.Business.ClientSide
                                                       requestedUser.IsInRole(PrivilixRoles.Manager.ToString()) ||
                                                       requestedUser.IsInRole(PrivilixRoles.Dispatcher.ToString())))
                 {
+                    var memberUser = _iMessagingUsersRepository.GetById(chatGroupMember.MessagingUserId);
                     if (!_iChatGroupRepository.Table.Any(x =>
-                            x.Id == chatGroupMember.GroupId && x.CompanyId == requestedUser.CompanyId))
+                            x.Id == chatGroupMember.GroupId && x.CompanyId == requestedUser.CompanyId) || memberUser == null ||
+                        !_iUsersRepository.Table.Any(x => x.Id == memberUser.UserName && x.CompanyId == requestedUser.CompanyId))
                         RejectRequest();
                     _iChatGroupMemberRepository.Insert(chatGroupMember);
 
