@@ -397,6 +397,8 @@ namespace PRIVILIX.Business.ClientSide
                     var tagItem = _iChannelTagsRepository.GetById(tag.Id);
                     if (tagItem != null)
                     {
+                        if (_iChannelRepository.GetById(tagItem.ChannelId)?.CompanyId != PrivilixAuth.CurrentUser.CompanyId)
+                            throw new FaultException("Unauthorized.");
                         _iChannelTagsRepository.Delete(tagItem);
                         result.Result = "OK";
                     }
@@ -434,6 +436,11 @@ namespace PRIVILIX.Business.ClientSide
                     var tagItem = _iConversationTagsRepository.GetById(conversationTag.Id);
                     if (tagItem != null)
                     {
+                        // A conversation belongs to the company of its creator.
+                        var creator = _iConversationTagsRepository.Table.Where(x => x.Id == tagItem.Id).Select(x => x.Conversation.Creator).FirstOrDefault();
+                        var creatorUser = _iMessagingUsersRepository.GetById(creator);
+                        if (creatorUser == null || !_iUsersRepository.Table.Any(x => x.Id == creatorUser.UserName && x.CompanyId == PrivilixAuth.CurrentUser.CompanyId))
+                            throw new FaultException("Unauthorized.");
                         _iConversationTagsRepository.Delete(tagItem);
                         result.Result = "OK";
                     }
