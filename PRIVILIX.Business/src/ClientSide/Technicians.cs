@@ -123,12 +123,13 @@ namespace PRIVILIX.Business.ClientSide
             // matched in memory instead of with a query per item.
             List<TechnicianShift> shifts = _iTechnicianShiftsRepository.Table.ToList();
             List<Technician> techniciansAll = _iTechniciansRepository.Table.ToList();
+            // The remote API's technicians belong to the first company, as the technicians sync
+            // stores them.
+            var company = _iCompanyRepository.Table.FirstOrDefault();
 
             foreach (var item in technicians)
             {
-                // The match uses Technician_ID only, not CompanyId, so the first local row with
-                // that number is taken whichever company it belongs to.
-                Technician techItem = techniciansAll.Where(x => x.Technician_ID == item.Technician_ID).FirstOrDefault();
+                Technician techItem = techniciansAll.Where(x => x.Technician_ID == item.Technician_ID && x.CompanyId == company?.Id).FirstOrDefault();
 
                 if (techItem != null)
                 {
