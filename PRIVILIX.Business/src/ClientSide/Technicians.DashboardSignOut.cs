@@ -155,7 +155,7 @@ namespace PRIVILIX.Business.ClientSide
                 var technician_PrivilixID = _iTechniciansRepository.Table.Where(x => x.Id == technician_ID).Select(x => x.Technician_ID).FirstOrDefault();
                 var techShiftDetailList = _iTechnicianShiftDetailsRepository.Table
      .Join(_iTechnicianShiftsRepository.Table.Where(x => x.TechnicianId == technician_ID), a => a.ShiftId, b => b.Id, (a, b) => a)
-     .Where(c => c.State == (int)ShiftState.StartDrive && c.Timestamp <= DateTime.UtcNow).OrderByDescending(x => x.Timestamp).Distinct().ToList();
+     .Where(c => c.State == (int)ShiftState.StartDrive && c.Timestamp <= DateTime.UtcNow).Distinct().OrderByDescending(x => x.Timestamp).ToList();
                 if (techShiftDetailList != null && techShiftDetailList.Count > 0)
                 {
                     lastShiftStartTime = techShiftDetailList.Select(x => x.Timestamp).FirstOrDefault();
