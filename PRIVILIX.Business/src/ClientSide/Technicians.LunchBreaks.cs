@@ -159,9 +159,9 @@ namespace PRIVILIX.Business.ClientSide
                         try
                         {
                             SingletonClass<PRIVILIX.Business.SignalR.Hubs.Technician.TechnicianAppHelper>.Instance.StatusChanged(
-                                "LunchOut", PrivilixAuth.CurrentTechnician.UserId);
+                                "LunchOut", technician.UserId);
                             SingletonClass<PRIVILIX.Business.SignalR.Hubs.Dispatcher.DispatcherAppHelper>.Instance
-                                .TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id,
+                                .TechnicianStateChanged(technician.Id,
                                     (int)ShiftState.LunchOut);
                         }
                         catch (Exception)
@@ -328,9 +328,9 @@ namespace PRIVILIX.Business.ClientSide
                         try
                         {
                             SingletonClass<PRIVILIX.Business.SignalR.Hubs.Technician.TechnicianAppHelper>.Instance.StatusChanged(
-                                "BrakeIn", PrivilixAuth.CurrentTechnician.UserId);
+                                "BrakeIn", technician.UserId);
                             SingletonClass<PRIVILIX.Business.SignalR.Hubs.Dispatcher.DispatcherAppHelper>.Instance
-                                .TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id,
+                                .TechnicianStateChanged(technician.Id,
                                     (int)ShiftState.Break);
                         }
                         catch (Exception)

@@ -296,8 +296,8 @@ namespace PRIVILIX.Business.ClientSide
                     {
                         try
                         {
-                            SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("BrakeOut", PrivilixAuth.CurrentTechnician.UserId);
-                            SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id, Convert.ToInt32(ShiftState.BrakeOut));
+                            SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("BrakeOut", technician.UserId);
+                            SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(technician.Id, Convert.ToInt32(ShiftState.BrakeOut));
                         }
                         catch (Exception)
                         {

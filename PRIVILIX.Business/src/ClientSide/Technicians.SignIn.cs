@@ -128,14 +128,13 @@ namespace PRIVILIX.Business.ClientSide
 
 
                                 // Notifications run on a background task. Their failures never
-                                // reach the caller, and they use PrivilixAuth.CurrentTechnician
-                                // rather than the technician parameter.
+                                // reach the caller.
                                 System.Threading.Tasks.Task.Factory.StartNew(() =>
                                 {
                                     try
                                     {
-                                        SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("SignIn", PrivilixAuth.CurrentTechnician.UserId);
-                                        SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id, (int)ShiftState.SignIn);
+                                        SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("SignIn", technician.UserId);
+                                        SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(technician.Id, (int)ShiftState.SignIn);
                                     }
                                     catch (Exception)
                                     {

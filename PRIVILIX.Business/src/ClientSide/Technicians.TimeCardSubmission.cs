@@ -384,8 +384,8 @@ namespace PRIVILIX.Business.ClientSide
 
                         try
                         {
-                            SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("LunchIn", PrivilixAuth.CurrentTechnician.UserId);
-                            SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(PrivilixAuth.CurrentTechnician.Id, 3);
+                            SingletonClass<TechnicianAppHelper>.Instance.StatusChanged("LunchIn", technician.UserId);
+                            SingletonClass<DispatcherAppHelper>.Instance.TechnicianStateChanged(technician.Id, 3);
                         }
                         catch (Exception ex)
                         {
