@@ -446,6 +446,7 @@ namespace PRIVILIX.Models.InternalModels
         /// <summary>
         /// iOS - Is Production Environment?
         /// </summary>
+        [DataMember()]
         public bool IOSProductionEnvironment { get; set; }
         /// <summary>
         /// CareAR Enabled
