@@ -19,6 +19,10 @@ namespace PRIVILIX.HostWindowService
         /// The event is static and starts unsignalled; it is set only in OnStart's failure path.
         /// </summary>
         private static AutoResetEvent AutoResetEvent = new AutoResetEvent(initialState: false);
+        /// <summary>
+        /// 1 while a retry is starting the host and once one has started it.
+        /// </summary>
+        private static int hostStarted;
 
         #endregion Fields
 
@@ -53,8 +57,8 @@ namespace PRIVILIX.HostWindowService
                 logger.WriteErrorLog(new TextPublishData(ex.ToString()));
                 int timeoutInterval = 5;
                 // With executeOnlyOnce false, the callback runs every 5 seconds and again whenever
-                // the event is set, for as long as the process lives. Each run calls Start on the
-                // service.
+                // the event is set, for as long as the process lives. The runs start the host
+                // again until one succeeds.
                 ThreadPool.RegisterWaitForSingleObject(
                                 AutoResetEvent, // Wait for successful connection
                                 new WaitOrTimerCallback(StartServiceAgain),  // Handler method
@@ -73,10 +77,20 @@ namespace PRIVILIX.HostWindowService
 
         private void StartServiceAgain(Object state, bool timedOut)
         {
+            // The service is already running, so the host is started again, by one run at a time
+            // and until a run succeeds.
+            if (Interlocked.Exchange(ref hostStarted, 1) == 1)
+                return;
             logger.Publish(new TextPublishData("Service restart invoked " + DateTime.Now.ToString()));
-            // This name must match the one the installer registers.
-            var sc = new System.ServiceProcess.ServiceController("PriviLix.MobileTechHost");
-            sc.Start();
+            try
+            {
+                ServiceHostManager.Start();
+            }
+            catch (Exception ex)
+            {
+                logger.WriteErrorLog(new TextPublishData(ex.ToString()));
+                hostStarted = 0;
+            }
         }
         protected override void OnStop()
         {

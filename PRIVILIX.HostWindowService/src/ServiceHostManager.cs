@@ -34,7 +34,8 @@ namespace PRIVILIX.HostWindowService
         /// <summary>
         /// Order matters here. The migration initializer is registered before any context is
         /// created, the WCF host is opened before the certificate is bound, and SignalR and sync
-        /// start last. Any exception skips the remaining steps and is only logged.
+        /// start last. Any exception skips the remaining steps, is logged and is thrown on to the
+        /// service, which starts the host again.
         /// </summary>
         public static void Start()
         {
@@ -157,6 +158,7 @@ namespace PRIVILIX.HostWindowService
             catch (Exception ex)
             {
                 logger.WriteErrorLog(new TextPublishData(ex.Message + ex.StackTrace));
+                throw;
             }
         }
 
