@@ -41,6 +41,14 @@ namespace PRIVILIX.Tests.Models
         }
 
         [Fact]
+        public void A_company_keeps_its_iOS_production_flag()
+        {
+            var company = RoundTrip<Company>(Write(new Company { IOSProductionEnvironment = true }));
+
+            Assert.True(company.IOSProductionEnvironment);
+        }
+
+        [Fact]
         public void A_channel_tag_arrives_with_its_text()
         {
             var item = RoundTrip<ChannelTagItem>("{\"Tag\":\"urgent\",\"ChannelId\":\"6f2b1c3e-0d4a-4c8e-9b7a-1e2f3a4b5c6d\"}");
