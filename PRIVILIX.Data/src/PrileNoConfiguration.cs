@@ -10,7 +10,7 @@ namespace PRIVILIX.Data
         public PRILENOConfiguration()
         {
             // Retries commands on transient SQL Server faults before giving up, except inside a
-            // transaction begun through PrivilixEntities, which a retrying strategy refuses.
+            // transaction begun through PrivilixEntities, where a retry would run outside it.
             SetExecutionStrategy("System.Data.SqlClient", () => PrivilixEntities.InTransaction
                                     ? (System.Data.Entity.Infrastructure.IDbExecutionStrategy)new System.Data.Entity.Infrastructure.DefaultExecutionStrategy()
                                     : new System.Data.Entity.SqlServer.SqlAzureExecutionStrategy());

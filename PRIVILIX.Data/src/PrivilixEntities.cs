@@ -9,7 +9,7 @@ using System.Data.Entity.Infrastructure;
 using System.Data.Entity.ModelConfiguration;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Remoting.Messaging;
+using System.Threading;
 
 namespace PRIVILIX.Data
 {
@@ -56,23 +56,25 @@ namespace PRIVILIX.Data
         }
 
         /// <summary>
-        /// EF6 retrying execution strategies do not allow user-started transactions, so the
-        /// transaction is kept in the call context, and PRILENOConfiguration gives the plain
-        /// strategy while it is open (see InTransaction).
+        /// EF6 retrying execution strategies do not support user-started transactions: a command
+        /// retried after a transient fault runs outside the transaction. So the transaction is
+        /// kept for this call flow, and PRILENOConfiguration gives the plain strategy while it is
+        /// open (see InTransaction).
         /// </summary>
         public System.Data.Entity.DbContextTransaction BeginTransaction()
         {
             var transaction = Database.BeginTransaction();
-            CallContext.LogicalSetData(nameof(BeginTransaction), transaction);
+            OpenTransaction.Value = transaction;
             return transaction;
         }
+
+        private static readonly AsyncLocal<System.Data.Entity.DbContextTransaction> OpenTransaction = new AsyncLocal<System.Data.Entity.DbContextTransaction>();
 
         /// <summary>
         /// True while the last transaction begun in this call flow is neither committed, rolled
         /// back nor disposed (its store transaction then loses its connection).
         /// </summary>
-        internal static bool InTransaction =>
-            (CallContext.LogicalGetData(nameof(BeginTransaction)) as System.Data.Entity.DbContextTransaction)?.UnderlyingTransaction.Connection != null;
+        internal static bool InTransaction => OpenTransaction.Value?.UnderlyingTransaction.Connection != null;
 
         /// <summary>
         /// Builds the model once per context type; EF caches the result, so later changes to the
