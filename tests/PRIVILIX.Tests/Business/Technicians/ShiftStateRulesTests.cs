@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using System.IO;
 using System.Net;
@@ -10,8 +12,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using PRIVILIX.Business.Auth;
+using PRIVILIX.Business.BusinessObjects;
 using PRIVILIX.Business.Cache;
 using PRIVILIX.Business.ClientSide;
+using PRIVILIX.Data;
 using PRIVILIX.Data.Repository;
 using PRIVILIX.Models;
 using PRIVILIX.Models.DataModels;
@@ -236,6 +240,27 @@ namespace PRIVILIX.Tests.Business.Technicians
             {
                 Thread.CurrentPrincipal = saved;
             }
+        }
+
+        private static void DashboardSignOutClosesActivities()
+        {
+            var database = new FakeDatabase();
+            DbInterception.Add(database);
+            // The host's start migrates the database; here it is taken as there.
+            Database.SetInitializer<PrivilixEntities>(null);
+            var technicianId = Guid.NewGuid();
+            typeof(PRIVILIX.Business.ClientSide.Technicians).GetMethod("DeleteOnGoingActivitiesBetweenTravelAndLabor", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(PrivilixObjects.CreateTechniciansObject(), new object[] { new TechnicianShift { TechnicianId = technicianId }, technicianId });
+            AppDomain.CurrentDomain.SetData("result", database.Commands.ToArray());
+        }
+
+        [Fact]
+        public void Dashboard_sign_out_takes_the_latest_start_drive_as_the_shift_start()
+        {
+            // The StartDrive rows of the technician's shifts, newest first, so the first is the latest start.
+            var startDrives = Assert.Single(FakeDatabase.RunInHostDomain(DashboardSignOutClosesActivities),
+                x => x.Contains("[dbo].[TechnicianShiftDetails]") && x.Contains("[dbo].[TechnicianShifts]"));
+            Assert.Contains("ORDER BY", startDrives);
         }
 
         private class DetailsRepository : MemoryRepository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
