@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using System.IO;
 using System.Net;
@@ -236,6 +237,44 @@ namespace PRIVILIX.Tests.Business.Technicians
             {
                 Thread.CurrentPrincipal = saved;
             }
+        }
+
+        private static void ClockOutInactive()
+        {
+            // The ERP reports technician 42 inactive since the timestamp.
+            var agent = new { AgentID = 42, FirstName = "Tech", LastName = "42", PrefFullName = "Tech 42", Email = "", Active = false, AgentNumber = "T42",
+                HomePhone = "", IsManager = false, LastUpdate = new DateTime(2024, 3, 2), C1 = true, UserID = "" };
+            DbInterception.Add(new FakeDatabase { Answer = command => command.CommandText.Contains("[dbo].[ShAgents]") ? FakeDatabase.Row(command, agent) : new System.Data.DataTable() });
+            var companies = new CompanyRepository();
+            var first = new Company();
+            var second = new Company();
+            companies.Rows.Add(first);
+            companies.Rows.Add(second);
+            // The other company's technician with the same number comes first.
+            var technicians = new TechniciansRepository();
+            var other = new Technician { Technician_ID = 42, CompanyId = second.Id };
+            var synced = new Technician { Technician_ID = 42, CompanyId = first.Id };
+            technicians.Rows.Add(other);
+            technicians.Rows.Add(synced);
+            var shifts = new ShiftsRepository();
+            var otherShift = new TechnicianShift { TechnicianId = other.Id, Status = 1, Date = new DateTime(2024, 3, 2) };
+            var syncedShift = new TechnicianShift { TechnicianId = synced.Id, Status = 1, Date = new DateTime(2024, 3, 2) };
+            shifts.Rows.Add(otherShift);
+            shifts.Rows.Add(syncedShift);
+            var details = new DetailsRepository();
+
+            new PRIVILIX.Business.ClientSide.Technicians(technicians, companies, shifts, null, details, null, null, null, null, null, null, null).ClockOutInactiveTechnicians("2024-03-01T00:00:00Z");
+
+            Func<Guid, string> state = id => shifts.Rows.Single(x => x.Id == id).Status + " " + string.Join(",", details.Rows.Where(x => x.ShiftId == id).Select(x => x.Action));
+            AppDomain.CurrentDomain.SetData("result", new[] { state(syncedShift.Id), state(otherShift.Id) });
+        }
+
+        [Fact]
+        public void An_inactive_ERP_technician_is_clocked_out_in_the_first_company_only()
+        {
+            var result = FakeDatabase.RunInHostDomain(ClockOutInactive);
+
+            Assert.Equal(new[] { "2 SignOut", "1 " }, result);
         }
 
         private class DetailsRepository : MemoryRepository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
