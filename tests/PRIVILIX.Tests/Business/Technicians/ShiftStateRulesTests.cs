@@ -272,9 +272,23 @@ namespace PRIVILIX.Tests.Business.Technicians
         [Fact]
         public void An_inactive_ERP_technician_is_clocked_out_in_the_first_company_only()
         {
+            // Under Mono 6.8 a delegate that the host domain makes before this one does is left broken
+            // when that domain is unloaded, and its next use here aborts the runtime; so this domain
+            // makes the in-memory repositories' delegates first.
+            Warm(new TechniciansRepository(), new Technician());
+            Warm(new CompanyRepository(), new Company());
+            Warm(new ShiftsRepository(), new TechnicianShift());
+            Warm(new DetailsRepository(), new TechnicianShiftDetail());
             var result = FakeDatabase.RunInHostDomain(ClockOutInactive);
 
             Assert.Equal(new[] { "2 SignOut", "1 " }, result);
+        }
+
+        private static void Warm<T>(MemoryRepository<T> repository, T row) where T : BaseEntity
+        {
+            repository.Insert(row);
+            repository.Update(repository.Table.Single());
+            repository.Delete(repository.GetById(row.Id));
         }
 
         private class DetailsRepository : MemoryRepository<TechnicianShiftDetail>, ITechnicianShiftDetailsRepository { }
