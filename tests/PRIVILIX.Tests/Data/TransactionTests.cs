@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
-using System.Threading.Tasks;
 using PRIVILIX.Data;
 using PRIVILIX.Data.Infrastructure;
 using PRIVILIX.Data.Repository;
@@ -30,30 +29,26 @@ namespace PRIVILIX.Tests.Data
             DbInterception.Add(database);
             // The host's start migrates the database; here it is taken as there.
             Database.SetInitializer<PrivilixEntities>(null);
-            // On a task of its own, as the jobs run: the transaction stays in that task's call context, which
-            // could not be carried back out of this domain.
-            var outcome = Task.Run(() =>
+            string outcome;
+            var factory = new DatabaseFactory();
+            var unitOfWork = new UnitOfWork(factory);
+            var technicians = new TechnicicansRepository(factory);
+            var shifts = new TechnicianShiftsRepository(factory);
+            try
             {
-                var factory = new DatabaseFactory();
-                var unitOfWork = new UnitOfWork(factory);
-                var technicians = new TechnicicansRepository(factory);
-                var shifts = new TechnicianShiftsRepository(factory);
-                try
+                using (var transaction = unitOfWork.DataContext.BeginTransaction())
                 {
-                    using (var transaction = unitOfWork.DataContext.BeginTransaction())
-                    {
-                        var technicianId = technicians.Table.Where(x => x.Technician_Code == "TECH7").Select(x => x.Id).FirstOrDefault();
-                        shifts.Insert(new TechnicianShift { Id = Guid.NewGuid(), TechnicianId = technicianId, Date = new DateTime(2024, 3, 1), Status = 1 });
-                        unitOfWork.Commit();
-                        transaction.Commit();
-                    }
-                    return "committed";
+                    var technicianId = technicians.Table.Where(x => x.Technician_Code == "TECH7").Select(x => x.Id).FirstOrDefault();
+                    shifts.Insert(new TechnicianShift { Id = Guid.NewGuid(), TechnicianId = technicianId, Date = new DateTime(2024, 3, 1), Status = 1 });
+                    unitOfWork.Commit();
+                    transaction.Commit();
                 }
-                catch (Exception ex)
-                {
-                    return ex.GetBaseException().GetType().Name;
-                }
-            }).Result;
+                outcome = "committed";
+            }
+            catch (Exception ex)
+            {
+                outcome = ex.GetBaseException().GetType().Name;
+            }
             AppDomain.CurrentDomain.SetData("result", new[] { database.Commands.Count(x => x.Contains("INSERT")).ToString(), outcome });
         }
 
