@@ -86,9 +86,9 @@ namespace PRIVILIX.HostWindowService
             {
                 ServiceHostManager.Start();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                logger.WriteErrorLog(new TextPublishData(ex.ToString()));
+                // Start has logged the error; the next run tries again.
                 hostStarted = 0;
             }
         }
